@@ -1,0 +1,120 @@
+using System;
+using System.Linq;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Plumbing;
+
+namespace RevitExport.GALMEDEX
+{
+    /// <summary>
+    /// 消防给水管类型
+    /// </summary>
+    class GfcFireServicePipeExporter : GfcLineEntityExporter
+    {
+        /// <summary>
+        /// GQITYPE类型
+        /// </summary>
+        public override string GLDType
+        {
+            get
+            {
+                return "Pipe(Fire)";
+            }
+        }
+        //默认构造函数
+        public GfcFireServicePipeExporter() 
+        { }
+        //构造函数
+        public GfcFireServicePipeExporter(XYZ ptStart, XYZ ptEnd) :
+            base(ptStart, ptEnd) 
+        { }
+        /// <summary>
+        /// Returns null for anything that is not a Pipe; start and end must be set before this is
+        /// called.
+        /// </summary>
+        protected override NGfc2Entity createEntity(Autodesk.Revit.DB.Element element)
+        {
+            if (!(element is Pipe))
+                return null;
+            Pipe pipe = element as Pipe;
+            double nStartPointZ = RevitPublicFun.InchConvert2Meter(start.Z);
+            double nEndPointZ = RevitPublicFun.InchConvert2Meter(end.Z);
+            double nMinPointZ = Math.Min(nStartPointZ, nEndPointZ);
+            double nMaxPointZ = Math.Max(nStartPointZ, nEndPointZ);
+            NGfc2FireServicePipe waterPipe = new NGfc2FireServicePipe();
+            waterPipe.setName(RevitWriter.WriteString(pipe.Name));
+            //不要忘记设置OwnerID，下次导出时AddOrUpdate用到
+            waterPipe.setOwnerID(element.Id.IntegerValue);
+            waterPipe.setDescription(RevitWriter.WriteString(""));
+            Parameter lk = (pipe).get_Parameter(BuiltInParameter.RBS_PIPE_CALCULATED_SIZE);
+            string strLinkType = RevitPublicFun.OutputPara(lk);
+            waterPipe.setLinkType(RevitWriter.WriteString(strLinkType));
+            lk = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_MATERIAL_PARAM);
+            //材质和缩写方式和ID获得有问题。只能返回默认结果，无能为力
+            string strMaterial = RevitPublicFun.OutputPara(lk);
+            waterPipe.setMaterial(RevitWriter.WriteString(strMaterial));
+
+            //设置防护层和保护材质
+            string sTemp7 = RevitPublicFun.GetParameterValueByName(element, "Insulation Type");
+            waterPipe.setProtectMaterial(RevitWriter.WriteString(sTemp7));
+            waterPipe.setProtectLayerMaterial(RevitWriter.WriteString(sTemp7));
+
+            lk = (pipe).get_Parameter(BuiltInParameter.RBS_PIPE_INSULATION_THICKNESS);
+            string sTempString8 = RevitPublicFun.OutputPara(lk);
+            // Throws if the insulation thickness parameter comes back as non-numeric text.
+            double nTempualq = Convert.ToDouble(sTempString8);
+            waterPipe.setProtectThickness(Math.Round(nTempualq, 0));
+            string systemNumber = "";
+            if (pipe.MEPSystem != null)
+                systemNumber = pipe.MEPSystem.Name;
+            waterPipe.setSystemNumber(RevitWriter.WriteString(systemNumber));
+            // Reads the system type through the duct system type parameter.
+            lk = pipe.get_Parameter(BuiltInParameter.RBS_DUCT_SYSTEM_TYPE_PARAM);
+            string strSystemType = RevitPublicFun.OutputPara(lk);
+            waterPipe.setSystemType(RevitWriter.WriteString(strSystemType));
+            lk = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_DIAMETER_PARAM);
+            String diameter = RevitPublicFun.OutputPara(lk);
+            // The diameter is stored as text, so comparison is by the exact string.
+            waterPipe.setWaterPipeDiameter(RevitWriter.WriteString(diameter));
+            // Millimetre diameter to metre radius: 100 mm gives 0.05 m; an empty diameter throws.
+            nTempualq = Convert.ToDouble(diameter) / 2000;
+
+            double nTempucos = RevitPublicFun.GetLineAngleCos(start, end);
+            double nLowerZPoint = nMinPointZ;
+            // The floor is chosen from the lower Z before the radius offset.
+            NGfc2Floor zLayer1 = NGFCFloorManager.FindFloorObject(nLowerZPoint, false);
+            int merge2 = GetLevelType(element);
+            // Level type 2 lowers both ends by radius times cosine, 0 raises them; other types
+            // keep the centreline.
+            switch (merge2)
+            {
+                case 2:
+                    nLowerZPoint -= nTempualq * nTempucos;
+                    nMaxPointZ -= nTempualq * nTempucos;
+                    break;
+
+                case 0:
+                    nLowerZPoint += nTempualq * nTempucos;
+                    nMaxPointZ += nTempualq * nTempucos;
+                    break;
+
+                default:
+                    break;
+            }
+            // Both elevations are relative to the floor found for the lower end.
+            double nTempz2 = nLowerZPoint - zLayer1.getStructuralElevation();
+            waterPipe.setStartPtTopElev(RevitWriter.WriteElev(nTempz2));
+            nTempz2 = nMaxPointZ - zLayer1.getStructuralElevation();
+            waterPipe.setEndPtTopElev(RevitWriter.WriteElev(nTempz2));
+            waterPipe.setLevelType(merge2);
+            return waterPipe;       
+        }
+        protected override int exportElement(NGfc2Entity entity)
+        {
+            return GfcFireServicePipeEdo2ElementMap.FindEdoElement(entity);
+        }
+        public override void ClearEdoMap()
+        {
+            GfcFireServicePipeEdo2ElementMap.Clear();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace GfcClasses {
+	/// <summary>
+	/// ZZNB is zero and ZZWB is three; the numbers follow member order.
+	/// </summary>
+	public enum NGfc2LabelPositionType {
+		ZZNB,
+		ZZZ,
+		ZZZX,
+		ZZWB,
+	}
+}

@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+using braletor;
+
+/// <summary>
+/// Carries no fields of its own; everything comes from NGfc2Object.
+/// </summary>
+public class NGfc2Building : NGfc2Object
+{
+    public unsafe NGfc2Building(void* pEntity, [MarshalAs(UnmanagedType.U1)] bool bOwner) : base(pEntity, bOwner)
+    {
+
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Exposes no properties beyond the base entity.
+/// </summary>
+public class NGfc2Roof : NGfc2Entity
+{
+    public unsafe NGfc2Roof(void* pEntity, [MarshalAs(UnmanagedType.U1)] bool bOwner) : base(pEntity, bOwner)
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using braletor.objectbufnet;
+
+/// <summary>
+/// Adds no members of its own; every accessor comes from NGfc2Entity.
+/// </summary>
+public class NGfc2Apron : NGfc2Entity {
+public unsafe NGfc2Apron(void* pEntity, bool bOwner)
+		: base(pEntity, bOwner) {
+	}
+}
