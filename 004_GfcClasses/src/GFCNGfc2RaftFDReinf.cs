@@ -1,5 +1,5 @@
-using ObjectBuf;
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 //	GFC RaftFDReinf
 public class NGfc2RaftFDReinf : NGfc2Entity

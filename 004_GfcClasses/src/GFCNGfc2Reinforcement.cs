@@ -1,5 +1,5 @@
-using ObjectBuf;
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 //	GFC Reinforcement
 public class NGfc2Reinforcement : NGfc2Entity

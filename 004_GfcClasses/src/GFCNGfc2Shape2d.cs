@@ -1,4 +1,3 @@
-using ObjectBuf;
 using System.Runtime.InteropServices;
 
 //	GFC Shape2d
@@ -22,6 +21,10 @@ public class NGfc2Shape2d : NGfc2Shape
     return Module1.qeg((Gfc2Shape2d*)m_pEntity);
     }
 
+ public unsafe void setElev(double value)
+ {
+    Gfc2Native.set(m_pEntity, "Elev", value);
+ }
 }
 
 //	GFC FaceShape2d

@@ -1,5 +1,5 @@
-using ObjectBuf;
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 //	GFC SiteLeveling
 public class NGfc2SiteLeveling : NGfc2Entity

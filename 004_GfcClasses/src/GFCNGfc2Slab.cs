@@ -1,5 +1,5 @@
-using ObjectBuf;
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 //	GFC Slab
 public class NGfc2Slab : NGfc2Entity

@@ -1,5 +1,3 @@
-using Microsoft.VisualC;
-using objectbuf;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection.Emit;
@@ -108,6 +106,31 @@ public class NGfc2FireOtherEnts : NGfc2Entity
   public unsafe bool hasType() => Module1.kzx((Gfc2FireOtherEnts*) this.m_pEntity);
 
   public unsafe NGfc2String getTypePtr() => new NGfc2String((void*) Module1.kzy((Gfc2FireOtherEnts*) this.m_pEntity), false);
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2FireOtherEnts() : base((void*)Gfc2Native.create("NGfc2FireOtherEnts"), true) { }
+
+  public unsafe void setClass(int value) => Gfc2Native.set(m_pEntity, "Class", value);
+
+  public unsafe void setDescription(int value) => Gfc2Native.set(m_pEntity, "Description", value);
+
+  public unsafe void setDevElev(int value) => Gfc2Native.set(m_pEntity, "DevElev", value);
+
+  public unsafe void setDiameter(double value) => Gfc2Native.set(m_pEntity, "Diameter", value);
+
+  public unsafe void setMaterial(int value) => Gfc2Native.set(m_pEntity, "Material", value);
+
+  public unsafe void setPipeLen(int value) => Gfc2Native.set(m_pEntity, "PipeLen", value);
+
+  public unsafe void setPipeType(int value) => Gfc2Native.set(m_pEntity, "PipeType", value);
+
+  public unsafe void setStander(int value) => Gfc2Native.set(m_pEntity, "Stander", value);
+
+  public unsafe void setSystemType(int value) => Gfc2Native.set(m_pEntity, "SystemType", value);
+
+  public unsafe void setType(int value) => Gfc2Native.set(m_pEntity, "Type", value);
 }
 
 /// <summary>
@@ -165,6 +188,23 @@ public class NGfc2FireProtection : NGfc2Entity
   public unsafe bool hasType() => Module1.law((Gfc2FireProtection*) this.m_pEntity);
 
   public unsafe NGfc2String getTypePtr() => new NGfc2String((void*) Module1.lax((Gfc2FireProtection*) this.m_pEntity), false);
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2FireProtection() : base((void*)Gfc2Native.create("NGfc2FireProtection"), true) { }
+
+  public unsafe void setClass(int value) => Gfc2Native.set(m_pEntity, "Class", value);
+
+  public unsafe void setDescription(int value) => Gfc2Native.set(m_pEntity, "Description", value);
+
+  public unsafe void setDevElev(int value) => Gfc2Native.set(m_pEntity, "DevElev", value);
+
+  public unsafe void setStander(int value) => Gfc2Native.set(m_pEntity, "Stander", value);
+
+  public unsafe void setSystemType(int value) => Gfc2Native.set(m_pEntity, "SystemType", value);
+
+  public unsafe void setType(int value) => Gfc2Native.set(m_pEntity, "Type", value);
 }
 
 /// <summary>
@@ -274,6 +314,35 @@ public class NGfc2FireServicePipe : NGfc2Entity
   public unsafe bool hasProtectLayerMaterial() => Module1.lcr((Gfc2FireServicePipe*) this.m_pEntity);
 
   public unsafe NGfc2String getProtectLayerMaterialPtr() => new NGfc2String((void*) Module1.lcs((Gfc2FireServicePipe*) this.m_pEntity), false);
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2FireServicePipe() : base((void*)Gfc2Native.create("NGfc2FireServicePipe"), true) { }
+
+  public unsafe void setDescription(int value) => Gfc2Native.set(m_pEntity, "Description", value);
+
+  public unsafe void setEndPtTopElev(int value) => Gfc2Native.set(m_pEntity, "EndPtTopElev", value);
+
+  public unsafe void setLevelType(int value) => Gfc2Native.set(m_pEntity, "LevelType", value);
+
+  public unsafe void setLinkType(int value) => Gfc2Native.set(m_pEntity, "LinkType", value);
+
+  public unsafe void setMaterial(int value) => Gfc2Native.set(m_pEntity, "Material", value);
+
+  public unsafe void setProtectLayerMaterial(int value) => Gfc2Native.set(m_pEntity, "ProtectLayerMaterial", value);
+
+  public unsafe void setProtectMaterial(int value) => Gfc2Native.set(m_pEntity, "ProtectMaterial", value);
+
+  public unsafe void setProtectThickness(double value) => Gfc2Native.set(m_pEntity, "ProtectThickness", value);
+
+  public unsafe void setStartPtTopElev(int value) => Gfc2Native.set(m_pEntity, "StartPtTopElev", value);
+
+  public unsafe void setSystemNumber(int value) => Gfc2Native.set(m_pEntity, "SystemNumber", value);
+
+  public unsafe void setSystemType(int value) => Gfc2Native.set(m_pEntity, "SystemType", value);
+
+  public unsafe void setWaterPipeDiameter(int value) => Gfc2Native.set(m_pEntity, "WaterPipeDiameter", value);
 }
 
 /// <summary>
@@ -319,6 +388,21 @@ public class NGfc2FireSprinkler : NGfc2Entity
   public unsafe bool hasDevElev() => Module1.ldm((Gfc2FireSprinkler*) this.m_pEntity);
 
   public unsafe NGfc2String getDevElevPtr() => new NGfc2String((void*) Module1.ldn((Gfc2FireSprinkler*) this.m_pEntity), false);
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2FireSprinkler() : base((void*)Gfc2Native.create("NGfc2FireSprinkler"), true) { }
+
+  public unsafe void setClass(int value) => Gfc2Native.set(m_pEntity, "Class", value);
+
+  public unsafe void setDescription(int value) => Gfc2Native.set(m_pEntity, "Description", value);
+
+  public unsafe void setDevElev(int value) => Gfc2Native.set(m_pEntity, "DevElev", value);
+
+  public unsafe void setStander(int value) => Gfc2Native.set(m_pEntity, "Stander", value);
+
+  public unsafe void setSystemType(int value) => Gfc2Native.set(m_pEntity, "SystemType", value);
 }
 
 /// <summary>
@@ -408,6 +492,33 @@ public class NGfc2FireValve : NGfc2Entity
   public unsafe bool hasType() => Module1.lff((Gfc2FireValve*) this.m_pEntity);
 
   public unsafe NGfc2String getTypePtr() => new NGfc2String((void*) Module1.lfg((Gfc2FireValve*) this.m_pEntity), false);
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2FireValve() : base((void*)Gfc2Native.create("NGfc2FireValve"), true) { }
+
+  public unsafe void setClass(int value) => Gfc2Native.set(m_pEntity, "Class", value);
+
+  public unsafe void setDescription(int value) => Gfc2Native.set(m_pEntity, "Description", value);
+
+  public unsafe void setLinkType(int value) => Gfc2Native.set(m_pEntity, "LinkType", value);
+
+  public unsafe void setMaterial(int value) => Gfc2Native.set(m_pEntity, "Material", value);
+
+  public unsafe void setPipeDevElev(int value) => Gfc2Native.set(m_pEntity, "PipeDevElev", value);
+
+  public unsafe void setProtectLayerMaterial(int value) => Gfc2Native.set(m_pEntity, "ProtectLayerMaterial", value);
+
+  public unsafe void setProtectMaterial(int value) => Gfc2Native.set(m_pEntity, "ProtectMaterial", value);
+
+  public unsafe void setProtectThickness(double value) => Gfc2Native.set(m_pEntity, "ProtectThickness", value);
+
+  public unsafe void setStander(int value) => Gfc2Native.set(m_pEntity, "Stander", value);
+
+  public unsafe void setSystemType(int value) => Gfc2Native.set(m_pEntity, "SystemType", value);
+
+  public unsafe void setType(int value) => Gfc2Native.set(m_pEntity, "Type", value);
 }
 
 /// <summary>

@@ -1,4 +1,6 @@
 using braletor.objectbufnet; 
+using GfcClasses;
+using braletor.gfc.entity;
 
 /// <summary>
 /// Managed view over one native Gfc2EmbedBeam. Every accessor casts the same m_pEntity pointer, so
@@ -562,6 +564,21 @@ public class NGfc2Line2d : NGfc2Curve2d
 	public unsafe NGfc2Vector2d getEndPtPtr()
 	{
 		return new NGfc2Vector2d((void*)Module1.mkr((Gfc2Line2d*)this.m_pEntity), false);
+	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2Line2d() : base((void*)Gfc2Native.create("NGfc2Line2d"), true) { }
+
+	public unsafe void setEndPt(int value)
+	{
+		Gfc2Native.set(m_pEntity, "EndPt", value);
+	}
+
+	public unsafe void setStartPt(int value)
+	{
+		Gfc2Native.set(m_pEntity, "StartPt", value);
 	}
 }
 

@@ -1,4 +1,5 @@
 using braletor.objectbufnet;
+using GfcClasses;
 
 public class NGfc2AxisDataItem : Entity
 {
@@ -90,5 +91,30 @@ public class NGfc2AxisDataItem : Entity
     public unsafe NGfc2Vector2d getTrimPointsPtr(int nIndex)
     {
         return new NGfc2Vector2d(Gfc2Native.Gfc2AxisDataItem_getTrimPointsPtr(m_pEntity, nIndex),false);
+    }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2AxisDataItem() : base((void*)Gfc2Native.create("NGfc2AxisDataItem"), true) { }
+
+    public unsafe void setAxisNo(int value)
+    {
+        Gfc2Native.set(m_pEntity, "AxisNo", value);
+    }
+
+    public unsafe void setAxisNoPos(NGfc2AxisNoPosEnum value)
+    {
+        Gfc2Native.set(m_pEntity, "AxisNoPos", (int)value);
+    }
+
+    public unsafe void setDistance(double value)
+    {
+        Gfc2Native.set(m_pEntity, "Distance", value);
+    }
+
+    public unsafe void setLevel(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Level", value);
     }
 }

@@ -1,4 +1,5 @@
 using braletor.objectbufnet;
+using GfcClasses;
 
 /// <summary>
 /// The concrete, material and original material fields follow the same three-part pattern as

@@ -1,4 +1,5 @@
 using braletor.objectbufnet;
+using GfcClasses;
 
 /// <summary>
 /// Derives from NGfc2Object rather than NGfc2Entity, and its accessors call the Gfc2BeamFDPostCast

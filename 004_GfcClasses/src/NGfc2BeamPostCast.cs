@@ -1,4 +1,5 @@
 using braletor.objectbufnet;
+using GfcClasses;
 
 /// <summary>
 /// Mirrors NGfc2BeamFDPostCast but calls the Gfc2BeamPostCast native functions and has extra fields

@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 using braletor;
+using GfcClasses;
 
 /// <summary>
 /// Base wrapper for brick walls; each field has a getter and a matching has method, and getters

@@ -10,4 +10,9 @@ public class NGfc2Building : NGfc2Object
     {
 
     }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2Building() : base((void*)Gfc2Native.create("NGfc2Building"), true) { }
 }

@@ -202,4 +202,79 @@ public class NGfc2CablePipe : NGfc2Entity
     {
         return new NGfc2String(Module1.ivj((Gfc2CablePipe*)m_pEntity), false);
     }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2CablePipe() : base((void*)Gfc2Native.create("NGfc2CablePipe"), true) { }
+
+    public unsafe void setBridgeMaterial(int value)
+    {
+        Gfc2Native.set(m_pEntity, "BridgeMaterial", value);
+    }
+
+    public unsafe void setCircuitNumber(int value)
+    {
+        Gfc2Native.set(m_pEntity, "CircuitNumber", value);
+    }
+
+    public unsafe void setDescription(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Description", value);
+    }
+
+    public unsafe void setDiameter(double value)
+    {
+        Gfc2Native.set(m_pEntity, "Diameter", value);
+    }
+
+    public unsafe void setElectricalWireStander(int value)
+    {
+        Gfc2Native.set(m_pEntity, "ElectricalWireStander", value);
+    }
+
+    public unsafe void setEndPtTopElev(int value)
+    {
+        Gfc2Native.set(m_pEntity, "EndPtTopElev", value);
+    }
+
+    public unsafe void setEntHeight(double value)
+    {
+        Gfc2Native.set(m_pEntity, "EntHeight", value);
+    }
+
+    public unsafe void setLayType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "LayType", value);
+    }
+
+    public unsafe void setLevelType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "LevelType", value);
+    }
+
+    public unsafe void setMetalRacewayMaterial(int value)
+    {
+        Gfc2Native.set(m_pEntity, "MetalRacewayMaterial", value);
+    }
+
+    public unsafe void setPipeMaterial(int value)
+    {
+        Gfc2Native.set(m_pEntity, "PipeMaterial", value);
+    }
+
+    public unsafe void setStartPtTopElev(int value)
+    {
+        Gfc2Native.set(m_pEntity, "StartPtTopElev", value);
+    }
+
+    public unsafe void setSystemType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "SystemType", value);
+    }
+
+    public unsafe void setType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Type", value);
+    }
 }

@@ -110,4 +110,29 @@ public class NGfc2CartesianAxisGrid : NGfc2AxisGrid
     {
         return new NGfc2AxisDataItem(Module1.ixc((Gfc2CartesianAxisGrid*)m_pEntity, nIndex), false);
     }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2CartesianAxisGrid() : base((void*)Gfc2Native.create("NGfc2CartesianAxisGrid"), true) { }
+
+    public unsafe void addXKJ(int value)
+    {
+        Gfc2Native.add(m_pEntity, "XKJ", value);
+    }
+
+    public unsafe void addZJS(int value)
+    {
+        Gfc2Native.add(m_pEntity, "ZJS", value);
+    }
+
+    public unsafe void setAxisAngle(double value)
+    {
+        Gfc2Native.set(m_pEntity, "AxisAngle", value);
+    }
+
+    public unsafe void setInsertPt(int value)
+    {
+        Gfc2Native.set(m_pEntity, "InsertPt", value);
+    }
 }

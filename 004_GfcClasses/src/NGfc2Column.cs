@@ -1,5 +1,6 @@
 using System;
 using braletor.objectbufnet;
+using GfcClasses;
 
 /// <summary>
 /// Wrapper over a native column entity; each attribute comes as a raw value, a has check and a

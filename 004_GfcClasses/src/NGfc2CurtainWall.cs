@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 using braletor.objectbufnet;
+using GfcClasses;
 
 /// <summary>
 /// Curtain wall wrapper exposing material, original material and an inner/outer flag.

@@ -68,4 +68,24 @@ public class NGfc2CustomLineShape : NGfc2SolidShape
 	{
 		return Module1.jie((Gfc2CustomLineShape*)m_pEntity);
 	}
+
+	public unsafe void setE_S_Elevation(double value)
+	{
+		Gfc2Native.set(m_pEntity, "E_S_Elevation", value);
+	}
+
+	public unsafe void setLeftWidth(double value)
+	{
+		Gfc2Native.set(m_pEntity, "LeftWidth", value);
+	}
+
+	public unsafe void setLine(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Line", value);
+	}
+
+	public unsafe void setWidth(double value)
+	{
+		Gfc2Native.set(m_pEntity, "Width", value);
+	}
 }

@@ -1,4 +1,3 @@
-using ObjectBuf;
 using System.Runtime.InteropServices;
 
 //	GFC FDBeam

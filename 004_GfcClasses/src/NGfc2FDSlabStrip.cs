@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 /// <summary>
 /// Wraps a native slab-strip entity. Each property has a value getter and a has-check, and the

@@ -120,4 +120,39 @@ public class NGfc2FireAttachment : NGfc2Entity
 	{
 		return new NGfc2String((void*)Module1.krh((Gfc2FireAttachment*)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2FireAttachment() : base((void*)Gfc2Native.create("NGfc2FireAttachment"), true) { }
+
+	public unsafe void setClass(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Class", value);
+	}
+
+	public unsafe void setDescription(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Description", value);
+	}
+
+	public unsafe void setLinkType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "LinkType", value);
+	}
+
+	public unsafe void setPipeDevElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "PipeDevElev", value);
+	}
+
+	public unsafe void setStander(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Stander", value);
+	}
+
+	public unsafe void setSystemType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+	}
 }

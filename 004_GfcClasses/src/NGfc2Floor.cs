@@ -132,4 +132,49 @@ public class NGfc2Floor : NGfc2Object
 	{
 		return new NGfc2PropertySet(EXTERN_GfcCS.lin((Gfc2Floor *)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2Floor() : base((void*)Gfc2Native.create("NGfc2Floor"), true) { }
+
+	public unsafe void setFirstFloorFlag(bool value)
+	{
+		Gfc2Native.set(m_pEntity, "FirstFloorFlag", value);
+	}
+
+	public unsafe void setFloorArea(double value)
+	{
+		Gfc2Native.set(m_pEntity, "FloorArea", value);
+	}
+
+	public unsafe void setHeight(double value)
+	{
+		Gfc2Native.set(m_pEntity, "Height", value);
+	}
+
+	public unsafe void setRemark(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Remark", value);
+	}
+
+	public unsafe void setSlabThickness(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SlabThickness", value);
+	}
+
+	public unsafe void setStartFloorNo(int value)
+	{
+		Gfc2Native.set(m_pEntity, "StartFloorNo", value);
+	}
+
+	public unsafe void setStdFloorCount(int value)
+	{
+		Gfc2Native.set(m_pEntity, "StdFloorCount", value);
+	}
+
+	public unsafe void setStructuralElevation(double value)
+	{
+		Gfc2Native.set(m_pEntity, "StructuralElevation", value);
+	}
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 public class NGfc2ForceWall : NGfc2Entity
 {

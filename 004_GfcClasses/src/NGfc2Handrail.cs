@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 // 栏杆扶手
 public class NGfc2Handrail : NGfc2Entity

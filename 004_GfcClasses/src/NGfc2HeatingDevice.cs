@@ -112,4 +112,49 @@ public class NGfc2HeatingDevice : NGfc2Entity
 	{
 		return new NGfc2String(EXTERN_GfcCS.lqv((Gfc2HeatingDevice *)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2HeatingDevice() : base((void*)Gfc2Native.create("NGfc2HeatingDevice"), true) { }
+
+	public unsafe void setBackWaterStyle(int value)
+	{
+		Gfc2Native.set(m_pEntity, "BackWaterStyle", value);
+	}
+
+	public unsafe void setClass(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Class", value);
+	}
+
+	public unsafe void setDescription(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Description", value);
+	}
+
+	public unsafe void setDevElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "DevElev", value);
+	}
+
+	public unsafe void setLength(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Length", value);
+	}
+
+	public unsafe void setStander(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Stander", value);
+	}
+
+	public unsafe void setSubtractLength(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SubtractLength", value);
+	}
+
+	public unsafe void setSystemType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+	}
 }

@@ -1,4 +1,3 @@
-using NetObjectModel;
 
 public class NGfc2HermiteCurve3d : NGfc2Curve3d
 {

@@ -1,4 +1,3 @@
-using NetObjectModel;
 
 /// <summary>
 /// Wraps a native hoop bar entity; each field pairs a getter with a has-check.

@@ -1,4 +1,4 @@
-using NetObjectModel;
+using GfcClasses;
 
 /// <summary>
 /// Wraps a native post-cast inner wall. Most fields come in three accessors: an int getter, a

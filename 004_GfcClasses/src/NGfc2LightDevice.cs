@@ -114,4 +114,44 @@ public class NGfc2LightDevice
 	{
 		return new NGfc2String((void*)Module1.mki((Gfc2LightDevice*)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2LightDevice() : base((void*)Gfc2Native.create("NGfc2LightDevice"), true) { }
+
+	public unsafe void setCeilingLightModel(int value)
+	{
+		Gfc2Native.set(m_pEntity, "CeilingLightModel", value);
+	}
+
+	public unsafe void setCircuitNumber(int value)
+	{
+		Gfc2Native.set(m_pEntity, "CircuitNumber", value);
+	}
+
+	public unsafe void setClass(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Class", value);
+	}
+
+	public unsafe void setDescription(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Description", value);
+	}
+
+	public unsafe void setDevElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "DevElev", value);
+	}
+
+	public unsafe void setSystemType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+	}
+
+	public unsafe void setType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Type", value);
+	}
 }

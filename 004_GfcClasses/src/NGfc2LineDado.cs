@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using braletor.gfc.entity;
 
 /// <summary>
 /// Wraps a native Gfc2LineDado: height, bottom elevations at both ends, thickness and axis offset.

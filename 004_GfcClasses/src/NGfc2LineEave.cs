@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 /// <summary>
 /// Wraps a native Gfc2LineEave with a section, two top elevations and an axis offset.

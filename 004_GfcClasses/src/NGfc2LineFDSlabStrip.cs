@@ -1,3 +1,4 @@
+using GfcClasses;
 /// <summary>
 /// Wraps a native line slab strip; m_pEntity must point to a Gfc2LineFDSlabStrip.
 /// </summary>

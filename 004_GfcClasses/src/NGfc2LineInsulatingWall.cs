@@ -1,3 +1,4 @@
+using GfcClasses;
 /// <summary>
 /// Derives directly from NGfc2Entity rather than from NGfc2InsulatingLayer, so it cannot be treated
 /// as an NGfc2LineInsulatingLayer despite the matching fields.

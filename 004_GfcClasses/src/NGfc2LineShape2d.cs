@@ -19,4 +19,14 @@ public unsafe class NGfc2LineShape2d : NGfc2Shape2d
     public NGfc2Curve2d getLinePtr() {
         return new NGfc2Curve2d((void*)Module1.nep((Gfc2LineShape2d*)m_pEntity), false);
     }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    unsafe public NGfc2LineShape2d() : base((void*)Gfc2Native.create("NGfc2LineShape2d"), true) { }
+
+    unsafe public void setLine(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Line", value);
+    }
 }

@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 /// <summary>
 /// Wraps a parallel auxiliary axis. It names a reference axis by a number string, by an index and

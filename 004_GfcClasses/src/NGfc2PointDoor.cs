@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 /// <summary>
 /// m_pEntity is cast to Gfc2PointDoor* in every accessor with no check, so construct this only over

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 /// <summary>
 /// Each accessor casts m_pEntity to Gfc2PointDoorWin* unchecked, so pEntity must be that native

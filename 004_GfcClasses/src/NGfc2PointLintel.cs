@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 /// <summary>
 /// Accessors cast m_pEntity to Gfc2PointLintel* unchecked, so pEntity must be that native type.

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using braletor.gfc.entity;
 
 public class NGfc2PointPileCap : NGfc2PileCap, IDisposable
 {

@@ -1,3 +1,4 @@
+using GSYSClasses;
 /// <summary>
 /// Wraps a native polyhedron body. Every accessor casts m_pEntity to Gfc2PolyhedronBody* and passes
 /// it to a native helper, so the pointer must stay valid for the wrapper's lifetime.

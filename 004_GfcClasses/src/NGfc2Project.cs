@@ -1,3 +1,4 @@
+using GfcClasses;
 /// <summary>
 /// Wraps the native project record. Scalar getters return a value even when the field is unset, so
 /// callers should check the matching has* method first.
@@ -282,5 +283,25 @@ public class NGfc2Project : NGfc2Object
 	unsafe public bool hasWaterElev()
 	{
 		return Module1.pgy((Gfc2Project*)m_pEntity);
+	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	unsafe public NGfc2Project() : base((void*)Gfc2Native.create("NGfc2Project"), true) { }
+
+	unsafe public void setEavesHeight(double value)
+	{
+		Gfc2Native.set(m_pEntity, "EavesHeight", value);
+	}
+
+	unsafe public void setProjectType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "ProjectType", value);
+	}
+
+	unsafe public void setStructureType(NGfc2StructureType value)
+	{
+		Gfc2Native.set(m_pEntity, "StructureType", (int)value);
 	}
 }

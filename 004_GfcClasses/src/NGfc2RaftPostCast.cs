@@ -1,3 +1,5 @@
+using GfcClasses;
+using static Gfc2Native;
 public unsafe partial class NGfc2RaftPostCast : NGfc2Object
 {
 	/// <summary>

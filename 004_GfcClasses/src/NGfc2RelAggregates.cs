@@ -11,4 +11,9 @@ public class NGfc2RelAggregates : NGfc2RelDecomposes
 	/// <param name="pEntity">实体指针</param>
 	/// <param name="bOwner">是否对对象拥有完全控制权</param>
 	unsafe public NGfc2RelAggregates (void* pEntity,bool bOwner):base(pEntity,bOwner){}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	unsafe public NGfc2RelAggregates() : base((void*)Gfc2Native.create("NGfc2RelAggregates"), true) { }
 }

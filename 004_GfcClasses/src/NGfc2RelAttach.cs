@@ -29,4 +29,14 @@ public class NGfc2RelAttach : NGfc2RelDefines
 		// Not owned; check hasRelatingObject first.
 		return new NGfc2Object((void*)Module1.pvk((Gfc2RelAttach*)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	unsafe public NGfc2RelAttach() : base((void*)Gfc2Native.create("NGfc2RelAttach"), true) { }
+
+	unsafe public void setRelatingObject(int value)
+	{
+		Gfc2Native.set(m_pEntity, "RelatingObject", value);
+	}
 }

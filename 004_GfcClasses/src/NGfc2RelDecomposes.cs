@@ -59,4 +59,14 @@ public class NGfc2RelDecomposes : NGfc2RelationShip
 		// Built with bOwner false, so the object belongs to this link.
 		return new NGfc2Object((void*)Module1.pwi((Gfc2RelDecomposes*)m_pEntity, nIndex), false);
 	}
+
+	unsafe public void addRelatedObjects(int value)
+	{
+		Gfc2Native.add(m_pEntity, "RelatedObjects", value);
+	}
+
+	unsafe public void setRelatingObject(int value)
+	{
+		Gfc2Native.set(m_pEntity, "RelatingObject", value);
+	}
 }

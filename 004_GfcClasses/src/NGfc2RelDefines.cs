@@ -40,4 +40,9 @@ public class NGfc2RelDefines : NGfc2RelationShip
 		// Not owned; the object belongs to this link.
 		return new NGfc2Object((void*)Module1.pwo((Gfc2RelDefines*)m_pEntity, nIndex), false);
 	}
+
+	unsafe public void addRelatedObjects(int value)
+	{
+		Gfc2Native.add(m_pEntity, "RelatedObjects", value);
+	}
 }

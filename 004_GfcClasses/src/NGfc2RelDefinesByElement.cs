@@ -29,4 +29,14 @@ public class NGfc2RelDefinesByElement : NGfc2RelDefines
 		// The element wrapper is non-owning; check hasRelatingElement first.
 		return new NGfc2Entity((void*)Module1.pwt((Gfc2RelDefinesByElement*)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	unsafe public NGfc2RelDefinesByElement() : base((void*)Gfc2Native.create("NGfc2RelDefinesByElement"), true) { }
+
+	unsafe public void setRelatingElement(int value)
+	{
+		Gfc2Native.set(m_pEntity, "RelatingElement", value);
+	}
 }

@@ -6,4 +6,9 @@ public class NGfc2RelNests : NGfc2RelDecomposes
 	public unsafe NGfc2RelNests(void* pEntity, bool bOwner) : base(pEntity, bOwner)
 	{
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2RelNests() : base((void*)Gfc2Native.create("NGfc2RelNests"), true) { }
 }

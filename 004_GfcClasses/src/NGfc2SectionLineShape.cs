@@ -89,4 +89,19 @@ public class NGfc2SectionLineShape : NGfc2CustomLineShape
 	{
 		return Module1.qck((Gfc2SectionLineShape*)this.m_pEntity);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2SectionLineShape() : base((void*)Gfc2Native.create("NGfc2SectionLineShape"), true) { }
+
+	public unsafe void setAngle(double value)
+	{
+		Gfc2Native.set(m_pEntity, "Angle", value);
+	}
+
+	public unsafe void setMirrorFlag(bool value)
+	{
+		Gfc2Native.set(m_pEntity, "MirrorFlag", value);
+	}
 }

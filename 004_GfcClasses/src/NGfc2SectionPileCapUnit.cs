@@ -1,3 +1,4 @@
+using braletor.gfc.entity;
 /// <summary>
 /// Pile cap unit with a section shape and a height.
 /// </summary>

@@ -1,3 +1,4 @@
+using braletor.gfc.entity;
 /// <summary>
 /// Sump with a section and a list of per-edge infos.
 /// </summary>

@@ -1,3 +1,4 @@
+using GfcClasses;
 /// <summary>
 /// Polygon vertex with a 2D point, an optional radius and an arc type.
 /// </summary>

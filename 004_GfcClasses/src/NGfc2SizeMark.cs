@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 #pragma warning disable 1591
 
@@ -21,12 +22,12 @@ public class NGfc2SizeMark : NGfc2Entity
     /// </summary>
     public unsafe NGfc2SizeMarkType getSizeMarkType()
     {
-            return (NGfc2SizeMarkType)GfcClasses.Gfc2SizeMark_getSizeMarkType((Gfc2SizeMark*)m_pEntity);
+            return (NGfc2SizeMarkType)Gfc2Native.Gfc2SizeMark_getSizeMarkType((Gfc2SizeMark*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasSizeMarkType()
     {
-            return GfcClasses.Gfc2SizeMark_hasSizeMarkType((Gfc2SizeMark*)m_pEntity);
+            return Gfc2Native.Gfc2SizeMark_hasSizeMarkType((Gfc2SizeMark*)m_pEntity);
     }
     /// <summary>
     /// Returns an integer reference to the start line, not the line itself; getStartLinePtr gives
@@ -34,12 +35,12 @@ public class NGfc2SizeMark : NGfc2Entity
     /// </summary>
     public unsafe int getStartLine()
     {
-            return GfcClasses.Gfc2SizeMark_getStartLine((Gfc2SizeMark*)m_pEntity);
+            return Gfc2Native.Gfc2SizeMark_getStartLine((Gfc2SizeMark*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStartLine()
     {
-            return GfcClasses.Gfc2SizeMark_hasStartLine((Gfc2SizeMark*)m_pEntity);
+            return Gfc2Native.Gfc2SizeMark_hasStartLine((Gfc2SizeMark*)m_pEntity);
     }
     /// <summary>
     /// The list wrapper is built with bOwner false, so it borrows memory owned by this size mark
@@ -47,22 +48,22 @@ public class NGfc2SizeMark : NGfc2Entity
     /// </summary>
     public unsafe NGfc2CoedgeList getStartLinePtr()
     {
-        return new NGfc2CoedgeList((void*)GfcClasses.Gfc2SizeMark_getStartLinePtr((Gfc2SizeMark*)m_pEntity), false);
+        return new NGfc2CoedgeList((void*)Gfc2Native.Gfc2SizeMark_getStartLinePtr((Gfc2SizeMark*)m_pEntity), false);
     }
     public unsafe int getEndLine()
     {
-            return GfcClasses.Gfc2SizeMark_getEndLine((Gfc2SizeMark*)m_pEntity);
+            return Gfc2Native.Gfc2SizeMark_getEndLine((Gfc2SizeMark*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasEndLine()
     {
-            return GfcClasses.Gfc2SizeMark_hasEndLine((Gfc2SizeMark*)m_pEntity);
+            return Gfc2Native.Gfc2SizeMark_hasEndLine((Gfc2SizeMark*)m_pEntity);
     }
     /// <summary>
     /// Also a non-owning wrapper; keep this size mark alive while the returned list is in use.
     /// </summary>
     public unsafe NGfc2CoedgeList getEndLinePtr()
     {
-        return new NGfc2CoedgeList((void*)GfcClasses.Gfc2SizeMark_getEndLinePtr((Gfc2SizeMark*)m_pEntity), false);
+        return new NGfc2CoedgeList((void*)Gfc2Native.Gfc2SizeMark_getEndLinePtr((Gfc2SizeMark*)m_pEntity), false);
     }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 // Gfc2SlabPostCast
 

@@ -1,3 +1,4 @@
+using GfcClasses;
 /// <summary>
 /// Base slab strip wrapper with the concrete grade and the reinforcement fields shared by its
 /// subtypes.

@@ -20,24 +20,24 @@ public class NGfc2Sphere : NGfc2Surface
     /// </summary>
     public unsafe double getRadius()
     {
-            return GfcClasses.Gfc2Sphere_getRadius((Gfc2Sphere*)m_pEntity);
+            return Gfc2Native.Gfc2Sphere_getRadius((Gfc2Sphere*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasRadius()
     {
-            return GfcClasses.Gfc2Sphere_hasRadius((Gfc2Sphere*)m_pEntity);
+            return Gfc2Native.Gfc2Sphere_hasRadius((Gfc2Sphere*)m_pEntity);
     }
     /// <summary>
     /// getCoords gives an integer reference; getCoordsPtr gives the coordinate object it points to.
     /// </summary>
     public unsafe int getCoords()
     {
-            return GfcClasses.Gfc2Sphere_getCoords((Gfc2Sphere*)m_pEntity);
+            return Gfc2Native.Gfc2Sphere_getCoords((Gfc2Sphere*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasCoords()
     {
-            return GfcClasses.Gfc2Sphere_hasCoords((Gfc2Sphere*)m_pEntity);
+            return Gfc2Native.Gfc2Sphere_hasCoords((Gfc2Sphere*)m_pEntity);
     }
     /// <summary>
     /// Built with bOwner false: the coordinates belong to the sphere and become invalid once the
@@ -45,38 +45,38 @@ public class NGfc2Sphere : NGfc2Surface
     /// </summary>
     public unsafe NGfc2Coordinates3d getCoordsPtr()
     {
-        return new NGfc2Coordinates3d((void*)GfcClasses.Gfc2Sphere_getCoordsPtr((Gfc2Sphere*)m_pEntity), false);
+        return new NGfc2Coordinates3d((void*)Gfc2Native.Gfc2Sphere_getCoordsPtr((Gfc2Sphere*)m_pEntity), false);
     }
     public unsafe int getRangeU()
     {
-            return GfcClasses.Gfc2Sphere_getRangeU((Gfc2Sphere*)m_pEntity);
+            return Gfc2Native.Gfc2Sphere_getRangeU((Gfc2Sphere*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasRangeU()
     {
-            return GfcClasses.Gfc2Sphere_hasRangeU((Gfc2Sphere*)m_pEntity);
+            return Gfc2Native.Gfc2Sphere_hasRangeU((Gfc2Sphere*)m_pEntity);
     }
     /// <summary>
     /// Non-owning interval for the U parameter range; its lifetime is tied to this sphere.
     /// </summary>
     public unsafe NGfc2Intervald getRangeUPtr()
     {
-        return new NGfc2Intervald((void*)GfcClasses.Gfc2Sphere_getRangeUPtr((Gfc2Sphere*)m_pEntity), false);
+        return new NGfc2Intervald((void*)Gfc2Native.Gfc2Sphere_getRangeUPtr((Gfc2Sphere*)m_pEntity), false);
     }
     public unsafe int getRangeV()
     {
-            return GfcClasses.Gfc2Sphere_getRangeV((Gfc2Sphere*)m_pEntity);
+            return Gfc2Native.Gfc2Sphere_getRangeV((Gfc2Sphere*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasRangeV()
     {
-            return GfcClasses.Gfc2Sphere_hasRangeV((Gfc2Sphere*)m_pEntity);
+            return Gfc2Native.Gfc2Sphere_hasRangeV((Gfc2Sphere*)m_pEntity);
     }
     /// <summary>
     /// Non-owning interval for the V parameter range, under the same lifetime rule as the U range.
     /// </summary>
     public unsafe NGfc2Intervald getRangeVPtr()
     {
-        return new NGfc2Intervald((void*)GfcClasses.Gfc2Sphere_getRangeVPtr((Gfc2Sphere*)m_pEntity), false);
+        return new NGfc2Intervald((void*)Gfc2Native.Gfc2Sphere_getRangeVPtr((Gfc2Sphere*)m_pEntity), false);
     }
 }

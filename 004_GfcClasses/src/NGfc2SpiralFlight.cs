@@ -21,30 +21,30 @@ public class NGfc2SpiralFlight : NGfc2Flight
     /// </summary>
     public unsafe double getWidth()
     {
-            return GfcClasses.Gfc2SpiralFlight_getWidth((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_getWidth((Gfc2SpiralFlight*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasWidth()
     {
-            return GfcClasses.Gfc2SpiralFlight_hasWidth((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_hasWidth((Gfc2SpiralFlight*)m_pEntity);
     }
     public unsafe double getInternalRadius()
     {
-            return GfcClasses.Gfc2SpiralFlight_getInternalRadius((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_getInternalRadius((Gfc2SpiralFlight*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasInternalRadius()
     {
-            return GfcClasses.Gfc2SpiralFlight_hasInternalRadius((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_hasInternalRadius((Gfc2SpiralFlight*)m_pEntity);
     }
     public unsafe double getSpiralAngle()
     {
-            return GfcClasses.Gfc2SpiralFlight_getSpiralAngle((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_getSpiralAngle((Gfc2SpiralFlight*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasSpiralAngle()
     {
-            return GfcClasses.Gfc2SpiralFlight_hasSpiralAngle((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_hasSpiralAngle((Gfc2SpiralFlight*)m_pEntity);
     }
     /// <summary>
     /// The bool return is marshalled as one byte (U1) to match the native bool; change the has
@@ -53,24 +53,24 @@ public class NGfc2SpiralFlight : NGfc2Flight
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool getClockwise()
     {
-            return GfcClasses.Gfc2SpiralFlight_getClockwise((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_getClockwise((Gfc2SpiralFlight*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasClockwise()
     {
-            return GfcClasses.Gfc2SpiralFlight_hasClockwise((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_hasClockwise((Gfc2SpiralFlight*)m_pEntity);
     }
     /// <summary>
     /// Returns an integer reference to the bottom elevation; its text comes from getBottomElevPtr.
     /// </summary>
     public unsafe int getBottomElev()
     {
-            return GfcClasses.Gfc2SpiralFlight_getBottomElev((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_getBottomElev((Gfc2SpiralFlight*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasBottomElev()
     {
-            return GfcClasses.Gfc2SpiralFlight_hasBottomElev((Gfc2SpiralFlight*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralFlight_hasBottomElev((Gfc2SpiralFlight*)m_pEntity);
     }
     /// <summary>
     /// The string wrapper is non-owning (false), so it stays valid only while this flight's native
@@ -78,6 +78,6 @@ public class NGfc2SpiralFlight : NGfc2Flight
     /// </summary>
     public unsafe NGfc2String getBottomElevPtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2SpiralFlight_getBottomElevPtr((Gfc2SpiralFlight*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2SpiralFlight_getBottomElevPtr((Gfc2SpiralFlight*)m_pEntity), false);
     }
 }

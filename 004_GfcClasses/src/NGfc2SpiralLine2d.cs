@@ -19,70 +19,70 @@ public class NGfc2SpiralLine2d : NGfc2Curve2d
     /// </summary>
     public unsafe int getCoord()
     {
-            return GfcClasses.Gfc2SpiralLine2d_getCoord((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_getCoord((Gfc2SpiralLine2d*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasCoord()
     {
-            return GfcClasses.Gfc2SpiralLine2d_hasCoord((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_hasCoord((Gfc2SpiralLine2d*)m_pEntity);
     }
     /// <summary>
     /// Non-owning wrapper; do not use it after the spiral line is released.
     /// </summary>
     public unsafe NGfc2Coordinates2d getCoordPtr()
     {
-        return new NGfc2Coordinates2d((void*)GfcClasses.Gfc2SpiralLine2d_getCoordPtr((Gfc2SpiralLine2d*)m_pEntity), false);
+        return new NGfc2Coordinates2d((void*)Gfc2Native.Gfc2SpiralLine2d_getCoordPtr((Gfc2SpiralLine2d*)m_pEntity), false);
     }
     public unsafe double getRadius()
     {
-            return GfcClasses.Gfc2SpiralLine2d_getRadius((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_getRadius((Gfc2SpiralLine2d*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasRadius()
     {
-            return GfcClasses.Gfc2SpiralLine2d_hasRadius((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_hasRadius((Gfc2SpiralLine2d*)m_pEntity);
     }
     /// <summary>
     /// Returns an integer reference to the parameter range; getRangePtr gives the interval object.
     /// </summary>
     public unsafe int getRange()
     {
-            return GfcClasses.Gfc2SpiralLine2d_getRange((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_getRange((Gfc2SpiralLine2d*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasRange()
     {
-            return GfcClasses.Gfc2SpiralLine2d_hasRange((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_hasRange((Gfc2SpiralLine2d*)m_pEntity);
     }
     /// <summary>
     /// The interval wrapper borrows the native memory of this line (bOwner false).
     /// </summary>
     public unsafe NGfc2Intervald getRangePtr()
     {
-        return new NGfc2Intervald((void*)GfcClasses.Gfc2SpiralLine2d_getRangePtr((Gfc2SpiralLine2d*)m_pEntity), false);
+        return new NGfc2Intervald((void*)Gfc2Native.Gfc2SpiralLine2d_getRangePtr((Gfc2SpiralLine2d*)m_pEntity), false);
     }
     /// <summary>
     /// Read as an int with its own presence flag; check hasClockSign before trusting the value.
     /// </summary>
     public unsafe int getClockSign()
     {
-            return GfcClasses.Gfc2SpiralLine2d_getClockSign((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_getClockSign((Gfc2SpiralLine2d*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasClockSign()
     {
-            return GfcClasses.Gfc2SpiralLine2d_hasClockSign((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_hasClockSign((Gfc2SpiralLine2d*)m_pEntity);
     }
     /// <summary>
     /// An unset coefficient still returns a double, so test hasRadiusCoef first.
     /// </summary>
     public unsafe double getRadiusCoef()
     {
-            return GfcClasses.Gfc2SpiralLine2d_getRadiusCoef((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_getRadiusCoef((Gfc2SpiralLine2d*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasRadiusCoef()
     {
-            return GfcClasses.Gfc2SpiralLine2d_hasRadiusCoef((Gfc2SpiralLine2d*)m_pEntity);
+            return Gfc2Native.Gfc2SpiralLine2d_hasRadiusCoef((Gfc2SpiralLine2d*)m_pEntity);
     }
 }

@@ -20,40 +20,40 @@ public class NGfc2StandardDoor : NGfc2PointDoor
     /// </summary>
     public unsafe int getStdDrawingsID()
     {
-            return GfcClasses.Gfc2StandardDoor_getStdDrawingsID((Gfc2StandardDoor*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoor_getStdDrawingsID((Gfc2StandardDoor*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdDrawingsID()
     {
-            return GfcClasses.Gfc2StandardDoor_hasStdDrawingsID((Gfc2StandardDoor*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoor_hasStdDrawingsID((Gfc2StandardDoor*)m_pEntity);
     }
     /// <summary>
     /// Returns an integer reference to the name; the text comes from getStdDrawingsNamePtr.
     /// </summary>
     public unsafe int getStdDrawingsName()
     {
-            return GfcClasses.Gfc2StandardDoor_getStdDrawingsName((Gfc2StandardDoor*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoor_getStdDrawingsName((Gfc2StandardDoor*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdDrawingsName()
     {
-            return GfcClasses.Gfc2StandardDoor_hasStdDrawingsName((Gfc2StandardDoor*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoor_hasStdDrawingsName((Gfc2StandardDoor*)m_pEntity);
     }
     /// <summary>
     /// Non-owning string wrapper; it becomes invalid once this door's native object is freed.
     /// </summary>
     public unsafe NGfc2String getStdDrawingsNamePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2StandardDoor_getStdDrawingsNamePtr((Gfc2StandardDoor*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2StandardDoor_getStdDrawingsNamePtr((Gfc2StandardDoor*)m_pEntity), false);
     }
     public unsafe int getStdCode()
     {
-            return GfcClasses.Gfc2StandardDoor_getStdCode((Gfc2StandardDoor*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoor_getStdCode((Gfc2StandardDoor*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdCode()
     {
-            return GfcClasses.Gfc2StandardDoor_hasStdCode((Gfc2StandardDoor*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoor_hasStdCode((Gfc2StandardDoor*)m_pEntity);
     }
     /// <summary>
     /// The code string is borrowed from this door (bOwner false); keep the door alive while it is
@@ -61,7 +61,7 @@ public class NGfc2StandardDoor : NGfc2PointDoor
     /// </summary>
     public unsafe NGfc2String getStdCodePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2StandardDoor_getStdCodePtr((Gfc2StandardDoor*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2StandardDoor_getStdCodePtr((Gfc2StandardDoor*)m_pEntity), false);
     }
     /// <summary>
     /// A plain int with a presence flag; read hasStdElementID first, since an unset field still
@@ -69,11 +69,11 @@ public class NGfc2StandardDoor : NGfc2PointDoor
     /// </summary>
     public unsafe int getStdElementID()
     {
-            return GfcClasses.Gfc2StandardDoor_getStdElementID((Gfc2StandardDoor*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoor_getStdElementID((Gfc2StandardDoor*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdElementID()
     {
-            return GfcClasses.Gfc2StandardDoor_hasStdElementID((Gfc2StandardDoor*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoor_hasStdElementID((Gfc2StandardDoor*)m_pEntity);
     }
 }

@@ -20,12 +20,12 @@ public class NGfc2StandardDoorWin : NGfc2PointDoorWin
     /// </summary>
     public unsafe int getStdDrawingsID()
     {
-            return GfcClasses.Gfc2StandardDoorWin_getStdDrawingsID((Gfc2StandardDoorWin*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoorWin_getStdDrawingsID((Gfc2StandardDoorWin*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdDrawingsID()
     {
-            return GfcClasses.Gfc2StandardDoorWin_hasStdDrawingsID((Gfc2StandardDoorWin*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoorWin_hasStdDrawingsID((Gfc2StandardDoorWin*)m_pEntity);
     }
     /// <summary>
     /// Returns an integer reference to the name, not the text; use getStdDrawingsNamePtr for the
@@ -33,46 +33,46 @@ public class NGfc2StandardDoorWin : NGfc2PointDoorWin
     /// </summary>
     public unsafe int getStdDrawingsName()
     {
-            return GfcClasses.Gfc2StandardDoorWin_getStdDrawingsName((Gfc2StandardDoorWin*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoorWin_getStdDrawingsName((Gfc2StandardDoorWin*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdDrawingsName()
     {
-            return GfcClasses.Gfc2StandardDoorWin_hasStdDrawingsName((Gfc2StandardDoorWin*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoorWin_hasStdDrawingsName((Gfc2StandardDoorWin*)m_pEntity);
     }
     /// <summary>
     /// The returned string borrows memory from this door-window and must not outlive it.
     /// </summary>
     public unsafe NGfc2String getStdDrawingsNamePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2StandardDoorWin_getStdDrawingsNamePtr((Gfc2StandardDoorWin*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2StandardDoorWin_getStdDrawingsNamePtr((Gfc2StandardDoorWin*)m_pEntity), false);
     }
     public unsafe int getStdCode()
     {
-            return GfcClasses.Gfc2StandardDoorWin_getStdCode((Gfc2StandardDoorWin*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoorWin_getStdCode((Gfc2StandardDoorWin*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdCode()
     {
-            return GfcClasses.Gfc2StandardDoorWin_hasStdCode((Gfc2StandardDoorWin*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoorWin_hasStdCode((Gfc2StandardDoorWin*)m_pEntity);
     }
     /// <summary>
     /// Non-owning code string (bOwner false), with the same lifetime rule as the name.
     /// </summary>
     public unsafe NGfc2String getStdCodePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2StandardDoorWin_getStdCodePtr((Gfc2StandardDoorWin*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2StandardDoorWin_getStdCodePtr((Gfc2StandardDoorWin*)m_pEntity), false);
     }
     /// <summary>
     /// Check hasStdElementID first; the getter cannot show whether the field was set.
     /// </summary>
     public unsafe int getStdElementID()
     {
-            return GfcClasses.Gfc2StandardDoorWin_getStdElementID((Gfc2StandardDoorWin*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoorWin_getStdElementID((Gfc2StandardDoorWin*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdElementID()
     {
-            return GfcClasses.Gfc2StandardDoorWin_hasStdElementID((Gfc2StandardDoorWin*)m_pEntity);
+            return Gfc2Native.Gfc2StandardDoorWin_hasStdElementID((Gfc2StandardDoorWin*)m_pEntity);
     }
 }

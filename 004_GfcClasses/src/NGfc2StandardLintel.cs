@@ -19,58 +19,58 @@ public class NGfc2StandardLintel : NGfc2PointLintel
     /// </summary>
     public unsafe int getStdDrawingsID()
     {
-            return GfcClasses.Gfc2StandardLintel_getStdDrawingsID((Gfc2StandardLintel*)m_pEntity);
+            return Gfc2Native.Gfc2StandardLintel_getStdDrawingsID((Gfc2StandardLintel*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdDrawingsID()
     {
-            return GfcClasses.Gfc2StandardLintel_hasStdDrawingsID((Gfc2StandardLintel*)m_pEntity);
+            return Gfc2Native.Gfc2StandardLintel_hasStdDrawingsID((Gfc2StandardLintel*)m_pEntity);
     }
     /// <summary>
     /// Returns an integer reference to the name; the text comes from getStdDrawingsNamePtr.
     /// </summary>
     public unsafe int getStdDrawingsName()
     {
-            return GfcClasses.Gfc2StandardLintel_getStdDrawingsName((Gfc2StandardLintel*)m_pEntity);
+            return Gfc2Native.Gfc2StandardLintel_getStdDrawingsName((Gfc2StandardLintel*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdDrawingsName()
     {
-            return GfcClasses.Gfc2StandardLintel_hasStdDrawingsName((Gfc2StandardLintel*)m_pEntity);
+            return Gfc2Native.Gfc2StandardLintel_hasStdDrawingsName((Gfc2StandardLintel*)m_pEntity);
     }
     /// <summary>
     /// The string wrapper is non-owning; it is valid only while the lintel's native object exists.
     /// </summary>
     public unsafe NGfc2String getStdDrawingsNamePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2StandardLintel_getStdDrawingsNamePtr((Gfc2StandardLintel*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2StandardLintel_getStdDrawingsNamePtr((Gfc2StandardLintel*)m_pEntity), false);
     }
     public unsafe int getStdCode()
     {
-            return GfcClasses.Gfc2StandardLintel_getStdCode((Gfc2StandardLintel*)m_pEntity);
+            return Gfc2Native.Gfc2StandardLintel_getStdCode((Gfc2StandardLintel*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdCode()
     {
-            return GfcClasses.Gfc2StandardLintel_hasStdCode((Gfc2StandardLintel*)m_pEntity);
+            return Gfc2Native.Gfc2StandardLintel_hasStdCode((Gfc2StandardLintel*)m_pEntity);
     }
     /// <summary>
     /// The code string is borrowed from this lintel (bOwner false).
     /// </summary>
     public unsafe NGfc2String getStdCodePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2StandardLintel_getStdCodePtr((Gfc2StandardLintel*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2StandardLintel_getStdCodePtr((Gfc2StandardLintel*)m_pEntity), false);
     }
     /// <summary>
     /// A plain int; test hasStdElementID first, because an unset field still returns a number.
     /// </summary>
     public unsafe int getStdElementID()
     {
-            return GfcClasses.Gfc2StandardLintel_getStdElementID((Gfc2StandardLintel*)m_pEntity);
+            return Gfc2Native.Gfc2StandardLintel_getStdElementID((Gfc2StandardLintel*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdElementID()
     {
-            return GfcClasses.Gfc2StandardLintel_hasStdElementID((Gfc2StandardLintel*)m_pEntity);
+            return Gfc2Native.Gfc2StandardLintel_hasStdElementID((Gfc2StandardLintel*)m_pEntity);
     }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using GSYSClasses;
 
 #pragma warning disable 1591
 
@@ -19,58 +20,58 @@ public class NGfc2StandardPrecastSlab : NGfc2PointPrecastSlab
     /// </summary>
     public unsafe int getStdDrawingsID()
     {
-            return GfcClasses.Gfc2StandardPrecastSlab_getStdDrawingsID((Gfc2StandardPrecastSlab*)m_pEntity);
+            return Gfc2Native.Gfc2StandardPrecastSlab_getStdDrawingsID((Gfc2StandardPrecastSlab*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdDrawingsID()
     {
-            return GfcClasses.Gfc2StandardPrecastSlab_hasStdDrawingsID((Gfc2StandardPrecastSlab*)m_pEntity);
+            return Gfc2Native.Gfc2StandardPrecastSlab_hasStdDrawingsID((Gfc2StandardPrecastSlab*)m_pEntity);
     }
     /// <summary>
     /// Returns an integer reference to the name, paired with getStdDrawingsNamePtr for the text.
     /// </summary>
     public unsafe int getStdDrawingsName()
     {
-            return GfcClasses.Gfc2StandardPrecastSlab_getStdDrawingsName((Gfc2StandardPrecastSlab*)m_pEntity);
+            return Gfc2Native.Gfc2StandardPrecastSlab_getStdDrawingsName((Gfc2StandardPrecastSlab*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdDrawingsName()
     {
-            return GfcClasses.Gfc2StandardPrecastSlab_hasStdDrawingsName((Gfc2StandardPrecastSlab*)m_pEntity);
+            return Gfc2Native.Gfc2StandardPrecastSlab_hasStdDrawingsName((Gfc2StandardPrecastSlab*)m_pEntity);
     }
     /// <summary>
     /// The name wrapper does not own its memory; keep this slab alive while it is in use.
     /// </summary>
     public unsafe NGfc2String getStdDrawingsNamePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2StandardPrecastSlab_getStdDrawingsNamePtr((Gfc2StandardPrecastSlab*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2StandardPrecastSlab_getStdDrawingsNamePtr((Gfc2StandardPrecastSlab*)m_pEntity), false);
     }
     public unsafe int getStdCode()
     {
-            return GfcClasses.Gfc2StandardPrecastSlab_getStdCode((Gfc2StandardPrecastSlab*)m_pEntity);
+            return Gfc2Native.Gfc2StandardPrecastSlab_getStdCode((Gfc2StandardPrecastSlab*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdCode()
     {
-            return GfcClasses.Gfc2StandardPrecastSlab_hasStdCode((Gfc2StandardPrecastSlab*)m_pEntity);
+            return Gfc2Native.Gfc2StandardPrecastSlab_hasStdCode((Gfc2StandardPrecastSlab*)m_pEntity);
     }
     /// <summary>
     /// The code string is borrowed (bOwner false) and its lifetime is bound to this slab.
     /// </summary>
     public unsafe NGfc2String getStdCodePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2StandardPrecastSlab_getStdCodePtr((Gfc2StandardPrecastSlab*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2StandardPrecastSlab_getStdCodePtr((Gfc2StandardPrecastSlab*)m_pEntity), false);
     }
     /// <summary>
     /// Check hasStdElementID first; the getter alone cannot tell an unset field from a set one.
     /// </summary>
     public unsafe int getStdElementID()
     {
-            return GfcClasses.Gfc2StandardPrecastSlab_getStdElementID((Gfc2StandardPrecastSlab*)m_pEntity);
+            return Gfc2Native.Gfc2StandardPrecastSlab_getStdElementID((Gfc2StandardPrecastSlab*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasStdElementID()
     {
-            return GfcClasses.Gfc2StandardPrecastSlab_hasStdElementID((Gfc2StandardPrecastSlab*)m_pEntity);
+            return Gfc2Native.Gfc2StandardPrecastSlab_hasStdElementID((Gfc2StandardPrecastSlab*)m_pEntity);
     }
 }

@@ -20,12 +20,12 @@ public class NGfc2SteelDetail : NGfc2Property
     /// </summary>
     public unsafe int getEntityID()
     {
-            return GfcClasses.Gfc2SteelDetail_getEntityID((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getEntityID((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasEntityID()
     {
-            return GfcClasses.Gfc2SteelDetail_hasEntityID((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasEntityID((Gfc2SteelDetail*)m_pEntity);
     }
     /// <summary>
     /// Name, Desc, Level and TieinType each have three members: an integer reference, a has check,
@@ -33,81 +33,81 @@ public class NGfc2SteelDetail : NGfc2Property
     /// </summary>
     public unsafe int getName()
     {
-            return GfcClasses.Gfc2SteelDetail_getName((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getName((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasName()
     {
-            return GfcClasses.Gfc2SteelDetail_hasName((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasName((Gfc2SteelDetail*)m_pEntity);
     }
     /// <summary>
     /// Non-owning string wrapper; it becomes invalid once this detail's native object is freed.
     /// </summary>
     public unsafe NGfc2String getNamePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2SteelDetail_getNamePtr((Gfc2SteelDetail*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2SteelDetail_getNamePtr((Gfc2SteelDetail*)m_pEntity), false);
     }
     public unsafe int getDesc()
     {
-            return GfcClasses.Gfc2SteelDetail_getDesc((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getDesc((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasDesc()
     {
-            return GfcClasses.Gfc2SteelDetail_hasDesc((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasDesc((Gfc2SteelDetail*)m_pEntity);
     }
     /// <summary>
     /// The description string is borrowed (bOwner false); keep the detail alive while it is in use.
     /// </summary>
     public unsafe NGfc2String getDescPtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2SteelDetail_getDescPtr((Gfc2SteelDetail*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2SteelDetail_getDescPtr((Gfc2SteelDetail*)m_pEntity), false);
     }
     public unsafe int getLevel()
     {
-            return GfcClasses.Gfc2SteelDetail_getLevel((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getLevel((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasLevel()
     {
-            return GfcClasses.Gfc2SteelDetail_hasLevel((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasLevel((Gfc2SteelDetail*)m_pEntity);
     }
     /// <summary>
     /// The level string is also borrowed from this detail under the same lifetime rule.
     /// </summary>
     public unsafe NGfc2String getLevelPtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2SteelDetail_getLevelPtr((Gfc2SteelDetail*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2SteelDetail_getLevelPtr((Gfc2SteelDetail*)m_pEntity), false);
     }
     /// <summary>
     /// Dia, Num and Length are plain ints with no Ptr partner; each needs its own has check first.
     /// </summary>
     public unsafe int getDia()
     {
-            return GfcClasses.Gfc2SteelDetail_getDia((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getDia((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasDia()
     {
-            return GfcClasses.Gfc2SteelDetail_hasDia((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasDia((Gfc2SteelDetail*)m_pEntity);
     }
     public unsafe int getNum()
     {
-            return GfcClasses.Gfc2SteelDetail_getNum((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getNum((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasNum()
     {
-            return GfcClasses.Gfc2SteelDetail_hasNum((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasNum((Gfc2SteelDetail*)m_pEntity);
     }
     public unsafe int getLength()
     {
-            return GfcClasses.Gfc2SteelDetail_getLength((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getLength((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasLength()
     {
-            return GfcClasses.Gfc2SteelDetail_hasLength((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasLength((Gfc2SteelDetail*)m_pEntity);
     }
     /// <summary>
     /// SingleWeight and TotalWeight are read separately and each has its own presence flag; this
@@ -115,21 +115,21 @@ public class NGfc2SteelDetail : NGfc2Property
     /// </summary>
     public unsafe double getSingleWeight()
     {
-            return GfcClasses.Gfc2SteelDetail_getSingleWeight((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getSingleWeight((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasSingleWeight()
     {
-            return GfcClasses.Gfc2SteelDetail_hasSingleWeight((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasSingleWeight((Gfc2SteelDetail*)m_pEntity);
     }
     public unsafe double getTotalWeight()
     {
-            return GfcClasses.Gfc2SteelDetail_getTotalWeight((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getTotalWeight((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasTotalWeight()
     {
-            return GfcClasses.Gfc2SteelDetail_hasTotalWeight((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasTotalWeight((Gfc2SteelDetail*)m_pEntity);
     }
     /// <summary>
     /// TieinNum is a plain int; check hasTieinNum first, because an unset field still returns a
@@ -137,27 +137,27 @@ public class NGfc2SteelDetail : NGfc2Property
     /// </summary>
     public unsafe int getTieinNum()
     {
-            return GfcClasses.Gfc2SteelDetail_getTieinNum((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getTieinNum((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasTieinNum()
     {
-            return GfcClasses.Gfc2SteelDetail_hasTieinNum((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasTieinNum((Gfc2SteelDetail*)m_pEntity);
     }
     public unsafe int getTieinType()
     {
-            return GfcClasses.Gfc2SteelDetail_getTieinType((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_getTieinType((Gfc2SteelDetail*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasTieinType()
     {
-            return GfcClasses.Gfc2SteelDetail_hasTieinType((Gfc2SteelDetail*)m_pEntity);
+            return Gfc2Native.Gfc2SteelDetail_hasTieinType((Gfc2SteelDetail*)m_pEntity);
     }
     /// <summary>
     /// The tie-in type string is non-owning and bound to this detail's lifetime.
     /// </summary>
     public unsafe NGfc2String getTieinTypePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2SteelDetail_getTieinTypePtr((Gfc2SteelDetail*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2SteelDetail_getTieinTypePtr((Gfc2SteelDetail*)m_pEntity), false);
     }
 }

@@ -19,18 +19,18 @@ public class NGfc2StringProperty : NGfc2Property
     /// </summary>
     public unsafe int getValue()
     {
-            return GfcClasses.Gfc2StringProperty_getValue((Gfc2StringProperty*)m_pEntity);
+            return Gfc2Native.Gfc2StringProperty_getValue((Gfc2StringProperty*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasValue()
     {
-            return GfcClasses.Gfc2StringProperty_hasValue((Gfc2StringProperty*)m_pEntity);
+            return Gfc2Native.Gfc2StringProperty_hasValue((Gfc2StringProperty*)m_pEntity);
     }
     /// <summary>
     /// The string wrapper borrows from this property (bOwner false) and must not outlive it.
     /// </summary>
     public unsafe NGfc2String getValuePtr()
     {
-        return new NGfc2String((void*)GfcClasses.Gfc2StringProperty_getValuePtr((Gfc2StringProperty*)m_pEntity), false);
+        return new NGfc2String((void*)Gfc2Native.Gfc2StringProperty_getValuePtr((Gfc2StringProperty*)m_pEntity), false);
     }
 }

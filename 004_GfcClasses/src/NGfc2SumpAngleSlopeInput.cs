@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using braletor.gfc.entity;
 
 #pragma warning disable 1591
 
@@ -20,11 +21,11 @@ public class NGfc2SumpAngleSlopeInput : NGfc2SumpSlopeInput
     /// </summary>
     public unsafe double getAngle()
     {
-            return GfcClasses.Gfc2SumpAngleSlopeInput_getAngle((Gfc2SumpAngleSlopeInput*)m_pEntity);
+            return Gfc2Native.Gfc2SumpAngleSlopeInput_getAngle((Gfc2SumpAngleSlopeInput*)m_pEntity);
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool hasAngle()
     {
-            return GfcClasses.Gfc2SumpAngleSlopeInput_hasAngle((Gfc2SumpAngleSlopeInput*)m_pEntity);
+            return Gfc2Native.Gfc2SumpAngleSlopeInput_hasAngle((Gfc2SumpAngleSlopeInput*)m_pEntity);
     }
 }

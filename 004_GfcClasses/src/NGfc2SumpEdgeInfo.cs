@@ -1,3 +1,4 @@
+using GfcClasses;
 /// <summary>
 /// Sump edge info with a slope input mode and a list of double parameters.
 /// </summary>

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using braletor.gfc.entity;
 
 /// <summary>
 /// Wraps a native sump wide-slope input; construction and ownership of the native pointer follow

@@ -96,4 +96,39 @@ public class NGfc2SwitchDevice : NGfc2Entity
 		// The wrapper does not own the string and must not outlive this device.
 		return new NGfc2String((void*)Module1.rbn((Gfc2SwitchDevice*)m_pEntity), false);
 	}
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2SwitchDevice() : base((void*)Gfc2Native.create("NGfc2SwitchDevice"), true) { }
+
+  public unsafe void setCircuitNumber(int value)
+  {
+		Gfc2Native.set(m_pEntity, "CircuitNumber", value);
+  }
+
+  public unsafe void setDescription(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Description", value);
+  }
+
+  public unsafe void setDevElev(int value)
+  {
+		Gfc2Native.set(m_pEntity, "DevElev", value);
+  }
+
+  public unsafe void setSwitchType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "SwitchType", value);
+  }
+
+  public unsafe void setSystemType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+  }
+
+  public unsafe void setType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Type", value);
+  }
 }

@@ -54,4 +54,24 @@ public class NGfc2ThreePointArcAssitAxis : NGfc2AssitAxis
 		// This is a non-owning view of the third point; all three points share the axis lifetime.
 		return new NGfc2Vector2d((void*)Module1.rca((Gfc2ThreePointArcAssitAxis*)m_pEntity), false);
 	}
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2ThreePointArcAssitAxis() : base((void*)Gfc2Native.create("NGfc2ThreePointArcAssitAxis"), true) { }
+
+  public unsafe void setRefPoint1(int value)
+  {
+		Gfc2Native.set(m_pEntity, "RefPoint1", value);
+  }
+
+  public unsafe void setRefPoint2(int value)
+  {
+		Gfc2Native.set(m_pEntity, "RefPoint2", value);
+  }
+
+  public unsafe void setRefPoint3(int value)
+  {
+		Gfc2Native.set(m_pEntity, "RefPoint3", value);
+  }
 }

@@ -9,4 +9,9 @@ public class NGfc2TwoPointAssitAxis : NGfc2AssitAxis
          : base((void*)pEntity, bOwner)
       {
       }
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2TwoPointAssitAxis() : base((void*)Gfc2Native.create("NGfc2TwoPointAssitAxis"), true) { }
 }

@@ -178,4 +178,69 @@ public class NGfc2Valve : NGfc2Entity
 		// The type string is not owned by the wrapper.
 		return new NGfc2String((void*)Module1.rhk((Gfc2Valve*)m_pEntity), false);
 	}
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2Valve() : base((void*)Gfc2Native.create("NGfc2Valve"), true) { }
+
+  public unsafe void setAnticorrosiveType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "AnticorrosiveType", value);
+  }
+
+  public unsafe void setClass(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Class", value);
+  }
+
+  public unsafe void setDescription(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Description", value);
+  }
+
+  public unsafe void setLinkType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "LinkType", value);
+  }
+
+  public unsafe void setMaterial(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Material", value);
+  }
+
+  public unsafe void setPipeDevElev(int value)
+  {
+		Gfc2Native.set(m_pEntity, "PipeDevElev", value);
+  }
+
+  public unsafe void setProtectLayerMaterial(int value)
+  {
+		Gfc2Native.set(m_pEntity, "ProtectLayerMaterial", value);
+  }
+
+  public unsafe void setProtectMaterial(int value)
+  {
+		Gfc2Native.set(m_pEntity, "ProtectMaterial", value);
+  }
+
+  public unsafe void setProtectThickness(double value)
+  {
+		Gfc2Native.set(m_pEntity, "ProtectThickness", value);
+  }
+
+  public unsafe void setStander(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Stander", value);
+  }
+
+  public unsafe void setSystemType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+  }
+
+  public unsafe void setType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Type", value);
+  }
 }

@@ -115,4 +115,39 @@ public unsafe class NGfc2VentWaterPipeParts : NGfc2Entity
 		// Borrowed bottom elevation string. It must not outlive this fitting's record.
 		return new NGfc2String ((void*)Module1.rpp ((Gfc2VentWaterPipeParts*)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	unsafe public NGfc2VentWaterPipeParts() : base((void*)Gfc2Native.create("NGfc2VentWaterPipeParts"), true) { }
+
+	unsafe public void setClass(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Class", value);
+	}
+
+	unsafe public void setDescription(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Description", value);
+	}
+
+	unsafe public void setLinkType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "LinkType", value);
+	}
+
+	unsafe public void setPipeDevElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "PipeDevElev", value);
+	}
+
+	unsafe public void setStander(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Stander", value);
+	}
+
+	unsafe public void setSystemType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+	}
 }

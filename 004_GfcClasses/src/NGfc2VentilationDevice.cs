@@ -94,4 +94,39 @@ public class NGfc2VentilationDevice : NGfc2Entity
 		// number.
 		return Module1.rjj((Gfc2VentilationDevice*)m_pEntity);
 	}
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2VentilationDevice() : base((void*)Gfc2Native.create("NGfc2VentilationDevice"), true) { }
+
+  public unsafe void setClass(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Class", value);
+  }
+
+  public unsafe void setDescription(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Description", value);
+  }
+
+  public unsafe void setDevElev(int value)
+  {
+		Gfc2Native.set(m_pEntity, "DevElev", value);
+  }
+
+  public unsafe void setSelfHeight(int value)
+  {
+		Gfc2Native.set(m_pEntity, "SelfHeight", value);
+  }
+
+  public unsafe void setStander(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Stander", value);
+  }
+
+  public unsafe void setSystemType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+  }
 }

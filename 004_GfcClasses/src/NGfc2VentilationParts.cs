@@ -112,4 +112,44 @@ public class NGfc2VentilationParts : NGfc2Entity
 		// longer used.
 		return new NGfc2String((void*)Module1.rkm((Gfc2VentilationParts*)m_pEntity), false);
 	}
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2VentilationParts() : base((void*)Gfc2Native.create("NGfc2VentilationParts"), true) { }
+
+  public unsafe void setClass(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Class", value);
+  }
+
+  public unsafe void setDescription(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Description", value);
+  }
+
+  public unsafe void setDevElev(int value)
+  {
+		Gfc2Native.set(m_pEntity, "DevElev", value);
+  }
+
+  public unsafe void setPipeDevElev(int value)
+  {
+		Gfc2Native.set(m_pEntity, "PipeDevElev", value);
+  }
+
+  public unsafe void setStander(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Stander", value);
+  }
+
+  public unsafe void setSystemType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+  }
+
+  public unsafe void setType(int value)
+  {
+		Gfc2Native.set(m_pEntity, "Type", value);
+  }
 }

@@ -242,4 +242,79 @@ public unsafe class NGfc2VentilationPipe : NGfc2Entity
 		// exists.
 		return new NGfc2String ((void*)Module1.rmn ((Gfc2VentilationPipe*)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	unsafe public NGfc2VentilationPipe() : base((void*)Gfc2Native.create("NGfc2VentilationPipe"), true) { }
+
+	unsafe public void setAnticorrosiveType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "AnticorrosiveType", value);
+	}
+
+	unsafe public void setDescription(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Description", value);
+	}
+
+	unsafe public void setDiameter(double value)
+	{
+		Gfc2Native.set(m_pEntity, "Diameter", value);
+	}
+
+	unsafe public void setEndPtTopElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "EndPtTopElev", value);
+	}
+
+	unsafe public void setEntHeight(double value)
+	{
+		Gfc2Native.set(m_pEntity, "EntHeight", value);
+	}
+
+	unsafe public void setLevelType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "LevelType", value);
+	}
+
+	unsafe public void setMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Material", value);
+	}
+
+	unsafe public void setProtectLayerMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectLayerMaterial", value);
+	}
+
+	unsafe public void setProtectMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectMaterial", value);
+	}
+
+	unsafe public void setProtectThickness(double value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectThickness", value);
+	}
+
+	unsafe public void setStartPtTopElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "StartPtTopElev", value);
+	}
+
+	unsafe public void setSystemNumber(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemNumber", value);
+	}
+
+	unsafe public void setSystemType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+	}
+
+	unsafe public void setType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Type", value);
+	}
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using GfcClasses;
 
 /// <summary>
 /// Wall face finish with an inner/outer flag and material properties.

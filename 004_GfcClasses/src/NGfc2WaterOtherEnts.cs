@@ -120,4 +120,44 @@ public unsafe class NGfc2WaterOtherEnts : NGfc2Entity
 		// Borrowed bottom elevation string. Keep it no longer than this entity.
 		return new NGfc2String ((void*)Module1.rro ((Gfc2WaterOtherEnts*)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	unsafe public NGfc2WaterOtherEnts() : base((void*)Gfc2Native.create("NGfc2WaterOtherEnts"), true) { }
+
+	unsafe public void setDescription(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Description", value);
+	}
+
+	unsafe public void setDevElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "DevElev", value);
+	}
+
+	unsafe public void setDiameter(double value)
+	{
+		Gfc2Native.set(m_pEntity, "Diameter", value);
+	}
+
+	unsafe public void setMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Material", value);
+	}
+
+	unsafe public void setPipeLen(int value)
+	{
+		Gfc2Native.set(m_pEntity, "PipeLen", value);
+	}
+
+	unsafe public void setPipeType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "PipeType", value);
+	}
+
+	unsafe public void setSystemType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+	}
 }

@@ -244,4 +244,69 @@ public unsafe class NGfc2WaterPipe : NGfc2Entity
 		// exists.
 		return new NGfc2String ((void*)Module1.rtr ((Gfc2WaterPipe*)m_pEntity), false);
 	}
+
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	unsafe public NGfc2WaterPipe() : base((void*)Gfc2Native.create("NGfc2WaterPipe"), true) { }
+
+	unsafe public void setDescription(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Description", value);
+	}
+
+	unsafe public void setEndPtTopElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "EndPtTopElev", value);
+	}
+
+	unsafe public void setLevelType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "LevelType", value);
+	}
+
+	unsafe public void setLinkType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "LinkType", value);
+	}
+
+	unsafe public void setMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Material", value);
+	}
+
+	unsafe public void setProtectLayerMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectLayerMaterial", value);
+	}
+
+	unsafe public void setProtectMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectMaterial", value);
+	}
+
+	unsafe public void setProtectThickness(double value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectThickness", value);
+	}
+
+	unsafe public void setStartPtTopElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "StartPtTopElev", value);
+	}
+
+	unsafe public void setSystemNumber(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemNumber", value);
+	}
+
+	unsafe public void setSystemType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+	}
+
+	unsafe public void setWaterPipeDiameter(int value)
+	{
+		Gfc2Native.set(m_pEntity, "WaterPipeDiameter", value);
+	}
 }

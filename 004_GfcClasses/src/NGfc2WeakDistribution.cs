@@ -139,4 +139,49 @@ public class NGfc2WeakDistribution : NGfc2Entity
     {
         return new NGfc2String(Module1.sat((Gfc2WeakDistribution*)this.m_pEntity), false);
     }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2WeakDistribution() : base((void*)Gfc2Native.create("NGfc2WeakDistribution"), true) { }
+
+    public unsafe void setCalcWidth(int value)
+    {
+        Gfc2Native.set(m_pEntity, "CalcWidth", value);
+    }
+
+    public unsafe void setClass(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Class", value);
+    }
+
+    public unsafe void setDescription(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Description", value);
+    }
+
+    public unsafe void setDevElev(int value)
+    {
+        Gfc2Native.set(m_pEntity, "DevElev", value);
+    }
+
+    public unsafe void setLayType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "LayType", value);
+    }
+
+    public unsafe void setSelfHeight(int value)
+    {
+        Gfc2Native.set(m_pEntity, "SelfHeight", value);
+    }
+
+    public unsafe void setSystemType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "SystemType", value);
+    }
+
+    public unsafe void setThickness(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Thickness", value);
+    }
 }

@@ -104,4 +104,34 @@ public class NGfc2WeakOtherEnts : NGfc2Entity
     {
         return new NGfc2String(Module1.sbo((Gfc2WeakOtherEnts*)this.m_pEntity), false);
     }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2WeakOtherEnts() : base((void*)Gfc2Native.create("NGfc2WeakOtherEnts"), true) { }
+
+    public unsafe void setClass(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Class", value);
+    }
+
+    public unsafe void setDescription(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Description", value);
+    }
+
+    public unsafe void setDevElev(int value)
+    {
+        Gfc2Native.set(m_pEntity, "DevElev", value);
+    }
+
+    public unsafe void setStander(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Stander", value);
+    }
+
+    public unsafe void setSystemType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "SystemType", value);
+    }
 }

@@ -127,4 +127,44 @@ public unsafe NGfc2String getDevElevPtr()
 {
 return new NGfc2String((void*)Module1.scp((Gfc2WindOtherEnts*)m_pEntity),false);
 }
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2WindOtherEnts() : base((void*)Gfc2Native.create("NGfc2WindOtherEnts"), true) { }
+
+  public unsafe void setDescription(int value)
+  {
+      Gfc2Native.set(m_pEntity, "Description", value);
+  }
+
+  public unsafe void setDevElev(int value)
+  {
+      Gfc2Native.set(m_pEntity, "DevElev", value);
+  }
+
+  public unsafe void setDiameter(double value)
+  {
+      Gfc2Native.set(m_pEntity, "Diameter", value);
+  }
+
+  public unsafe void setMaterial(int value)
+  {
+      Gfc2Native.set(m_pEntity, "Material", value);
+  }
+
+  public unsafe void setPipeLen(int value)
+  {
+      Gfc2Native.set(m_pEntity, "PipeLen", value);
+  }
+
+  public unsafe void setPipeType(int value)
+  {
+      Gfc2Native.set(m_pEntity, "PipeType", value);
+  }
+
+  public unsafe void setSystemType(int value)
+  {
+      Gfc2Native.set(m_pEntity, "SystemType", value);
+  }
 }

@@ -83,6 +83,41 @@ public class NGfc2PipeAttachment : NGfc2Entity {
   public unsafe NGfc2String getPipeDevElevPtr() {
     return new NGfc2String(Module1.ohj((Gfc2PipeAttachment*)(m_pEntity)), false);
   }
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2PipeAttachment() : base((void*)Gfc2Native.create("NGfc2PipeAttachment"), true) { }
+
+  public unsafe void setClass(int value)
+  {
+    Gfc2Native.set(m_pEntity, "Class", value);
+  }
+
+  public unsafe void setDescription(int value)
+  {
+    Gfc2Native.set(m_pEntity, "Description", value);
+  }
+
+  public unsafe void setLinkType(int value)
+  {
+    Gfc2Native.set(m_pEntity, "LinkType", value);
+  }
+
+  public unsafe void setPipeDevElev(int value)
+  {
+    Gfc2Native.set(m_pEntity, "PipeDevElev", value);
+  }
+
+  public unsafe void setStander(int value)
+  {
+    Gfc2Native.set(m_pEntity, "Stander", value);
+  }
+
+  public unsafe void setSystemType(int value)
+  {
+    Gfc2Native.set(m_pEntity, "SystemType", value);
+  }
 }
 /// <summary>
 /// Pipe device. Its fields mirror those of NGfc2PipeAttachment, but it adds self height and names
@@ -146,5 +181,40 @@ public class NGfc2PipeDevice : NGfc2Entity {
   /// </summary>
   public unsafe NGfc2String getDevElevPtr() {
     return new NGfc2String(Module1.oih((Gfc2PipeDevice*)(m_pEntity)), false);
+  }
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2PipeDevice() : base((void*)Gfc2Native.create("NGfc2PipeDevice"), true) { }
+
+  public unsafe void setClass(int value)
+  {
+    Gfc2Native.set(m_pEntity, "Class", value);
+  }
+
+  public unsafe void setDescription(int value)
+  {
+    Gfc2Native.set(m_pEntity, "Description", value);
+  }
+
+  public unsafe void setDevElev(int value)
+  {
+    Gfc2Native.set(m_pEntity, "DevElev", value);
+  }
+
+  public unsafe void setSelfHeight(int value)
+  {
+    Gfc2Native.set(m_pEntity, "SelfHeight", value);
+  }
+
+  public unsafe void setStander(int value)
+  {
+    Gfc2Native.set(m_pEntity, "Stander", value);
+  }
+
+  public unsafe void setSystemType(int value)
+  {
+    Gfc2Native.set(m_pEntity, "SystemType", value);
   }
 }

@@ -1,4 +1,5 @@
 using braletor.objectbufnet;
+using braletor.gfc.entity;
 
 
 /// <summary>

@@ -1,3 +1,4 @@
+using GfcClasses;
 /// <summary>
 /// Thin wrapper around a native section. Each method casts m_pEntity to Gfc2Section*, so the
 /// pointer given to the constructor must really point at that native type. Nothing here checks it,
@@ -150,6 +151,20 @@ public class NGfc2Object : NGfc2Root
        return GfcClasses.Module1.nqk((Gfc2Object*)m_pEntity);
     }
 
+    public unsafe void setName(int value)
+    {
+       Gfc2Native.set(m_pEntity, "Name", value);
+    }
+
+    public unsafe void setOwnerID(int value)
+    {
+       Gfc2Native.set(m_pEntity, "OwnerID", value);
+    }
+
+    public unsafe void setID(int value)
+    {
+       Gfc2Native.set(m_pEntity, "ID", value);
+    }
 } // NGfc2Object
 
 public class NGfc2Vector3d : braletor.objectbufnet.Entity
@@ -193,6 +208,25 @@ public class NGfc2Vector3d : braletor.objectbufnet.Entity
        return GfcClasses.Module1.ril((Gfc2Vector3d*)m_pEntity);
     }
 
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2Vector3d() : base((void*)Gfc2Native.create("NGfc2Vector3d"), true) { }
+
+    public unsafe void setX(double value)
+    {
+       Gfc2Native.set(m_pEntity, "X", value);
+    }
+
+    public unsafe void setY(double value)
+    {
+       Gfc2Native.set(m_pEntity, "Y", value);
+    }
+
+    public unsafe void setZ(double value)
+    {
+       Gfc2Native.set(m_pEntity, "Z", value);
+    }
 } // NGfc2Vector3d
 
 /// <summary>
@@ -266,6 +300,30 @@ public class NGfc2Coordinates3d : braletor.objectbufnet.Entity
        return new NGfc2Vector3d(GfcClasses.Module1.jex((Gfc2Coordinates3d*)m_pEntity), false);
     }
 
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2Coordinates3d() : base((void*)Gfc2Native.create("NGfc2Coordinates3d"), true) { }
+
+    public unsafe void setOrigin(int value)
+    {
+       Gfc2Native.set(m_pEntity, "Origin", value);
+    }
+
+    public unsafe void setX(int value)
+    {
+       Gfc2Native.set(m_pEntity, "X", value);
+    }
+
+    public unsafe void setY(int value)
+    {
+       Gfc2Native.set(m_pEntity, "Y", value);
+    }
+
+    public unsafe void setZ(int value)
+    {
+       Gfc2Native.set(m_pEntity, "Z", value);
+    }
 } // NGfc2Coordinates3d
 
 /// <summary>
@@ -352,6 +410,10 @@ public class NGfc2Shape : braletor.objectbufnet.Entity
        return new NGfc2Box3d(GfcClasses.Module1.qec((Gfc2Shape*)m_pEntity), false);
     }
 
+    public unsafe void setLocalCoordinate(int value)
+    {
+       Gfc2Native.set(m_pEntity, "LocalCoordinate", value);
+    }
 } // NGfc2Shape
 
 public class NGfc2Entity : NGfc2Object
@@ -359,6 +421,14 @@ public class NGfc2Entity : NGfc2Object
     public unsafe NGfc2Entity(void* pEntity, bool bOwner)  
         : base(pEntity, bOwner) 
     {  
+    }
+
+    /// <summary>
+    /// The same for wrappers that hold the native pointer as an IntPtr (the Gssc2 classes).
+    /// </summary>
+    public unsafe NGfc2Entity(System.IntPtr pEntity, bool bOwner)
+        : base((void*)pEntity, bOwner)
+    {
     }
 
     public unsafe int getShape()
@@ -380,6 +450,10 @@ public class NGfc2Entity : NGfc2Object
        return new NGfc2Shape(GfcClasses.Module1.kax((Gfc2Entity*)m_pEntity), false);
     }
 
+    public unsafe void setShape(int value)
+    {
+       Gfc2Native.set(m_pEntity, "Shape", value);
+    }
 } // NGfc2Entity
 
 /// <summary>
@@ -520,6 +594,20 @@ public class NGfc2Intervald : braletor.objectbufnet.Entity
        return GfcClasses.Module1.mht((Gfc2Intervald*)m_pEntity);
     }
 
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2Intervald() : base((void*)Gfc2Native.create("NGfc2Intervald"), true) { }
+
+    public unsafe void setMax(double value)
+    {
+       Gfc2Native.set(m_pEntity, "Max", value);
+    }
+
+    public unsafe void setMin(double value)
+    {
+       Gfc2Native.set(m_pEntity, "Min", value);
+    }
 } // NGfc2Intervald
 
 public class NGfc2Arc2d : NGfc2Curve2d
@@ -587,6 +675,30 @@ public class NGfc2Arc2d : NGfc2Curve2d
        return GfcClasses.Module1.hzc((Gfc2Arc2d*)m_pEntity);
     }
 
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2Arc2d() : base((void*)Gfc2Native.create("NGfc2Arc2d"), true) { }
+
+    public unsafe void setCenterPt(int value)
+    {
+       Gfc2Native.set(m_pEntity, "CenterPt", value);
+    }
+
+    public unsafe void setClockSign(int value)
+    {
+       Gfc2Native.set(m_pEntity, "ClockSign", value);
+    }
+
+    public unsafe void setRadius(double value)
+    {
+       Gfc2Native.set(m_pEntity, "Radius", value);
+    }
+
+    public unsafe void setRange(int value)
+    {
+       Gfc2Native.set(m_pEntity, "Range", value);
+    }
 } // NGfc2Arc2d
 
 public class NGfc2Curve3d : braletor.objectbufnet.Entity
@@ -839,6 +951,15 @@ public class NGfc2AssitAxis : NGfc2Entity
     }
 
 
+    public unsafe void setAxisNo(int value)
+    {
+       Gfc2Native.set(m_pEntity, "AxisNo", value);
+    }
+
+    public unsafe void setAxisNoPos(NGfc2AxisNoPosEnum value)
+    {
+       Gfc2Native.set(m_pEntity, "AxisNoPos", (int)value);
+    }
 } // NGfc2AssitAxis
 
 /// <summary>

@@ -133,4 +133,39 @@ public unsafe class NGfc2FireDevice : NGfc2Entity
         NGfc2String ret = new NGfc2String(Module1.gfc2FireDeviceGetDevElevPtr((Gfc2FireDevice *)m_pEntity), false);
         return ret;
     }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    unsafe public NGfc2FireDevice() : base((void*)Gfc2Native.create("NGfc2FireDevice"), true) { }
+
+    unsafe public void setClass(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Class", value);
+    }
+
+    unsafe public void setDescription(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Description", value);
+    }
+
+    unsafe public void setDevElev(int value)
+    {
+        Gfc2Native.set(m_pEntity, "DevElev", value);
+    }
+
+    unsafe public void setSelfHeight(int value)
+    {
+        Gfc2Native.set(m_pEntity, "SelfHeight", value);
+    }
+
+    unsafe public void setStander(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Stander", value);
+    }
+
+    unsafe public void setSystemType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "SystemType", value);
+    }
 }

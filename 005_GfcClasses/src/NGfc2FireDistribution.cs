@@ -161,4 +161,49 @@ public unsafe class NGfc2FireDistribution : NGfc2Entity
         NGfc2String ret = new NGfc2String(Module1.gfc2FireDistributionGetDevElevPtr((Gfc2FireDistribution *)m_pEntity), false);
         return ret;
     }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    unsafe public NGfc2FireDistribution() : base((void*)Gfc2Native.create("NGfc2FireDistribution"), true) { }
+
+    unsafe public void setCalcWidth(int value)
+    {
+        Gfc2Native.set(m_pEntity, "CalcWidth", value);
+    }
+
+    unsafe public void setClass(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Class", value);
+    }
+
+    unsafe public void setDescription(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Description", value);
+    }
+
+    unsafe public void setDevElev(int value)
+    {
+        Gfc2Native.set(m_pEntity, "DevElev", value);
+    }
+
+    unsafe public void setLayType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "LayType", value);
+    }
+
+    unsafe public void setSelfHeight(int value)
+    {
+        Gfc2Native.set(m_pEntity, "SelfHeight", value);
+    }
+
+    unsafe public void setSystemType(int value)
+    {
+        Gfc2Native.set(m_pEntity, "SystemType", value);
+    }
+
+    unsafe public void setThickness(int value)
+    {
+        Gfc2Native.set(m_pEntity, "Thickness", value);
+    }
 }

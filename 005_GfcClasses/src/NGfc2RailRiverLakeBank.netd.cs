@@ -281,6 +281,65 @@ public class NGfc2HeatingValve : NGfc2Entity
 		return s;
 	}
 
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2HeatingValve() : base((void*)Gfc2Native.create("NGfc2HeatingValve"), true) { }
+
+	public unsafe void setClass(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Class", value);
+	}
+
+	public unsafe void setDescription(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Description", value);
+	}
+
+	public unsafe void setLinkType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "LinkType", value);
+	}
+
+	public unsafe void setMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Material", value);
+	}
+
+	public unsafe void setPipeDevElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "PipeDevElev", value);
+	}
+
+	public unsafe void setProtectLayerMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectLayerMaterial", value);
+	}
+
+	public unsafe void setProtectMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectMaterial", value);
+	}
+
+	public unsafe void setProtectThickness(double value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectThickness", value);
+	}
+
+	public unsafe void setStander(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Stander", value);
+	}
+
+	public unsafe void setSystemType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+	}
+
+	public unsafe void setType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Type", value);
+	}
 }
 
 /// <summary>
@@ -444,6 +503,45 @@ public class NGfc2HeatOtherEnts : NGfc2Entity
 		return s;
 	}
 
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2HeatOtherEnts() : base((void*)Gfc2Native.create("NGfc2HeatOtherEnts"), true) { }
+
+	public unsafe void setDescription(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Description", value);
+	}
+
+	public unsafe void setDevElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "DevElev", value);
+	}
+
+	public unsafe void setDiameter(double value)
+	{
+		Gfc2Native.set(m_pEntity, "Diameter", value);
+	}
+
+	public unsafe void setMaterial(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Material", value);
+	}
+
+	public unsafe void setPipeLen(int value)
+	{
+		Gfc2Native.set(m_pEntity, "PipeLen", value);
+	}
+
+	public unsafe void setPipeType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "PipeType", value);
+	}
+
+	public unsafe void setSystemType(int value)
+	{
+		Gfc2Native.set(m_pEntity, "SystemType", value);
+	}
 }
 
 /// <summary>

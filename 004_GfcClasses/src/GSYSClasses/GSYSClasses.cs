@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using braletor.gfc.entity;
 
 namespace GSYSClasses
 {
@@ -69,6 +70,11 @@ public class NGfc2SectionPointShape : NGfc2CustomPointShape
     /// The polygon wrapper does not own its native data and shares this shape's lifetime.
     /// </summary>
     public unsafe NGfc2Polygon getPolyPtr() { return new NGfc2Polygon(Module1.qdj((void*)m_pEntity), false) { }; }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2SectionPointShape() : base((void*)Gfc2Native.create("NGfc2SectionPointShape"), true) { }
 }
 
 public class NGfc2PointShape : NGfc2SectionPointShape
@@ -108,6 +114,26 @@ public class NGfc2PointShape2d : NGfc2Shape2d
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)] public unsafe bool getMirrorFlag() { return Module1.oxx((void*)m_pEntity); }
     [return: MarshalAs(UnmanagedType.U1)] public unsafe bool hasMirrorFlag() { return Module1.oxy((void*)m_pEntity); }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2PointShape2d() : base((void*)Gfc2Native.create("NGfc2PointShape2d"), true) { }
+
+    public unsafe void setAngle(double value)
+    {
+        Gfc2Native.set(m_pEntity, "Angle", value);
+    }
+
+    public unsafe void setInsertPt(int value)
+    {
+        Gfc2Native.set(m_pEntity, "InsertPt", value);
+    }
+
+    public unsafe void setMirrorFlag(bool value)
+    {
+        Gfc2Native.set(m_pEntity, "MirrorFlag", value);
+    }
 }
 
 public class NGfc2PointSlabHole : NGfc2SlabHole
@@ -325,6 +351,26 @@ public class NGfc2PolarAxisGrid : NGfc2AxisGrid
     /// ZJS list as it stands now.
     /// </summary>
     public unsafe NGfc2AxisDataItem getZJSPtr(int nIndex) { return new NGfc2AxisDataItem(Module1.pbr((void*)m_pEntity, nIndex), false) { }; }
+
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2PolarAxisGrid() : base((void*)Gfc2Native.create("NGfc2PolarAxisGrid"), true) { }
+
+    public unsafe void addXKJ(int value)
+    {
+        Gfc2Native.add(m_pEntity, "XKJ", value);
+    }
+
+    public unsafe void addZJS(int value)
+    {
+        Gfc2Native.add(m_pEntity, "ZJS", value);
+    }
+
+    public unsafe void setInsertPt(int value)
+    {
+        Gfc2Native.set(m_pEntity, "InsertPt", value);
+    }
 }
 
 /// <summary>

@@ -1,3 +1,4 @@
+using braletor.gfc.entity;
 namespace GfcClasses
 {
     /// <summary>

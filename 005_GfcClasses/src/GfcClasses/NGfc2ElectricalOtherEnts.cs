@@ -126,5 +126,40 @@ namespace GfcClasses
             NGfc2String ret = new NGfc2String(Module1.qen((Gfc2ElectricalOtherEnts*)m_pEntity), false);
             return ret;
         }
+
+        /// <summary>
+        /// Creates and owns a new native object.
+        /// </summary>
+        unsafe public NGfc2ElectricalOtherEnts() : base((void*)Gfc2Native.create("NGfc2ElectricalOtherEnts"), true) { }
+
+        unsafe public void setCircuitNumber(int value)
+        {
+            Gfc2Native.set(m_pEntity, "CircuitNumber", value);
+        }
+
+        unsafe public void setClass(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Class", value);
+        }
+
+        unsafe public void setDescription(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Description", value);
+        }
+
+        unsafe public void setDevElev(int value)
+        {
+            Gfc2Native.set(m_pEntity, "DevElev", value);
+        }
+
+        unsafe public void setStander(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Stander", value);
+        }
+
+        unsafe public void setSystemType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "SystemType", value);
+        }
     }
 }

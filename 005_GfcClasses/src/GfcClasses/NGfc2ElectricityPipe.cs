@@ -264,5 +264,80 @@ namespace GfcClasses
             NGfc2String ret = new NGfc2String(Module1.qgp((Gfc2ElectricityPipe*)m_pEntity), false);
             return ret;
         }
+
+        /// <summary>
+        /// Creates and owns a new native object.
+        /// </summary>
+        unsafe public NGfc2ElectricityPipe() : base((void*)Gfc2Native.create("NGfc2ElectricityPipe"), true) { }
+
+        unsafe public void setBridgeMaterial(int value)
+        {
+            Gfc2Native.set(m_pEntity, "BridgeMaterial", value);
+        }
+
+        unsafe public void setCircuitNumber(int value)
+        {
+            Gfc2Native.set(m_pEntity, "CircuitNumber", value);
+        }
+
+        unsafe public void setClass(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Class", value);
+        }
+
+        unsafe public void setDescription(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Description", value);
+        }
+
+        unsafe public void setDiameter(double value)
+        {
+            Gfc2Native.set(m_pEntity, "Diameter", value);
+        }
+
+        unsafe public void setElectricalWireStander(int value)
+        {
+            Gfc2Native.set(m_pEntity, "ElectricalWireStander", value);
+        }
+
+        unsafe public void setEndPtTopElev(int value)
+        {
+            Gfc2Native.set(m_pEntity, "EndPtTopElev", value);
+        }
+
+        unsafe public void setEntHeight(double value)
+        {
+            Gfc2Native.set(m_pEntity, "EntHeight", value);
+        }
+
+        unsafe public void setLayType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "LayType", value);
+        }
+
+        unsafe public void setLevelType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "LevelType", value);
+        }
+
+        unsafe public void setMetalRacewayMaterial(int value)
+        {
+            Gfc2Native.set(m_pEntity, "MetalRacewayMaterial", value);
+        }
+
+        unsafe public void setPipeMaterial(int value)
+        {
+            Gfc2Native.set(m_pEntity, "PipeMaterial", value);
+        }
+
+        unsafe public void setStartPtTopElev(int value)
+        {
+            Gfc2Native.set(m_pEntity, "StartPtTopElev", value);
+        }
+
+        unsafe public void setType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Type", value);
+        }
     }
 }

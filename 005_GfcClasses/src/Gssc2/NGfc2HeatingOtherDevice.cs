@@ -90,5 +90,40 @@ namespace Gssc2
         {
             return new NGfc2String(cGfc2structc.rni(m_pEntity), false);
         }
+
+        /// <summary>
+        /// Creates and owns a new native object.
+        /// </summary>
+        public NGfc2HeatingOtherDevice() : base(Gfc2Native.create("NGfc2HeatingOtherDevice"), true) { }
+
+        public void setClass(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Class", value);
+        }
+
+        public void setDescription(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Description", value);
+        }
+
+        public void setDevElev(int value)
+        {
+            Gfc2Native.set(m_pEntity, "DevElev", value);
+        }
+
+        public void setSelfHeight(int value)
+        {
+            Gfc2Native.set(m_pEntity, "SelfHeight", value);
+        }
+
+        public void setStander(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Stander", value);
+        }
+
+        public void setSystemType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "SystemType", value);
+        }
     }
 }

@@ -172,5 +172,69 @@ namespace Gssc2
             return new NGfc2String(cGfc2structc.rpd(m_pEntity), false);
         }
 
+        /// <summary>
+        /// Creates and owns a new native object.
+        /// </summary>
+        public NGfc2HeatingPipe() : base(Gfc2Native.create("NGfc2HeatingPipe"), true) { }
+
+        public void setDescription(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Description", value);
+        }
+
+        public void setEndPtTopElev(int value)
+        {
+            Gfc2Native.set(m_pEntity, "EndPtTopElev", value);
+        }
+
+        public void setLevelType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "LevelType", value);
+        }
+
+        public void setLinkType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "LinkType", value);
+        }
+
+        public void setMaterial(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Material", value);
+        }
+
+        public void setProtectLayerMaterial(int value)
+        {
+            Gfc2Native.set(m_pEntity, "ProtectLayerMaterial", value);
+        }
+
+        public void setProtectMaterial(int value)
+        {
+            Gfc2Native.set(m_pEntity, "ProtectMaterial", value);
+        }
+
+        public void setProtectThickness(double value)
+        {
+            Gfc2Native.set(m_pEntity, "ProtectThickness", value);
+        }
+
+        public void setStartPtTopElev(int value)
+        {
+            Gfc2Native.set(m_pEntity, "StartPtTopElev", value);
+        }
+
+        public void setSystemNumber(int value)
+        {
+            Gfc2Native.set(m_pEntity, "SystemNumber", value);
+        }
+
+        public void setSystemType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "SystemType", value);
+        }
+
+        public void setWaterPipeDiameter(int value)
+        {
+            Gfc2Native.set(m_pEntity, "WaterPipeDiameter", value);
+        }
     }
 }

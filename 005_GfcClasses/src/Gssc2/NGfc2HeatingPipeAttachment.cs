@@ -95,5 +95,40 @@ namespace Gssc2
             // Built with bOwner false, so this wrapper does not own the native string.
             return new NGfc2String(cGfc2structc.rqc(m_pEntity), false);
         }
+
+        /// <summary>
+        /// Creates and owns a new native object.
+        /// </summary>
+        public NGfc2HeatingPipeAttachment() : base(Gfc2Native.create("NGfc2HeatingPipeAttachment"), true) { }
+
+        public void setClass(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Class", value);
+        }
+
+        public void setDescription(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Description", value);
+        }
+
+        public void setLinkType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "LinkType", value);
+        }
+
+        public void setPipeDevElev(int value)
+        {
+            Gfc2Native.set(m_pEntity, "PipeDevElev", value);
+        }
+
+        public void setStander(int value)
+        {
+            Gfc2Native.set(m_pEntity, "Stander", value);
+        }
+
+        public void setSystemType(int value)
+        {
+            Gfc2Native.set(m_pEntity, "SystemType", value);
+        }
     }
 }

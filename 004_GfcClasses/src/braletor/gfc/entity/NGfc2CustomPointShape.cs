@@ -62,5 +62,20 @@ namespace braletor.gfc.entity
 		{
 			return Module1.jkr((Gfc2CustomPointShape*)m_pEntity);
 		}
+
+		unsafe public void setAngle(double value)
+		{
+			Gfc2Native.set(m_pEntity, "Angle", value);
+		}
+
+		unsafe public void setInsertPt(int value)
+		{
+			Gfc2Native.set(m_pEntity, "InsertPt", value);
+		}
+
+		unsafe public void setMirrorFlag(bool value)
+		{
+			Gfc2Native.set(m_pEntity, "MirrorFlag", value);
+		}
 	}
 }

@@ -1,3 +1,4 @@
+using GfcClasses;
 namespace braletor.gfc.entity
 {
 	public unsafe class NGfc2Dado : NGfc2Entity

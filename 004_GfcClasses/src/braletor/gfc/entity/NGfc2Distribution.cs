@@ -119,5 +119,50 @@ namespace braletor.gfc.entity
 		{
 			return new NGfc2String(Module1.jmo((Gfc2Distribution*)m_pEntity), false);
 		}
+
+		/// <summary>
+		/// Creates and owns a new native object.
+		/// </summary>
+		unsafe public NGfc2Distribution() : base((void*)Gfc2Native.create("NGfc2Distribution"), true) { }
+
+		unsafe public void setCalcWidth(int value)
+		{
+			Gfc2Native.set(m_pEntity, "CalcWidth", value);
+		}
+
+		unsafe public void setClass(int value)
+		{
+			Gfc2Native.set(m_pEntity, "Class", value);
+		}
+
+		unsafe public void setDescription(int value)
+		{
+			Gfc2Native.set(m_pEntity, "Description", value);
+		}
+
+		unsafe public void setDevElev(int value)
+		{
+			Gfc2Native.set(m_pEntity, "DevElev", value);
+		}
+
+		unsafe public void setLayType(int value)
+		{
+			Gfc2Native.set(m_pEntity, "LayType", value);
+		}
+
+		unsafe public void setSelfHeight(int value)
+		{
+			Gfc2Native.set(m_pEntity, "SelfHeight", value);
+		}
+
+		unsafe public void setSystemType(int value)
+		{
+			Gfc2Native.set(m_pEntity, "SystemType", value);
+		}
+
+		unsafe public void setThickness(int value)
+		{
+			Gfc2Native.set(m_pEntity, "Thickness", value);
+		}
 	}
 }
