@@ -4,7 +4,6 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Electrical;
 using Autodesk.Revit.Attributes;
 using System.Windows.Forms;
 

@@ -9,7 +9,7 @@ namespace RevitExport.GALMEDEX
 	/// <summary>
 	/// Collects conduits and cables, then exports each kind through its own host/children manager.
 	/// </summary>
-	class CableLineExporter : GQIExporter
+	class CableLineExporter : GALMEDEXExporter
 	{
 		public CableLineExporter(RevitData RevitData) : base(RevitData)
 		{

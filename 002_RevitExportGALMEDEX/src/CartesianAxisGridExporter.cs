@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using RevitGeometryUtil;
 using GfcClasses;
-using GLDRevitAPI;
+using NORMERIXRevitAPI;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Architecture;
+using GSYSClasses;
 
 namespace RevitExport.GALMEDEX
 {
@@ -18,7 +18,7 @@ namespace RevitExport.GALMEDEX
         {
             public string strAxisNo;
             public int nDistance;
-            public NGfc2AxisNoPosEnum eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosNone;
+            public NGfc2AxisNoPosEnum eAxisNoPos = NGfc2AxisNoPosEnum.NONE_POS;
         }
 
         /// <summary>
@@ -242,16 +242,16 @@ namespace RevitExport.GALMEDEX
                 // If the insert point lies at or beyond the curve's end point in X, the curve runs
                 // toward the origin, so the bubble end is swapped.
                 bool b3 = m_InsertPt2D.X >= EndPointRevit.X * 304.8;
-                if (b1 && b2) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosFull;
+                if (b1 && b2) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.BOTH_POS;
                 else if (b1)
                 {
-                    axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosBegin;
-                    if (b3) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosEnd;
+                    axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.START_POS;
+                    if (b3) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.END_POS;
                 }
                 else if (b2)
                 {
-                    axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosEnd;
-                    if (b3) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosBegin;
+                    axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.END_POS;
+                    if (b3) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.START_POS;
                 }
                 m_vecZJS.Add(axisItem);
             }
@@ -287,16 +287,16 @@ namespace RevitExport.GALMEDEX
                 bool b1 = gridType.get_Parameter(BuiltInParameter.GRID_BUBBLE_END_1).AsInteger() == 1;
                 bool b2 = gridType.get_Parameter(BuiltInParameter.GRID_BUBBLE_END_2).AsInteger() == 1;
                 bool b3 = m_InsertPt2D.Y >= EndPointRevit.Y * 304.8;
-                if (b1 && b2) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosFull;
+                if (b1 && b2) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.BOTH_POS;
                 else if (b1)
                 {
-                    axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosBegin;
-                    if (b3) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosEnd;
+                    axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.START_POS;
+                    if (b3) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.END_POS;
                 }
                 else if (b2)
                 {
-                    axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosEnd;
-                    if (b3) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosBegin;
+                    axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.END_POS;
+                    if (b3) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.START_POS;
                 }
                 m_vecXKJ.Add(axisItem);
             }

@@ -11,7 +11,7 @@ using Autodesk.Revit.Attributes;
 namespace RevitExport.GALMEDEX
 {
     /// <summary>
-    /// Command entry that does no work and always returns Succeeded.
+    /// 导出GFC2文件：选择保存路径后导出机电模型
     /// </summary>
     [Autodesk.Revit.Attributes.Transaction(Autodesk.Revit.Attributes.TransactionMode.Manual)]
     [Autodesk.Revit.Attributes.Regeneration(Autodesk.Revit.Attributes.RegenerationOption.Automatic)]
@@ -19,10 +19,15 @@ namespace RevitExport.GALMEDEX
     public class ExportTest : Autodesk.Revit.UI.IExternalCommand
     {
         /// <summary>
-        /// The arguments are ignored, so running it changes nothing in the document.
+        /// 取消保存时不导出
         /// </summary>
         public Autodesk.Revit.UI.Result Execute(ExternalCommandData commandData, ref string message, Autodesk.Revit.DB.ElementSet elements)
         {
+            SaveFileDialog dialog = new SaveFileDialog();
+            dialog.Filter = "GFC文件(*.gfc)|*.gfc";
+            if (dialog.ShowDialog() != DialogResult.OK)
+                return Result.Cancelled;
+            new GfcExporter().Export(dialog.FileName, false);
             return Result.Succeeded;
         }
     }

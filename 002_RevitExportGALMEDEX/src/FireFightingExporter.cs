@@ -3,17 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
 using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB.ExtensibleStorage;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.UI.Selection;
-using Revit2GFCCore.GALMEDEX;
 using Revit2GFCControls;
 using Revit2GFCModel;
 using RevitExport.GALMEDEX.Electric;
-using RevitGeometryUtil.GALMEDEX;
-using NORMERIXRevitAPI.GALMEDEX;
 
 namespace RevitExport.GALMEDEX
 {

@@ -11,7 +11,7 @@ namespace RevitExport.GALMEDEX
         /// <summary>
         /// GQITYPE类型
         /// </summary>
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {
@@ -37,7 +37,7 @@ namespace RevitExport.GALMEDEX
             pHydrantObj.setName(RevitWriter.WriteString(element.Name));
            
             //设置CLASS
-            string strSubGldType = GfcEntityExporter.GetSubGldType(GfcExporter.CurData, element);
+            string strSubGldType = GfcEntityExporter.GetSubNormerixType(GfcExporter.CurData, element);
             if (!string.IsNullOrEmpty(strSubGldType))
             {
                 pHydrantObj.setClass(RevitWriter.WriteString(strSubGldType));

@@ -1,5 +1,6 @@
 using System;
 using Autodesk.Revit.DB;
+using GSYSClasses;
 
 namespace RevitExport.GALMEDEX
 {
@@ -9,7 +10,7 @@ namespace RevitExport.GALMEDEX
         /// <summary>
         /// GQITYPE类型
         /// </summary>
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {
@@ -84,7 +85,7 @@ namespace RevitExport.GALMEDEX
             pFireObj.setMaterial(RevitWriter.WriteString(element.Name));
 
             //设置CLASS
-            string strSubGldType = GfcEntityExporter.GetSubGldType(GfcExporter.CurData, element);
+            string strSubGldType = GfcEntityExporter.GetSubNormerixType(GfcExporter.CurData, element);
 
             if (!string.IsNullOrEmpty(strSubGldType))
             {

@@ -1,17 +1,13 @@
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
 using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB.Mechanical;
 using Autodesk.Revit.DB.ExtensibleStorage;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.UI.Selection;
-using Revit2GFCCore.GALMEDEX;
 using Revit2GFCControls;
 using Revit2GFCModel;
 using RevitExport.GALMEDEX.Electric;
-using RevitGeometryUtil.GALMEDEX;
-using NORMERIXRevitAPI.GALMEDEX;
 using System.Windows.Forms;
 
 namespace RevitExport.GALMEDEX

@@ -12,7 +12,7 @@ namespace RevitExport.GALMEDEX
     class GfcPipeAttachmentExporter : GfcHostRelaionPointExporter
     {
         //Gld类型
-        public override String GLDType
+        public override String NORMERIXType
         {
             get { return "Pipe Ancillaries(PS)"; }
         }
@@ -40,7 +40,7 @@ namespace RevitExport.GALMEDEX
 
             //（3）Gld的构件类型
             //首先从WallDataCollector等中获取GLd构件类型
-            string sublType = GetSubGldType(GfcExporter.CurData, element);
+            string sublType = GetSubNormerixType(GfcExporter.CurData, element);
             if (!string.IsNullOrEmpty(sublType))
             {
                 pEntity.setClass(RevitWriter.WriteString(sublType));

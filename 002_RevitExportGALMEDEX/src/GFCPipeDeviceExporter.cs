@@ -11,7 +11,7 @@ namespace RevitExport.GALMEDEX
     class GfcPipeDeviceExporter : GfcPointEntityExporter
     {
         //Gld类型
-        public override String GLDType
+        public override String NORMERIXType
         {
             get { return "Equipment(PS)"; }
         }
@@ -31,7 +31,7 @@ namespace RevitExport.GALMEDEX
             pEntity.setOwnerID(element.Id.IntegerValue);
             //Class，此构件的类型
             //首先从WallDataCollector等中获取GLd构件类型
-            string sublType = GetSubGldType(GfcExporter.CurData, element);
+            string sublType = GetSubNormerixType(GfcExporter.CurData, element);
             if (!string.IsNullOrEmpty(sublType))
             {
                 pEntity.setClass(RevitWriter.WriteString(sublType));

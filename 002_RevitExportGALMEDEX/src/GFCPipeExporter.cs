@@ -13,7 +13,7 @@ namespace RevitExport.GALMEDEX
     public class GfcPipeExporter : GfcLineEntityExporter
     {
         //Gld类型
-        public override String GLDType
+        public override String NORMERIXType
         {
             get { return "Pipe(PS)"; }
         }
@@ -79,7 +79,7 @@ namespace RevitExport.GALMEDEX
             waterPipeEntity.setSystemType(RevitWriter.WriteString(systemType));
 
             //（5）公称直径
-            para = pipe.get_Parameter(BuiltInParameter.ROOF_FLASHING_ELEM_HEIGHT);//RBS_REFERENCE_OVERRIDE_DIAMETER_PARAM水管坡度
+            para = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_DIAMETER_PARAM);//RBS_REFERENCE_OVERRIDE_DIAMETER_PARAM水管坡度
             string strDiameter = RevitPublicFun.OutputPara(para);
             waterPipeEntity.setWaterPipeDiameter(RevitWriter.WriteString(strDiameter));
             // A DN set through SetDN replaces the parameter diameter in the output, but r below

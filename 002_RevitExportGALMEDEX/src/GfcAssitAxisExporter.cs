@@ -1,8 +1,7 @@
 using GfcClasses;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Architecture;
-using GLDRevitAPI;
+using NORMERIXRevitAPI;
 using RevitGeometryUtil;
 
 namespace RevitExport.GALMEDEX
@@ -12,7 +11,7 @@ namespace RevitExport.GALMEDEX
     /// </summary>
     public class GfcAssitAxisExporter : GfcEntityExporter
     {
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {
@@ -49,21 +48,21 @@ namespace RevitExport.GALMEDEX
         protected static NGfc2AxisNoPosEnum GetGridNoPos(Grid grid)
         {
             GridType gridType = grid.GetGridType();
-            NGfc2AxisNoPosEnum noPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosFull;
+            NGfc2AxisNoPosEnum noPos = NGfc2AxisNoPosEnum.BOTH_POS;
             bool b1 = gridType.get_Parameter(BuiltInParameter.GRID_BUBBLE_END_1).AsInteger() == 1;
             bool b2 = gridType.get_Parameter(BuiltInParameter.GRID_BUBBLE_END_2).AsInteger() == 1;
-            if (b1 && b2) noPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosFull;
+            if (b1 && b2) noPos = NGfc2AxisNoPosEnum.BOTH_POS;
             else if (b1)
             {
-                noPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosBegin;
+                noPos = NGfc2AxisNoPosEnum.START_POS;
             }
             else if (b2)
             {
-                noPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosEnd;
+                noPos = NGfc2AxisNoPosEnum.END_POS;
             }
             else
             {
-                noPos = NGfc2AxisNoPosEnum.NGfc2AxisNoPosNone;
+                noPos = NGfc2AxisNoPosEnum.NONE_POS;
             }
             return noPos;
         }

@@ -2,14 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
-using NORMERIXRevitAPI.GQI;
-using NORMERIXRevitAPI.GQI.Geometry;
-using Revit2GFCCore.GQI;
 using Revit2GFCModel;
-using Revit2GFCModel.GQI;
 using Stream = System.IO.Stream;
 using String = System.String;
-using NORMERIXRevitAPI.GQI.RevitElementAdapter;
 using Curve = Autodesk.Revit.DB.Curve;
 using RevitGeometryUtil;
 

@@ -12,7 +12,7 @@ namespace RevitExport.GALMEDEX
         {
         }
 
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {
@@ -59,7 +59,9 @@ namespace RevitExport.GALMEDEX
                 // the elevations below.
                 halfdiameter = System.Convert.ToDouble(outDiameter) / (2 * 1000);
             }
-            // Throws a FormatException if both diameter parameters are empty.
+            // A cable tray has neither diameter parameter: its diameter is 0 and the height below
+            // gives the offset.
+            if (outDiameter.Equals("")) outDiameter = "0.0";
             NewV.setDiameter(System.Convert.ToDouble(outDiameter));  //直径
             string height = RevitPublicFun.OutputPara(element, BuiltInParameter.RBS_CABLETRAY_HEIGHT_PARAM);     //表示矩型类型宽度和高度
             if (height.Equals("")) height = "0.0";

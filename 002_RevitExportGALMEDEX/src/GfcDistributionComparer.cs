@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using braletor.gfc.entity;
 
 namespace RevitExport.GALMEDEX
 {

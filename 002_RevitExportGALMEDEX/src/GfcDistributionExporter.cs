@@ -1,4 +1,5 @@
 using Autodesk.Revit.DB;
+using braletor.gfc.entity;
 
 namespace RevitExport.GALMEDEX
 {
@@ -9,7 +10,7 @@ namespace RevitExport.GALMEDEX
         {
         }
 
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {
@@ -31,7 +32,7 @@ namespace RevitExport.GALMEDEX
             NewV.setName(RevitWriter.WriteString(element.Name));
 
             // Uses the sub-type as the class when one exists, and otherwise the element name.
-            string subtype = GetSubGldType(GfcExporter.CurData, element);
+            string subtype = GetSubNormerixType(GfcExporter.CurData, element);
             if (!string.IsNullOrEmpty(subtype))
             {
                 NewV.setClass(RevitWriter.WriteString(subtype));

@@ -1,4 +1,5 @@
 using Autodesk.Revit.DB;
+using GfcClasses;
 
 namespace RevitExport.GALMEDEX
 {
@@ -8,7 +9,7 @@ namespace RevitExport.GALMEDEX
     /// </summary>
     class GfcElectricityPipeExporter : GfcLineEntityExporter
     {
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {

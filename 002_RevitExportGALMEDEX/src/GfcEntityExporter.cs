@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Diagnostics;
 
-using com.bim.Revit2GFCWPF.WPFViews;
 using Autodesk.Revit.DB;
 
 using System.Collections;

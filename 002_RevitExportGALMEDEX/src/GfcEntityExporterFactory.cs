@@ -1,7 +1,6 @@
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Electrical;
 
 
 namespace RevitExport.GALMEDEX

@@ -54,7 +54,7 @@ namespace RevitExport.GALMEDEX
     }
     class GfcFireAttachmentExporter : GfcHostRelaionPointExporter
     {
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {
@@ -77,7 +77,7 @@ namespace RevitExport.GALMEDEX
             attach.setName(RevitWriter.WriteString(element.Name));
             attach.setOwnerID(element.Id.IntegerValue);
             attach.setDescription(RevitWriter.WriteString(""));
-            string subType = GetSubGldType(GfcExporter.CurData, element);
+            string subType = GetSubNormerixType(GfcExporter.CurData, element);
             if (!string.IsNullOrEmpty(subType))
             {
                 attach.setClass(RevitWriter.WriteString(subType));

@@ -10,7 +10,7 @@ namespace RevitExport.GALMEDEX
     class GfcFireCablePipeExporter : GfcLineEntityExporter
     {
         //GLD类型
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {

@@ -59,7 +59,7 @@ namespace RevitExport.GALMEDEX
         {
 
         }
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {
@@ -76,7 +76,7 @@ namespace RevitExport.GALMEDEX
             pt.setOwnerID(element.Id.IntegerValue);
             pt.setDescription(RevitWriter.WriteString(""));
             pt.setName(RevitWriter.WriteString(element.Name));
-            string subType = GetSubGldType(GfcExporter.CurData, element);
+            string subType = GetSubNormerixType(GfcExporter.CurData, element);
             if (!string.IsNullOrEmpty(subType))
             {
                 pt.setClass(RevitWriter.WriteString(subType));

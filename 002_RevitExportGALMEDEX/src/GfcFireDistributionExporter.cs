@@ -59,7 +59,7 @@ namespace RevitExport.GALMEDEX
         {
 
         }
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {
@@ -75,7 +75,7 @@ namespace RevitExport.GALMEDEX
             ft.setOwnerID(element.Id.IntegerValue);
             ft.setDescription(RevitWriter.WriteString(""));
             ft.setName(RevitWriter.WriteString(element.Name));
-            string subType = GetSubGldType(GfcExporter.CurData, element);
+            string subType = GetSubNormerixType(GfcExporter.CurData, element);
             if (!string.IsNullOrEmpty(subType))
             {
                 ft.setClass(RevitWriter.WriteString(subType));

@@ -13,7 +13,7 @@ namespace RevitExport.GALMEDEX
         /// <summary>
         /// GQITYPE类型
         /// </summary>
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {

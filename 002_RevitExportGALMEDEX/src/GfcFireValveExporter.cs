@@ -4,7 +4,6 @@ namespace RevitExport.GALMEDEX
 	using Autodesk.Revit.DB;
 	using Autodesk.Revit.DB.Plumbing;
 	using Autodesk.Revit.DB.Mechanical;
-	using Autodesk.Revit.DB.Electrical;
 	using Revit2GFCModel;
 
 	/// <summary>

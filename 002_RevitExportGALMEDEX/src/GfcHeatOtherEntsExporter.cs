@@ -1,6 +1,7 @@
 using System;
 using Autodesk.Revit.DB;
 using RevitGeometryUtil;
+using GSYSClasses;
 
 namespace RevitExport.GALMEDEX
 {

@@ -2,6 +2,7 @@ namespace RevitExport.GALMEDEX
 {
 	using System.Collections.Generic;
 	using Autodesk.Revit.DB;
+	using Gssc2;
 
 	/// <summary>
 	/// Other heating devices match on name, self height, size string and class. The self height is

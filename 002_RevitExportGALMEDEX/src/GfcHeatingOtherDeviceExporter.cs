@@ -2,6 +2,7 @@ namespace RevitExport.GALMEDEX
 {
 	using System;
 	using Autodesk.Revit.DB;
+	using Gssc2;
 
 	/// <summary>
 	/// Exports other heating equipment as point entities. Elements of any class are accepted as

@@ -2,6 +2,7 @@ namespace RevitExport.GALMEDEX
 {
 	using System.Collections.Generic;
 	using Autodesk.Revit.DB;
+	using Gssc2;
 
 	/// <summary>
 	/// Heating pipes are considered identical when name, material, level type and water pipe

@@ -2,6 +2,7 @@ namespace RevitExport.GALMEDEX
 {
 	using System.Collections.Generic;
 	using Autodesk.Revit.DB;
+	using Gssc2;
 
 	/// <summary>
 	/// Pipe attachments match on name, class and nominal-diameter string.

@@ -3,8 +3,8 @@ namespace RevitExport.GALMEDEX
 	using Autodesk.Revit.DB;
 	using Autodesk.Revit.DB.Plumbing;
 	using Autodesk.Revit.DB.Mechanical;
-	using Autodesk.Revit.DB.Electrical;
 	using Revit2GFCModel;
+	using Gssc2;
 
 	/// <summary>
 	/// Exports heating pipe attachments bound to a host pipe, using the parent pipe's height to

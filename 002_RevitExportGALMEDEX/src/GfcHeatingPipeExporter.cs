@@ -3,6 +3,7 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using RevitGeometryUtil;
 using Autodesk.Revit.DB.Plumbing;
+using Gssc2;
 
 namespace RevitExport.GALMEDEX
 {

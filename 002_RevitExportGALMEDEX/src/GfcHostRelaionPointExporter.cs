@@ -2,7 +2,7 @@ using System;
 using Autodesk.Revit.DB;
 using braletor.objectbufnet;
 using System.Diagnostics;
-using Autodesk.Revit.DB.Structure;
+using GSYSClasses;
 
 namespace RevitExport.GALMEDEX
 {

@@ -2,6 +2,7 @@ using System;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Plumbing;
 using braletor.objectbufnet;
+using GSYSClasses;
 
 namespace RevitExport.GALMEDEX
 {

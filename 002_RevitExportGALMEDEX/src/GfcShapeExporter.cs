@@ -1,8 +1,6 @@
 using braletor.objectbufnet;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Plumbing;
-using Autodesk.Revit.Exceptions;
-using Autodesk.Revit.DB.Architecture;
 
 namespace RevitExport.GALMEDEX
 {

@@ -1,10 +1,9 @@
 using System;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Plumbing;
-using Autodesk.Revit.DB.Structure;
 using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Electrical;
 using Autodesk.Revit.DB.ExtensibleStorage;
+using GSYSClasses;
 
 namespace RevitExport.GALMEDEX
 {

@@ -3,7 +3,6 @@ using Autodesk.Revit.DB;
 
 using Revit2GFCModel;
 using RevitGeometryUtil;
-using RevitGeometryWrapper;
 
 
 namespace RevitExport.GALMEDEX

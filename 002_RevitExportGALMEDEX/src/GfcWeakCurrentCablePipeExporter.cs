@@ -4,14 +4,13 @@ using Autodesk.Revit.DB;
 
 using Revit2GFCModel;
 using RevitGeometryUtil;
-using RevitGeometryWrapper;
 
 namespace RevitExport.GALMEDEX
 {
     class GfcWeakCurrentCablePipeExporter : GfcLineEntityExporter
     {
 
-        public override string GLDType
+        public override string NORMERIXType
         {
             get
             {

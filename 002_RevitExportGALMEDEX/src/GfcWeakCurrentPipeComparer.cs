@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Revit2GFCModel;
 
 using RevitGeometryUtil;
-using RevitGeometryWrapper;
 
 namespace RevitExport.GALMEDEX
 {

@@ -199,20 +199,20 @@ namespace RevitExport.GALMEDEX
                 IList<ConnectUnit> lstIn = new List<ConnectUnit>();
                 // A device with any connection into the duct set is linked to ducts; otherwise it
                 // falls back to the water pipe set.
-                EquipConnect.SearchInfo(fly, setDucts, out lstIn);
+                EquipConnect.SearchInfo(fly, setDucts, ref lstIn);
                 EquipmentExtend equipExtend = null;
                 // A device touching both systems is only linked to ducts.
                 if (lstIn.Count > 0)
                 {
                     //确定在风管系统中的设备
                     EquipConnect.CollectEquipmentShip(fly, setDucts, ref dicDuct2Extend,
-                        out equipExtend, ref setNewExtend);
+                        ref equipExtend, ref setNewExtend);
                 }
                 else
                 {
                     //确定在空调水系统中的设备
                     EquipConnect.CollectEquipmentShip(fly, setMEPCurves, ref dicMEPCurves,
-                        out equipExtend, ref setNewExtend);
+                        ref equipExtend, ref setNewExtend);
                 }
                 //导出
                 GfcVentilationDeviceExporter ext =

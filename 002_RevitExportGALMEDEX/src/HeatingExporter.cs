@@ -113,7 +113,7 @@ namespace RevitExport.GALMEDEX
                 GfcHeatingDevExporter ext = new GfcHeatingDevExporter();
                 EquipmentExtend equipExtend = null;
                 EquipConnect.CollectEquipmentShip(fly, setMEPCurves, ref dicMEPCurves,
-                    out equipExtend, ref setNewExtend);
+                    ref equipExtend, ref setNewExtend);
                 // Assumes CollectEquipmentShip always sets equipExtend; if it stays null this line
                 // throws and the export stops.
                 ext.Attach(equipExtend.Position);
@@ -143,7 +143,7 @@ namespace RevitExport.GALMEDEX
                 GfcFuelGasDevExporter ext = new GfcFuelGasDevExporter();
                 EquipmentExtend equipExtend = null;
                 EquipConnect.CollectEquipmentShip(fly, setMEPCurves, ref dicMEPCurves,
-                    out equipExtend, ref setNewExtend);
+                    ref equipExtend, ref setNewExtend);
                 ext.Attach(equipExtend.Position);
                 ext.Export(elem);
             }
@@ -171,7 +171,7 @@ namespace RevitExport.GALMEDEX
                 GfcHeatingOtherDeviceExporter ext = new GfcHeatingOtherDeviceExporter();
                 EquipmentExtend equipExtend = null;
                 EquipConnect.CollectEquipmentShip(fly, setMEPCurves, ref dicMEPCurves,
-                    out equipExtend, ref setNewExtend);
+                    ref equipExtend, ref setNewExtend);
                 ext.Attach(equipExtend.Position);
                 ext.Export(elem);
             }

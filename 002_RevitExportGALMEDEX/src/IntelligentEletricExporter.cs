@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Revit2GFCModel;
 using Revit2GFCControls;
-using Autodesk.Revit.DB.Electrical;
 using Autodesk.Revit.DB;
 
 namespace RevitExport.GALMEDEX
@@ -63,7 +62,7 @@ namespace RevitExport.GALMEDEX
                 // Links the box to cached cables; the returned position is where the element is
                 // exported.
                 EquipConnect.CollectEquipmentShip(fly, setElectricLine, ref dicEletricCurve2Extend,
-                   out equipExtend, ref setNewExtend);
+                   ref equipExtend, ref setNewExtend);
                 RevitExport.GALMEDEX.WeakElectric.WeakDistributionExporter ext =
                     new RevitExport.GALMEDEX.WeakElectric.WeakDistributionExporter();
                 // Assumes CollectEquipmentShip always sets equipExtend; a null throws and stops
@@ -93,7 +92,7 @@ namespace RevitExport.GALMEDEX
                 FamilyInstance fly = elem as FamilyInstance;
                 EquipmentExtend equipExtend = null;
                 EquipConnect.CollectEquipmentShip(fly, setElectricLine, ref dicEletricCurve2Extend,
-                   out equipExtend, ref setNewExtend);
+                   ref equipExtend, ref setNewExtend);
                 RevitExport.GALMEDEX.WeakElectric.WeakCurrentUtensilExporter ext =
                     new RevitExport.GALMEDEX.WeakElectric.WeakCurrentUtensilExporter();
                 ext.Attach(equipExtend.Position);
@@ -121,7 +120,7 @@ namespace RevitExport.GALMEDEX
                 FamilyInstance fly = elem as FamilyInstance;
                 EquipmentExtend equipExtend = null;
                 EquipConnect.CollectEquipmentShip(fly, setElectricLine, ref dicEletricCurve2Extend,
-                   out equipExtend, ref setNewExtend);
+                   ref equipExtend, ref setNewExtend);
                 RevitExport.GALMEDEX.WeakElectric.WeakCurrentDeviceExporter ext =
                     new RevitExport.GALMEDEX.WeakElectric.WeakCurrentDeviceExporter();
                 ext.Attach(equipExtend.Position);

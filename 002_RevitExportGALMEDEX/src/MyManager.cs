@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Autodesk.Revit.DB;
 
 using Revit2GFCCore;
-using GfcEntity;
 using System.IO;
 using Revit2GFCModel;
 using Revit2GFCModel.Floor;
@@ -12,6 +11,7 @@ using RevitExport.GMP;
 using System.Data;
 using System.Linq;
 using System.Diagnostics;
+using GfcClasses;
 namespace RevitExport.GALMEDEX
 {
     /// <summary>
@@ -498,8 +498,8 @@ namespace RevitExport.GALMEDEX
 				// The saved floors are copied into both floor holders; exportFloor reads
 				// FloorModel.
 				IList<GFloor> savedFloor = NavigationPage.Utility.GetSavedFloors();
-				GFloorManager.Instance().GFloors.Clear();
-				GFloorManager.Instance().GFloors.AddRange(savedFloor);
+				FloorModel.Current().GFloors.Clear();
+				FloorModel.Current().GFloors.AddRange(savedFloor);
 				FloorModel.Current().GFloors.Clear();
 				FloorModel.Current().GFloors.AddRange(savedFloor);
 				IDictionary<string, string> projectSet = StoragerManager.GetInstance(RevitModel.Current().CurDocument).GetProjectSetInfo();
@@ -548,7 +548,7 @@ namespace RevitExport.GALMEDEX
 
 					// The four disciplines are exported in a fixed order per model, each after
 					// connectors are initialized.
-					GQIExporter Exporter = new PlumbingExporter(data);
+					GALMEDEXExporter Exporter = new PlumbingExporter(data);
 					Exporter.Export();
 					Exporter = new ElectricalExporter(data);
 					Exporter.Export();

@@ -137,7 +137,7 @@ namespace RevitExport.GALMEDEX
                 // Connects the fixture to cached pipes and may add split pipe pieces to
                 // setNewExtend.
                 EquipConnect.CollectEquipmentShip(fly, setMEPCurves, ref dicMEPCurves,
-                    out equipExtend, ref setNewExtend);
+                    ref equipExtend, ref setNewExtend);
                 GfcFixtureExporter ext = new GfcFixtureExporter();
                 // Assumes equipExtend is set; a null throws and the catch in Export ends the
                 // export.
@@ -182,7 +182,7 @@ namespace RevitExport.GALMEDEX
                 progBar.UpdateProgressBar(++nProgress, strTip);
                 EquipmentExtend equipExtend = null;
                 EquipConnect.CollectEquipmentShip(fly, setMEPCurves, ref dicMEPCurves,
-                    out equipExtend, ref setNewExtend);
+                    ref equipExtend, ref setNewExtend);
                 GfcPipeDeviceExporter ext = new GfcPipeDeviceExporter();
                 ext.Attach(equipExtend.Position);
                 ext.Export(elem);

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Architecture;
 using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Structure;
 using RevitGeometryUtil;
-using GLDRevitAPI;
+using NORMERIXRevitAPI;
 using System.Linq;
 using RevitExport.GALMEDEX;
+using GfcClasses;
+using GSYSClasses;
 
 namespace RevitExport.GALMEDEX
 {
@@ -150,7 +150,7 @@ namespace RevitExport.GALMEDEX
             /// The value is in millimetres for rings and in whole degrees for radial lines.
             /// </summary>
             public int nDistance;     //距离，角度 
-            public NGfc2AxisNoPosEnum eAxisNoPos = NGfc2AxisNoPosEnum.anpNone; //轴号位置
+            public NGfc2AxisNoPosEnum eAxisNoPos = NGfc2AxisNoPosEnum.NONE_POS; //轴号位置
         }
 
         public class RecordItem
@@ -251,15 +251,15 @@ namespace RevitExport.GALMEDEX
                 Boolean bRightShowGridNo = HorizonGridType.get_Parameter(BuiltInParameter.GRID_HEAD_RIGHT).AsInteger() == 1;
                 if (bLeftShowGridNo && bRightShowGridNo)
                 {
-                    item.eAxisNoPos = NGfc2AxisNoPosEnum.anpBoth;
+                    item.eAxisNoPos = NGfc2AxisNoPosEnum.BOTH_POS;
                 }
                 else if (bLeftShowGridNo)
                 {
-                    item.eAxisNoPos = NGfc2AxisNoPosEnum.anpUp;
+                    item.eAxisNoPos = NGfc2AxisNoPosEnum.START_POS;
                 }
                 else if (bRightShowGridNo)
                 {
-                    item.eAxisNoPos = NGfc2AxisNoPosEnum.anpDown;
+                    item.eAxisNoPos = NGfc2AxisNoPosEnum.END_POS;
                 }
 
                 if (i == 0)
@@ -357,19 +357,19 @@ namespace RevitExport.GALMEDEX
                 Boolean bRightShowGridNo = HorizonGridType.get_Parameter(BuiltInParameter.GRID_HEAD_RIGHT).AsInteger() == 1;
                 if (bLeftShowGridNo && bRightShowGridNo)
                 {
-                    item.eAxisNoPos = NGfc2AxisNoPosEnum.anpBoth;
+                    item.eAxisNoPos = NGfc2AxisNoPosEnum.BOTH_POS;
                 }
                 else if (bLeftShowGridNo)
                 {
-                    item.eAxisNoPos = NGfc2AxisNoPosEnum.anpUp;
+                    item.eAxisNoPos = NGfc2AxisNoPosEnum.START_POS;
                 }
                 else if (bRightShowGridNo)
                 {
-                    item.eAxisNoPos = NGfc2AxisNoPosEnum.anpDown;
+                    item.eAxisNoPos = NGfc2AxisNoPosEnum.END_POS;
                 }
                 else
                 {
-                    item.eAxisNoPos = NGfc2AxisNoPosEnum.anpNone;
+                    item.eAxisNoPos = NGfc2AxisNoPosEnum.NONE_POS;
                 }
                 item.strAxisNo = oGrid.Name;
 

@@ -1,6 +1,5 @@
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Architecture;
 
 namespace RevitExport.GALMEDEX
 {
@@ -31,7 +30,7 @@ namespace RevitExport.GALMEDEX
             RibbonPanel ribbonPanel = application.CreateRibbonPanel(tabName, panelName);
             // The class name string must match the command class's full name in this assembly, or
             // the button fails when pressed.
-            PushButtonData exportDataItem = new PushButtonData("ExportGFC", "导出", assemblyFile, "RevitExport.GQI.ExportTest");
+            PushButtonData exportDataItem = new PushButtonData("ExportGFC", "导出", assemblyFile, "RevitExport.GALMEDEX.ExportTest");
             PushButton btnExport = ribbonPanel.AddItem(exportDataItem) as PushButton;
         }		
 	}

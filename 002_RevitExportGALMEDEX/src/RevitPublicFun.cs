@@ -5,7 +5,6 @@ using Autodesk.Revit.DB;
 
 using Revit2GFCModel;
 using RevitGeometryUtil;
-using RevitGeometryWrapper;
 
 namespace RevitExport.GALMEDEX
 {
@@ -432,7 +431,7 @@ namespace RevitExport.GALMEDEX
         public static ElectricLineType GetElectricLineType(RevitData curData, Element element)
         {
             ElectricLineType type = ElectricLineType.Tubing;
-            string sGldName = GfcEntityExporter.GetSubGldType(curData, element);
+            string sGldName = GfcEntityExporter.GetSubNormerixType(curData, element);
             if (!string.IsNullOrEmpty(sGldName))
             {
                 if (sGldName.CompareTo("Electric Wire") == 0 || sGldName.CompareTo("Electric Cable") == 0)

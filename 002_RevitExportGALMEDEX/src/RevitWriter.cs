@@ -4,7 +4,6 @@ using Autodesk.Revit.DB;
 
 using Revit2GFCModel;
 using RevitGeometryUtil;
-using RevitGeometryWrapper;
 
 namespace RevitExport.GALMEDEX
 {

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB.Mechanical;
-using Revit2GFCCore.GALMEDEX;
-using Revit2GFCModel.GALMEDEX;
+using GSYSClasses;
 
 namespace RevitExport.GALMEDEX
 {

@@ -4,9 +4,7 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using NORMERIXRevitAPI;
 using Revit2GFCModel;
-using Revit2GFCModel.GQI;
 using RevitGeometryUtil;
-using RevitGeometryUtil.ModelSpan;
 
 namespace Revit2GFCOperation
 {

@@ -49,5 +49,13 @@ public class NGfc2FaceShape2d: NGfc2Shape2d
   // The polygon wrapper does not own its native memory.
   return new NGfc2Polygon((void*)Module1.knp((Gfc2FaceShape2d*)m_pEntity), false);
   }
+ /// <summary>
+ /// Creates and owns a new native object.
+ /// </summary>
+ public unsafe NGfc2FaceShape2d() : base((void*)Gfc2Native.create("NGfc2FaceShape2d"), true) { }
+ public unsafe void	setPoly	(int value)
+    {
+    Gfc2Native.set(m_pEntity, "Poly", value);
+    }
 
 }

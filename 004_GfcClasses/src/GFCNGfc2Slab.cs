@@ -94,6 +94,10 @@ public class NGfc2Slab : NGfc2Entity
   return new NGfc2String((void*)Module1.qhl((Gfc2Slab*)m_pEntity), false);
   }
 
+ public unsafe void setConcGrade(int value)
+ {
+     Gfc2Native.set(m_pEntity, "ConcGrade", value);
+ }
 }
 
 //	GFC FaceSlab
@@ -132,4 +136,16 @@ public class NGfc2FaceSlab: NGfc2Slab
   return new NGfc2String((void*)Module1.kny((Gfc2FaceSlab*)m_pEntity), false);
   }
 
+ /// <summary>
+ /// Creates and owns a new native object.
+ /// </summary>
+ public unsafe NGfc2FaceSlab() : base((void*)Gfc2Native.create("NGfc2FaceSlab"), true) { }
+ public unsafe void setThickness(double value)
+ {
+     Gfc2Native.set(m_pEntity, "Thickness", value);
+ }
+ public unsafe void setTopElev(int value)
+ {
+     Gfc2Native.set(m_pEntity, "TopElev", value);
+ }
 }

@@ -505,6 +505,42 @@ public class NGfc2BeamSpan : NGfc2Property //*****CLRCODE*****
 	{ //*****CLRCODE*****
 		return Module1.ima((Gfc2BeamSpan*)m_pEntity); //*****CLRCODE*****
 	} //*****CLRCODE*****
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2BeamSpan() : base((void*)Gfc2Native.create("NGfc2BeamSpan"), true) { } //*****CLRCODE*****
+	public unsafe void setCode(int value) //*****CLRCODE*****
+	{ //*****CLRCODE*****
+		Gfc2Native.set(m_pEntity, "Code", value); //*****CLRCODE*****
+	} //*****CLRCODE*****
+	public unsafe void setLength(double value) //*****CLRCODE*****
+	{ //*****CLRCODE*****
+		Gfc2Native.set(m_pEntity, "Length", value); //*****CLRCODE*****
+	} //*****CLRCODE*****
+	public unsafe void setStartPtTopElev(double value) //*****CLRCODE*****
+	{ //*****CLRCODE*****
+		Gfc2Native.set(m_pEntity, "StartPtTopElev", value); //*****CLRCODE*****
+	} //*****CLRCODE*****
+	public unsafe void setEndPtTopElev(double value) //*****CLRCODE*****
+	{ //*****CLRCODE*****
+		Gfc2Native.set(m_pEntity, "EndPtTopElev", value); //*****CLRCODE*****
+	} //*****CLRCODE*****
+	public unsafe void setSectionWidth(double value) //*****CLRCODE*****
+	{ //*****CLRCODE*****
+		Gfc2Native.set(m_pEntity, "SectionWidth", value); //*****CLRCODE*****
+	} //*****CLRCODE*****
+	public unsafe void setSectionHeight(double value) //*****CLRCODE*****
+	{ //*****CLRCODE*****
+		Gfc2Native.set(m_pEntity, "SectionHeight", value); //*****CLRCODE*****
+	} //*****CLRCODE*****
+	public unsafe void setTopThroughBar(int value) //*****CLRCODE*****
+	{ //*****CLRCODE*****
+		Gfc2Native.set(m_pEntity, "TopThroughBar", value); //*****CLRCODE*****
+	} //*****CLRCODE*****
+	public unsafe void setBottomBar(int value) //*****CLRCODE*****
+	{ //*****CLRCODE*****
+		Gfc2Native.set(m_pEntity, "BottomBar", value); //*****CLRCODE*****
+	} //*****CLRCODE*****
 } //*****CLRCODE*****
 
 

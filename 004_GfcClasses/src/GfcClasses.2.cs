@@ -571,6 +571,23 @@ public class NGfc2Fixture : NGfc2Entity
   public unsafe bool hasDevElev() => Module1.lge((Gfc2Fixture*) this.m_pEntity);
 
   public unsafe NGfc2String getDevElevPtr() => new NGfc2String((void*) Module1.lgf((Gfc2Fixture*) this.m_pEntity), false);
+
+  /// <summary>
+  /// Creates and owns a new native object.
+  /// </summary>
+  public unsafe NGfc2Fixture() : base((void*) Gfc2Native.create("NGfc2Fixture"), true) { }
+
+  public unsafe void setDescription(int value) => Gfc2Native.set(this.m_pEntity, "Description", value);
+
+  public unsafe void setClass(int value) => Gfc2Native.set(this.m_pEntity, "Class", value);
+
+  public unsafe void setMaterial(int value) => Gfc2Native.set(this.m_pEntity, "Material", value);
+
+  public unsafe void setStander(int value) => Gfc2Native.set(this.m_pEntity, "Stander", value);
+
+  public unsafe void setSystemType(int value) => Gfc2Native.set(this.m_pEntity, "SystemType", value);
+
+  public unsafe void setDevElev(int value) => Gfc2Native.set(this.m_pEntity, "DevElev", value);
 }
 
 /// <summary>

@@ -77,4 +77,12 @@ public class NGfc2Beam : NGfc2Entity
     {
         return new NGfc2String(Gfc2Native.Gfc2Beam_getOriginalMaterialPtr(m_pEntity),false);
     }
+    public unsafe void setConcGrade(int value)
+    {
+        Gfc2Native.set(m_pEntity, "ConcGrade", value);
+    }
+    public unsafe void setBeamType(NGfc2BeamType value)
+    {
+        Gfc2Native.set(m_pEntity, "BeamType", (int)value);
+    }
 }

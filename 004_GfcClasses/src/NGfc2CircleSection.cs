@@ -26,4 +26,12 @@ public Boolean hasRadius()
 		return (Module1.iyf((Gfc2CircleSection*)m_pEntity));
 	}
 }
+/// <summary>
+/// Creates and owns a new native object.
+/// </summary>
+public unsafe NGfc2CircleSection() : base((void*)Gfc2Native.create("NGfc2CircleSection"), true) { }
+public unsafe void setRadius(Double value)
+{
+	Gfc2Native.set(m_pEntity, "Radius", value);
+}
 }

@@ -125,4 +125,12 @@ public NGfc2String getOriginalMaterialPtr()
 		return new NGfc2String((void*)Module1.izw((Gfc2Column*)m_pEntity), false);
 	}
 }
+public unsafe void setConcGrade(Int32 value)
+{
+	Gfc2Native.set(m_pEntity, "ConcGrade", value);
+}
+public unsafe void setColumnType(NGfc2ColumnType value)
+{
+	Gfc2Native.set(m_pEntity, "ColumnType", (int)value);
+}
 }

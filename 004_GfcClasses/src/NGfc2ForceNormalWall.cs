@@ -130,4 +130,28 @@ public class NGfc2ForceNormalWall : NGfc2ForceWall
 	{
 		return new NGfc2String(EXTERN_GfcCS.lmh((Gfc2ForceNormalWall *)m_pEntity), false);
 	}
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2ForceNormalWall() : base((void*)Gfc2Native.create("NGfc2ForceNormalWall"), true) { }
+	public unsafe void setThickness(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Thickness", value);
+	}
+	public unsafe void setStartPtBtmElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "StartPtBtmElev", value);
+	}
+	public unsafe void setEndPtBtmElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "EndPtBtmElev", value);
+	}
+	public unsafe void setStartPtTopElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "StartPtTopElev", value);
+	}
+	public unsafe void setEndPtTopElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "EndPtTopElev", value);
+	}
 }

@@ -91,4 +91,8 @@ public class NGfc2ForceWall : NGfc2Entity
 	{
 		return new NGfc2String(EXTERN_GfcCS.lnf((Gfc2ForceWall *)m_pEntity), false);
 	}
+	public unsafe void setConcGrade(int value)
+	{
+		Gfc2Native.set(m_pEntity, "ConcGrade", value);
+	}
 }

@@ -203,4 +203,36 @@ public class NGfc2LineBeam
 	{
 		return new NGfc2BeamSpan((void*)Module1.mnt((Gfc2LineBeam*)m_pEntity, nIndex), false);
 	}
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2LineBeam() : base((void*)Gfc2Native.create("NGfc2LineBeam"), true) { }
+	public unsafe void setSection(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Section", value);
+	}
+	public unsafe void setStartPtTopElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "StartPtTopElev", value);
+	}
+	public unsafe void setEndPtTopElev(int value)
+	{
+		Gfc2Native.set(m_pEntity, "EndPtTopElev", value);
+	}
+	public unsafe void setAxisOffset(double value)
+	{
+		Gfc2Native.set(m_pEntity, "AxisOffset", value);
+	}
+	public unsafe void setTopThroughBar(int value)
+	{
+		Gfc2Native.set(m_pEntity, "TopThroughBar", value);
+	}
+	public unsafe void setBottomThroughBar(int value)
+	{
+		Gfc2Native.set(m_pEntity, "BottomThroughBar", value);
+	}
+	public unsafe void addBeamSpans(int value)
+	{
+		Gfc2Native.add(m_pEntity, "BeamSpans", value);
+	}
 }

@@ -95,4 +95,12 @@ public class NGfc2LineLinkBeam : NGfc2LinkBeam
     /// </summary>
     public unsafe NGfc2BeamSpan getBeamSpansPtr(int nIndex) { return new NGfc2BeamSpan((void*) Module1.mze((Gfc2LineLinkBeam*) this. m_pEntity, nIndex), false); }
 
+    /// <summary>
+    /// Creates and owns a new native object.
+    /// </summary>
+    public unsafe NGfc2LineLinkBeam() : base((void*)Gfc2Native.create("NGfc2LineLinkBeam"), true) { }
+    public unsafe void setSection(int value) { Gfc2Native.set(m_pEntity, "Section", value); }
+    public unsafe void setStartPtTopElev(int value) { Gfc2Native.set(m_pEntity, "StartPtTopElev", value); }
+    public unsafe void setEndPtTopElev(int value) { Gfc2Native.set(m_pEntity, "EndPtTopElev", value); }
+    public unsafe void setAxisOffset(double value) { Gfc2Native.set(m_pEntity, "AxisOffset", value); }
 };

@@ -39,4 +39,5 @@ public class NGfc2LinkBeam : NGfc2Entity
     /// </summary>
     public unsafe NGfc2String getOriginalMaterialPtr() { return new NGfc2String((void*) Module1.njv((Gfc2LinkBeam*) this. m_pEntity), false); }
 
+    public unsafe void setConcGrade(int value) { Gfc2Native.set(m_pEntity, "ConcGrade", value); }
 };

@@ -38,4 +38,11 @@ public class NGfc2PointColumn : NGfc2Column, IDisposable
    public unsafe Int32  getTopSection()  { return Module1.ooy ((Gfc2PointColumn*) m_pEntity);}
    [return: MarshalAs(UnmanagedType.U1)] public unsafe Boolean hasTopSection() { return Module1.ooz ((Gfc2PointColumn*) m_pEntity);}
    public unsafe NGfc2Section  getTopSectionPtr()  { return  new NGfc2Section (Module1.opa ((Gfc2PointColumn*) m_pEntity), false);}
+   /// <summary>
+   /// Creates and owns a new native object.
+   /// </summary>
+   public unsafe NGfc2PointColumn() : base((void*)Gfc2Native.create("NGfc2PointColumn"), true) { }
+   public unsafe void setSection(Int32 value) { Gfc2Native.set(m_pEntity, "Section", value); }
+   public unsafe void setTopElev(Int32 value) { Gfc2Native.set(m_pEntity, "TopElev", value); }
+   public unsafe void setBottomElev(Int32 value) { Gfc2Native.set(m_pEntity, "BottomElev", value); }
 };

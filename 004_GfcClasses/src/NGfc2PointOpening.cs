@@ -19,4 +19,10 @@ public class NGfc2PointOpening : NGfc2Opening, IDisposable
    /// </summary>
    [return: MarshalAs(UnmanagedType.U1)] public unsafe Boolean getObliqueWithWall() { return Module1.oux ((Gfc2PointOpening*) m_pEntity);}
    [return: MarshalAs(UnmanagedType.U1)] public unsafe Boolean hasObliqueWithWall() { return Module1.ouy ((Gfc2PointOpening*) m_pEntity);}
+   /// <summary>
+   /// Creates and owns a new native object.
+   /// </summary>
+   public unsafe NGfc2PointOpening() : base((void*)Gfc2Native.create("NGfc2PointOpening"), true) { }
+   public unsafe void setSection(Int32 value) { Gfc2Native.set(m_pEntity, "Section", value); }
+   public unsafe void setAboveFloorHeight(Double value) { Gfc2Native.set(m_pEntity, "AboveFloorHeight", value); }
 };

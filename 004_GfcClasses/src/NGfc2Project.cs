@@ -304,4 +304,19 @@ public class NGfc2Project : NGfc2Object
 	{
 		Gfc2Native.set(m_pEntity, "StructureType", (int)value);
 	}
+
+	unsafe public void setAseismicGrade(NGfc2AseismicGrade value)
+	{
+		Gfc2Native.set(m_pEntity, "AseismicGrade", (int)value);
+	}
+
+	unsafe public void setProtectedIntensity(NGfc2ProtectedIntensity value)
+	{
+		Gfc2Native.set(m_pEntity, "ProtectedIntensity", (int)value);
+	}
+
+	unsafe public void setGroundElev(double value)
+	{
+		Gfc2Native.set(m_pEntity, "GroundElev", value);
+	}
 }

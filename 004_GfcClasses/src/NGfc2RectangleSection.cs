@@ -40,4 +40,16 @@ public class NGfc2RectangleSection : NGfc2Section
 	{
 		return Module1.ptq((Gfc2RectangleSection*)m_pEntity);
 	}
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2RectangleSection() : base((void*)Gfc2Native.create("NGfc2RectangleSection"), true) { }
+	public unsafe void setWidth(double value)
+	{
+		Gfc2Native.set(m_pEntity, "Width", value);
+	}
+	public unsafe void setHeight(double value)
+	{
+		Gfc2Native.set(m_pEntity, "Height", value);
+	}
 }

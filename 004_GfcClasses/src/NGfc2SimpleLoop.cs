@@ -28,4 +28,12 @@ public class NGfc2SimpleLoop : braletor.objectbufnet.Entity
 		// Keep nIndex in 0..getVertexesCount()-1; the vertex wrapper is non-owning.
 		return new NGfc2SimpleVertex(Module1.qen((Gfc2SimpleLoop*)this.m_pEntity, nIndex), false);
 	}
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2SimpleLoop() : base((void*)Gfc2Native.create("NGfc2SimpleLoop"), true) { }
+	public unsafe void addVertexes(int value)
+	{
+		Gfc2Native.add(m_pEntity, "Vertexes", value);
+	}
 }

@@ -28,4 +28,12 @@ public class NGfc2SimplePolygon : NGfc2Polygon
 		// Keep nIndex in 0..getLoopsCount()-1; the wrapper does not own the loop.
 		return new NGfc2SimpleLoop(Module1.qet((Gfc2SimplePolygon*)this.m_pEntity, nIndex), false);
 	}
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2SimplePolygon() : base((void*)Gfc2Native.create("NGfc2SimplePolygon"), true) { }
+	public unsafe void addLoops(int value)
+	{
+		Gfc2Native.add(m_pEntity, "Loops", value);
+	}
 }

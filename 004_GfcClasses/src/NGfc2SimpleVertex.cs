@@ -45,4 +45,20 @@ public class NGfc2SimpleVertex : braletor.objectbufnet.Entity
 	{
 		return Module1.qfe((Gfc2SimpleVertex*)this.m_pEntity);
 	}
+	/// <summary>
+	/// Creates and owns a new native object.
+	/// </summary>
+	public unsafe NGfc2SimpleVertex() : base((void*)Gfc2Native.create("NGfc2SimpleVertex"), true) { }
+	public unsafe void setPoint(int value)
+	{
+		Gfc2Native.set(m_pEntity, "Point", value);
+	}
+	public unsafe void setRadius(double value)
+	{
+		Gfc2Native.set(m_pEntity, "Radius", value);
+	}
+	public unsafe void setArcType(NGfc2ArcType value)
+	{
+		Gfc2Native.set(m_pEntity, "ArcType", (int)value);
+	}
 }

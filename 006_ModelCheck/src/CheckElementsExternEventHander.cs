@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
-using System.Windows.Forms;
 using System.Collections;
 
 namespace ModelCheck

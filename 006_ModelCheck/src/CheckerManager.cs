@@ -4,7 +4,7 @@ using System.Linq;
 using Autodesk.Revit.DB;
 using System.Windows.Forms;
 using Autodesk.Revit.UI;
-using GARTADORTools;
+using Revit2GFCControls;
 using Autodesk.Revit.ApplicationServices;
 
 namespace ModelCheck

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
 using System.Collections;
-using GLDRevitAPI;
-using RevitGeometryUtil.Tools;
 
 namespace ModelCheck
 {
@@ -24,7 +22,8 @@ namespace ModelCheck
         Auto,         // 自动修复
         Can,          // 可修复
         Manual,       // 手动修复
-        Already       // 已修复
+        Already,      // 已修复
+        Null          // 未指定修复方式
     }
     /// <summary>
     /// 提示方式

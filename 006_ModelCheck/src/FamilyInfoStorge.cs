@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB.ExtensibleStorage;
 using Autodesk.Revit.DB;
+using Revit2GFCModel;
 
 namespace ModelCheck
 {

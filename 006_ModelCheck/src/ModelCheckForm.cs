@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
+using Revit2GFCModel;
 
 namespace ModelCheck
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Revit2GFCCore.ExportManager;
 using Autodesk.Revit.DB;
 using RevitGeometryUtil;
 

@@ -364,7 +364,7 @@ namespace ModelCheck
 		#endregion
 
 		#region 消除错误提示
-		View curView;	// 当前视图
+		Autodesk.Revit.DB.View curView;	// 当前视图
 		private void form_Closed(object sender, FormClosedEventArgs e)
 		{
 			/// 如果文档关闭，则不调用以下代码

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Xml;
 using R2GCommon;
 
-using Revit2GFCModel.ExportGFC;
+using Revit2GFCModel.Floor;
 using System.Windows.Forms;
 
 namespace Revit2GFCCore

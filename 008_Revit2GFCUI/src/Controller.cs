@@ -9,7 +9,7 @@ using Revit2GFCCore;
 using Revit2GFCCore.ExportGFC;
 using R2GCommon;
 using Revit2GFCUI.ExportGFC.WizardUI;
-using Revit2GFCUI.WizardUI;
+using static Revit2GFCControls.NavigationPage;
 
 using Application = Autodesk.Revit.ApplicationServices.Application;
 
@@ -54,7 +54,7 @@ namespace Revit2GFCUI
             // The floor type is read first because readfloor needs to know whether it is
             // GLevelType.WitdhFloor. fixLevelAsFloor then runs on the floors that were just read.
             levelType = exportGFCControl.readFloorType();
-            exportGFCControl.readfloor(levelType == GLevelType.WitdhFloor
+            exportGFCControl.readfloor(levelType == GLevelType.emStructural
                 );
             exportGFCControl.fixLevelAsFloor();
 

@@ -14,7 +14,7 @@ using System.IO;
 using System.Reflection;
 using Autodesk.Revit.UI.Events;
 using Revit2GFCControls;
-using Revit2GFCModel.MsgEvent;
+using R2GCommon;
 using Revit2GFCControls.ElementVisibility;
 
 namespace Revit2GFCUI
@@ -197,7 +197,7 @@ namespace Revit2GFCUI
                                                                         // ElementComparer deduplicates elements, so an
                                                                         // instance that was edited directly and also through
                                                                         // its type is counted once.
-                                                                        hashsetModifyElement = new HashSet<Element>(ElementComparer.Comparer);
+                                                                        hashsetModifyElement = new HashSet<Element>(RevitExport.GALMEDEX.ElementComparer.g_Comparer);
                                                                         foreach (ElementId id in ms)
                                                                         {
                                                                             Element ele = e.GetDocument().GetElement(id);

@@ -13,10 +13,10 @@ using Revit2GFCCore;
 using System.Windows;
 using Revit2GFCControls;
 using Autodesk.Revit.DB.ExtensibleStorage;
-using RevitExport.GALMEDEX.API.Transformer;
 using Microsoft.Win32;
-using Revit2GFCControls.ProjectSet;
+using R2GCommon;
 using Revit2GFCLogin;
+using Revit2GFCUI.ExportGFC.WizardUI;
 
 namespace Revit2GFCUI
 {
@@ -44,7 +44,7 @@ namespace Revit2GFCUI
             string modulepath = dicInfo.Parent.Parent.FullName;
             Global.Current().Init(dicInfo.Parent.Parent.FullName);
             RevitController.Start(commandData.Application.ActiveUIDocument.Document, true);
-            ProjectInfo pi = pDoc.ProjectInformation;
+            Autodesk.Revit.DB.ProjectInfo pi = pDoc.ProjectInformation;
             if (pi == null)
             {
                 Global.Current().ProjectName = pDoc.Title;
@@ -61,7 +61,9 @@ namespace Revit2GFCUI
             try
             {
                 tg.Start();
-                Revit2GFCControls.NavigationPage.WizardFrom form = new Revit2GFCControls.NavigationPage.WizardFrom();
+                Controller controller = new Controller(commandData);
+                controller.addStep(new Step1(controller));
+                Revit2GFCControls.NavigationPage.WizardFrom form = new Revit2GFCControls.NavigationPage.WizardFrom(controller);
                 form.ShowDialog();
             }
             catch (Exception innerEx)

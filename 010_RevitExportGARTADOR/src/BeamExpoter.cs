@@ -6,7 +6,7 @@ using GLDModel.GModel;
 using GLDModel.GModel.Structure;
 using GLDModel.Shape;
 using GLDModel.GModel.Geometry;
-using Revit2GFCModel.ExportGFC;
+using Revit2GFCModel.Floor;
 using RevitGeometryUtil;
 using R2GCommon;
 using GLDModel.Geometry;
@@ -54,7 +54,7 @@ namespace RevitExport.GARTADOR
             // The floor is chosen from the element elevation and the beam bottom (top elevation
             // minus height); both this and CreateElement must make the same call so the element
             // and its drawing land on the same floor.
-            GLDModel.GModel.GFloor curFloor = this.m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(element), true /*offset*/,GetBeamTopElev(element)-dHeight,false,0.0);
+            Revit2GFCModel.Floor.GFloor curFloor = this.m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(element), true /*offset*/,GetBeamTopElev(element)-dHeight,false,0.0);
 
             int nFloorID = -1;
             if (curFloor != null && curFloor.ExportElement)
@@ -145,7 +145,7 @@ namespace RevitExport.GARTADOR
                 dHeight *= 0.3048;
             }
 
-            GLDModel.GModel.GFloor curFloor = this.m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(element), true /*offset*/,GetBeamTopElev(element)-dHeight,false,0.0);
+            Revit2GFCModel.Floor.GFloor curFloor = this.m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(element), true /*offset*/,GetBeamTopElev(element)-dHeight,false,0.0);
             int nFloorID = -1;
             if (curFloor != null && curFloor.ExportElement)
             {
@@ -171,12 +171,12 @@ namespace RevitExport.GARTADOR
                     beam.GARTADORType == GLDModel.GModel.BeamType.WMKJL || 
                     beam.GARTADORType == GLDModel.GModel.BeamType.KZL)
                 {
-                    node = m_ModelExporter.Model.GFloorManager.GetElementSetNode("框架梁", curFloor.RevitId);
+                    node = m_ModelExporter.Model.GFloorManager.GetFloorSettingInfo("框架梁", curFloor.RevitId);
                 }
                 else if (beam.GARTADORType == GLDModel.GModel.BeamType.FKJL ||
                        beam.GARTADORType == GLDModel.GModel.BeamType.JZL)
                 {
-                    node = m_ModelExporter.Model.GFloorManager.GetElementSetNode("非框架梁", curFloor.RevitId);
+                    node = m_ModelExporter.Model.GFloorManager.GetFloorSettingInfo("非框架梁", curFloor.RevitId);
                 }
                 if (node != null)
                 {

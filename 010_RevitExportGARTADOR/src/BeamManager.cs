@@ -29,7 +29,7 @@ namespace RevitExport.GARTADOR
         /// comparer is not null here.
         /// </summary>
         private HashSet<Element> setAlreadySearch = new HashSet<Element>(comparer);
-        private static ElementComparer comparer = new ElementComparer();
+        private static RevitExport.GALMEDEX.ElementComparer comparer = new RevitExport.GALMEDEX.ElementComparer();
 
         private Dictionary<Element, GLDModel.GModel.BeamType> dicBeam2Type = new Dictionary<Element, GLDModel.GModel.BeamType>(comparer);
         public BeamManager(ModelExporter expoter,RevitGFCModel model)

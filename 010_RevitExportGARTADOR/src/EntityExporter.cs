@@ -21,9 +21,9 @@ namespace RevitExport.GARTADOR
         /// Sorts by structural elevation, higher floors first; it never returns 0, so equal or null
         /// floors still get an order.
         /// </summary>
-        private int FloorComparison(GLDModel.GModel.GFloor left, GLDModel.GModel.GFloor right)
+        private int FloorComparison(Revit2GFCModel.Floor.GFloor left, Revit2GFCModel.Floor.GFloor right)
         {
-            if (left != null && right != null && (left.StructuralElevation < right.StructuralElevation))
+            if (left != null && right != null && (left.Elevation < right.Elevation))
             {
                 return 1;
             }

@@ -1,5 +1,5 @@
 using Autodesk.Revit.DB;
-using R2GCommonControl;
+using Revit2GFCControls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -61,8 +61,7 @@ namespace RevitExport.GARTADOR
 		private void ExportProject()
 		{
 			GLDModel.GModel.GProjectInfo gproject = new GLDModel.GModel.GProjectInfo();
-			ProjectInfoStorager storager = new ProjectInfoStorager(this.m_RvtDoc);
-			IDictionary<string, string> gparameters = storager.ReadData();
+			IDictionary<string, string> gparameters = Revit2GFCModel.StoragerManager.GetInstance(this.m_RvtDoc).GetProjectSetInfo();
 			if (gparameters != null && gparameters.Count == 5)
 			{
 				gproject.Description = gparameters["ProjectName"];
@@ -79,19 +78,19 @@ namespace RevitExport.GARTADOR
 				gproject.StructureType = Global.StructureType;
 				gproject.AseismicGrade = Global.AseismicGrade;
 			}
-			GLDModel.GModel.GFloor gfloor = this.Model.GFloorManager.FirstGFloor;
-			gproject.StructuralElevation = gfloor.StructuralElevation;
+			Revit2GFCModel.Floor.GFloor gfloor = this.Model.GFloorManager.FirstGFloor;
+			gproject.StructuralElevation = gfloor.Elevation;
 			// Cover thicknesses come from the first storey's settings for each category; a missing
 			// category node throws here.
-			Revit2GFCModel.ExportGFC.ElementSetNode consl = this.Model.GFloorManager.GetElementSetNode("柱", this.Model.GFloorManager.GFloors[0].RevitId);
+			Revit2GFCModel.Floor.ElementSetNode consl = this.Model.GFloorManager.GetFloorSettingInfo("柱", this.Model.GFloorManager.GFloors[0].RevitId);
 			string zDiseconPro = consl.GetProperty("ProLayerThickne").ToString();
-			Revit2GFCModel.ExportGFC.ElementSetNode beambl = this.Model.GFloorManager.GetElementSetNode("框架梁", this.Model.GFloorManager.GFloors[0].RevitId);
+			Revit2GFCModel.Floor.ElementSetNode beambl = this.Model.GFloorManager.GetFloorSettingInfo("框架梁", this.Model.GFloorManager.GFloors[0].RevitId);
 			string liangDiseconPro = beambl.GetProperty("ProLayerThickne").ToString();
-			Revit2GFCModel.ExportGFC.ElementSetNode qlbl = this.Model.GFloorManager.GetElementSetNode("墙梁", this.Model.GFloorManager.GFloors[0].RevitId);
+			Revit2GFCModel.Floor.ElementSetNode qlbl = this.Model.GFloorManager.GetFloorSettingInfo("墙梁", this.Model.GFloorManager.GFloors[0].RevitId);
 			string qlDiseconPro = qlbl.GetProperty("ProLayerThickne").ToString();
-			Revit2GFCModel.ExportGFC.ElementSetNode bcbl = this.Model.GFloorManager.GetElementSetNode("现浇板", this.Model.GFloorManager.GFloors[0].RevitId);
+			Revit2GFCModel.Floor.ElementSetNode bcbl = this.Model.GFloorManager.GetFloorSettingInfo("现浇板", this.Model.GFloorManager.GFloors[0].RevitId);
 			string xjbDiseconPro = bcbl.GetProperty("ProLayerThickne").ToString();
-			Revit2GFCModel.ExportGFC.ElementSetNode jlqbl = this.Model.GFloorManager.GetElementSetNode("剪力墙", this.Model.GFloorManager.GFloors[0].RevitId);
+			Revit2GFCModel.Floor.ElementSetNode jlqbl = this.Model.GFloorManager.GetFloorSettingInfo("剪力墙", this.Model.GFloorManager.GFloors[0].RevitId);
 			string jlqDiseconPro = jlqbl.GetProperty("ProLayerThickne").ToString();
 			// Each pair is category code and cover thickness joined by commas, pairs joined by
 			// "|", e.g. "0,20|15,25|...".
@@ -112,26 +111,26 @@ namespace RevitExport.GARTADOR
 		/// </summary>
 		private void ExportFloor()
 		{
-			foreach (GLDModel.GModel.GFloor gfloor in this.Model.GFloorManager.GFloors)
+			foreach (Revit2GFCModel.Floor.GFloor gfloor in this.Model.GFloorManager.GFloors)
 			{
-				Revit2GFCModel.ExportGFC.ElementSetNode consl = this.Model.GFloorManager.GetElementSetNode("柱", gfloor.RevitId);
+				Revit2GFCModel.Floor.ElementSetNode consl = this.Model.GFloorManager.GetFloorSettingInfo("柱", gfloor.RevitId);
 				string zDiseconPro = consl.GetProperty("ProLayerThickne").ToString();
 				string sfrc = consl.GetProperty("Sfrc").ToString();
 				// Throws if the grade key from the settings is not in the dictionary.
 				string zConcGrade = Global.ConcGradeDict[sfrc].ToString();
-				Revit2GFCModel.ExportGFC.ElementSetNode beambl = this.Model.GFloorManager.GetElementSetNode("框架梁", gfloor.RevitId);
+				Revit2GFCModel.Floor.ElementSetNode beambl = this.Model.GFloorManager.GetFloorSettingInfo("框架梁", gfloor.RevitId);
 				string liangDiseconPro = beambl.GetProperty("ProLayerThickne").ToString();
 				sfrc = beambl.GetProperty("Sfrc").ToString();
 				string liangConcGrade = Global.ConcGradeDict[sfrc].ToString();
-				Revit2GFCModel.ExportGFC.ElementSetNode qlbl = this.Model.GFloorManager.GetElementSetNode("墙梁", gfloor.RevitId);
+				Revit2GFCModel.Floor.ElementSetNode qlbl = this.Model.GFloorManager.GetFloorSettingInfo("墙梁", gfloor.RevitId);
 				string qlDiseconPro = qlbl.GetProperty("ProLayerThickne").ToString();
 				sfrc = qlbl.GetProperty("Sfrc").ToString();
 				string qlConcGrade = Global.ConcGradeDict[sfrc].ToString();
-				Revit2GFCModel.ExportGFC.ElementSetNode bcbl = this.Model.GFloorManager.GetElementSetNode("现浇板", gfloor.RevitId);
+				Revit2GFCModel.Floor.ElementSetNode bcbl = this.Model.GFloorManager.GetFloorSettingInfo("现浇板", gfloor.RevitId);
 				string xjbDiseconPro = bcbl.GetProperty("ProLayerThickne").ToString();
 				sfrc = bcbl.GetProperty("Sfrc").ToString();
 				string xbjConcGrade = Global.ConcGradeDict[sfrc].ToString();
-				Revit2GFCModel.ExportGFC.ElementSetNode jlqbl = this.Model.GFloorManager.GetElementSetNode("剪力墙", gfloor.RevitId);
+				Revit2GFCModel.Floor.ElementSetNode jlqbl = this.Model.GFloorManager.GetFloorSettingInfo("剪力墙", gfloor.RevitId);
 				string jlqDiseconPro = jlqbl.GetProperty("ProLayerThickne").ToString();
 				sfrc = jlqbl.GetProperty("Sfrc").ToString();
 				string jlqConcGrade = Global.ConcGradeDict[sfrc].ToString();

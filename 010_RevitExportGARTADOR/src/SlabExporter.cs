@@ -63,7 +63,7 @@ namespace RevitExport.GARTADOR
             List<GLDModel.GModel.GElementDrawObject> listRet = new List<GLDModel.GModel.GElementDrawObject>();
             // Slabs are assigned to the storey found from their elevation with a 0.5 tolerance;
             // slabs with no storey, or on a non-exported storey, give null.
-            GLDModel.GModel.GFloor FoundGFloor = m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(elem), false, 0, false, 0.5);
+            Revit2GFCModel.Floor.GFloor FoundGFloor = m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(elem), false, 0, false, 0.5);
             int gfloorID = -1;
             if (FoundGFloor != null && FoundGFloor.ExportElement)
             {
@@ -169,7 +169,7 @@ namespace RevitExport.GARTADOR
         protected override GLDModel.GModel.GElement CreateElement(Autodesk.Revit.DB.Element elem)
         {
             R2GCommon.FamilyData fdata = R2GCommon.FamilyDataFunc.GetCategoryAndElementType(elem);
-            GLDModel.GModel.GFloor FoundGFloor = m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(elem), false, 0, false, 0.5);
+            Revit2GFCModel.Floor.GFloor FoundGFloor = m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(elem), false, 0, false, 0.5);
             int gfloorID = -1;
             if (FoundGFloor != null && FoundGFloor.ExportElement)
             {
@@ -193,12 +193,12 @@ namespace RevitExport.GARTADOR
                 }
                 // The slab top is placed at the top of its storey, not at its own modelled
                 // elevation.
-                me.TopElev = FoundGFloor.StructuralElevation + FoundGFloor.Height;
+                me.TopElev = FoundGFloor.Elevation + FoundGFloor.Height;
                 me.AseismaticLevel = "-1";
                 // Grade "5" is the default used when no cast-in-place slab settings exist for the
                 // storey.
                 me.GARTADORConcGradeID = "5";
-                Revit2GFCModel.ExportGFC.ElementSetNode consl = m_ModelExporter.Model.GFloorManager.GetElementSetNode("现浇板", FoundGFloor.RevitId);
+                Revit2GFCModel.Floor.ElementSetNode consl = m_ModelExporter.Model.GFloorManager.GetFloorSettingInfo("现浇板", FoundGFloor.RevitId);
                 if (consl != null)
                 {
                     string sfrc = consl.GetProperty("Sfrc").ToString();

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
+using Revit2GFCOperation;
 
 namespace RevitGeometryUtil
 {

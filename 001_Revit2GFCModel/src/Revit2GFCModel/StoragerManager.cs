@@ -6,7 +6,6 @@ using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.ExtensibleStorage;
 
 using Revit2GFCModel.Floor;
-using RevitGeometryUtil.GetParam;
 
 namespace Revit2GFCModel
 {
@@ -1680,7 +1679,7 @@ namespace Revit2GFCModel
                                 // The comparer makes floor keys deserialized from equal JSON map
                                 // to one entry.
                                 GFloor floorItem = this._json.Deserialize<GFloor>(val.Key);
-                                HashSet<Element> eles = new HashSet<Element>(ElementComparer.Comparer);
+                                HashSet<Element> eles = new HashSet<Element>(RevitExport.GALMEDEX.ElementComparer.g_Comparer);
                                 List<int> eleIds = this._json.Deserialize<List<int>>(val.Value);
                                 foreach (var item in eleIds)
                                 {

@@ -1,4 +1,5 @@
 using Autodesk.Revit.DB;
+using GfcClasses;
 
 namespace RevitExport.GALMEDEX.Electric
 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using GfcClasses;
 
 namespace RevitExport.GALMEDEX.Electric
 {

@@ -8,7 +8,7 @@ namespace RevitExport.GALMEDEX.Electric
 {
     class GfcSwitchDevExporter : GfcPointEntityExporter
     {
-        public override string GLDType
+        public override string NORMERIXType
         {
             get { return "Switch_Socket(Elec)"; }
         }
@@ -52,7 +52,7 @@ namespace RevitExport.GALMEDEX.Electric
             wall.setDescription(RevitWriter.WriteString(""));
             wall.setName(RevitWriter.WriteString(element.Name));
             
-            string entityType = GetSubGldType(GfcExporter.CurData, element);
+            string entityType = GetSubNormerixType(GfcExporter.CurData, element);
             if(!string.IsNullOrEmpty(entityType))
             {
                 wall.setSwitchType(RevitWriter.WriteString(entityType));

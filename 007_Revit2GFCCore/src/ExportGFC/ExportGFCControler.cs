@@ -6,15 +6,13 @@ using System.Windows.Forms;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
 
-using GLDRevitAPI;
 using Revit2GFCModel;
-using Revit2GFCModel.ExportGFC;
+using Revit2GFCModel.Floor;
 using System.Web.Script.Serialization;
 using R2GCommon;
 using System.Drawing;
 using RevitExport;
 using RevitExport.GARTADOR;
-using GLDModel.GModel;
 
 
 namespace Revit2GFCCore.ExportGFC
@@ -41,7 +39,7 @@ namespace Revit2GFCCore.ExportGFC
         {
             m_RvtDoc = doc;
             m_Model = new RevitGFCModel(m_RvtDoc);
-            GFloorManager.InitDefaltElementSetInfo(Revit2GFCCore.ProjectOption.Instance().ElementSetNodeList);
+            FloorModel.InitDefaltElementSetInfo(Revit2GFCCore.ProjectOption.Instance().ElementSetNodeList);
             m_Model.ReadElements(Revit2GFCCore.Option.ReadCategory.readCategory());
 
         }
@@ -122,7 +120,7 @@ namespace Revit2GFCCore.ExportGFC
         public void fixLevelAsFloor()
         {
             RFloor lastRFloor = null;
-            List<RFloor> list = m_Model.GFloorManager.revitFloors;
+            List<RFloor> list = m_Model.GFloorManager.RFloors;
             for (int i = 0; i < list.Count; i++)
             {
                 RFloor cur_rFloor = list[i];
@@ -185,7 +183,7 @@ namespace Revit2GFCCore.ExportGFC
         {
             List<Level> listLevels = new List<Level>();
 
-            m_Model.GFloorManager.revitFloors.Clear();
+            m_Model.GFloorManager.RFloors.Clear();
 
             ElementClassFilter elementClassFilter = new ElementClassFilter(typeof(Level));
             FilteredElementCollector filter = new FilteredElementCollector(m_RvtDoc);
@@ -228,13 +226,13 @@ namespace Revit2GFCCore.ExportGFC
                 double high = Math.Round(lvItem.Elevation * 0.3048, 3); //标高的单位是尺
                 // The raw elevation in feet is kept as well, because the element filters compare
                 // it with model coordinates, which are also in feet.
-                m_Model.GFloorManager.revitFloors.Add(new RFloor { id = lvItem.Id.IntegerValue, high = high, highName = lvItem.Name, exportflag = 0, floorPlaneName = "楼层平面", needexport = true, elevation = lvItem.Elevation });
+                m_Model.GFloorManager.RFloors.Add(new RFloor { id = lvItem.Id.IntegerValue, high = high, highName = lvItem.Name, exportflag = 0, floorPlaneName = "楼层平面", needexport = true, elevation = lvItem.Elevation });
 
             }
 
             // Sorting is needed because fixLevelAsFloor and the last-floor lookup in
             // isElementInExportRFloor rely on order.
-            m_Model.GFloorManager.revitFloors.Sort();
+            m_Model.GFloorManager.RFloors.Sort();
         }
 
         public RFloor findRFloorById(int id)
@@ -245,7 +243,7 @@ namespace Revit2GFCCore.ExportGFC
 
         public List<RFloor> getAllRFloor()
         {
-            return m_Model.GFloorManager.revitFloors;
+            return m_Model.GFloorManager.RFloors;
         }
 
         public List<GFloor> GetAllGFloor()
@@ -463,7 +461,7 @@ namespace Revit2GFCCore.ExportGFC
             double lastFloorElevation = double.MinValue;
             // If the topmost level is selected, everything at or below it counts. Otherwise the
             // threshold stays at MinValue and this shortcut never applies.
-            RFloor lastFloor = m_Model.GFloorManager.revitFloors.Last();
+            RFloor lastFloor = m_Model.GFloorManager.RFloors.Last();
             if (exportRFloors.Exists(x => x.id == lastFloor.id))
             {
                 lastFloorElevation = lastFloor.elevation;
@@ -480,7 +478,7 @@ namespace Revit2GFCCore.ExportGFC
                     return true;
                 }
 
-                foreach (RFloor rFloor in m_Model.GFloorManager.revitFloors)
+                foreach (RFloor rFloor in m_Model.GFloorManager.RFloors)
                 {
                     if (Math.Abs(rFloor.elevation - point.Point.Z) < 0.01 || rFloor.elevation < point.Point.Z)
                     {
@@ -508,7 +506,7 @@ namespace Revit2GFCCore.ExportGFC
                     return true;
                 }
 
-                foreach (RFloor rFloor in m_Model.GFloorManager.revitFloors)
+                foreach (RFloor rFloor in m_Model.GFloorManager.RFloors)
                 {
                     // The element belongs to the first level in list order at or below its bottom,
                     // within 0.01 ft. If that level is not exported, the scan falls through to the
@@ -721,7 +719,7 @@ namespace Revit2GFCCore.ExportGFC
         /// <returns>构件类型参数设置清单</returns>
         public List<ElementSetNode> GetFloorSetInfo(int nGFloorId)
         {
-            return m_Model.GFloorManager.GetFloorSetInfo(nGFloorId);
+            return m_Model.GFloorManager.GetFloorSettingInfo(nGFloorId);
         }
 
         /// <summary>
@@ -773,12 +771,17 @@ namespace Revit2GFCCore.ExportGFC
 
         public void SaveFloorSetting()
         {
-            m_Model.GFloorManager.Save(m_RvtDoc);
+            // 楼层设置、楼层导出标记和标高选择存入文档
+            StoragerManager storager = StoragerManager.GetInstance(m_RvtDoc);
+            storager.SetFloorSetInfo(new JavaScriptSerializer().Serialize(m_Model.GFloorManager.FloorSettingInfoTable.ToDictionary(p => p.Key.ToString(), p => p.Value)));
+            storager.SetExportFloorData(GetAllGFloor());
+            storager.SetChooseRFloor(getAllRFloor().ToDictionary(r => r.RevitDataId + "," + r.id, r => r.Selected));
+            m_Model.GFloorManager.Save = false;
         }
 
         public bool IsNeedSaveFloorSetting()
         {
-            return m_Model.GFloorManager.IsNeedSave;
+            return m_Model.GFloorManager.Save;
         }
 
         public void SetGFloorSetAsDefalt(int nLevelId)
@@ -795,30 +798,30 @@ namespace Revit2GFCCore.ExportGFC
             try
             {
                 JavaScriptSerializer serialier = new JavaScriptSerializer();
-                FloorSetInfoStorge floorSettingInfoStorage = new FloorSetInfoStorge(m_RvtDoc);
-                GFloorStorager gFloorStorage = new GFloorStorager(m_RvtDoc);
-                RFloorStorager rFloorStorage = new RFloorStorager(m_RvtDoc);
+                StoragerManager storager = StoragerManager.GetInstance(m_RvtDoc);
 
                 Dictionary<int, List<ElementSetNode>> tempFloorSetInfo = new Dictionary<int, List<ElementSetNode>>();
-                if (floorSettingInfoStorage.ReadData() == null)
+                if (string.IsNullOrEmpty(storager.GetFloorSetInfo()))
                 {
                     return;
                 }
-                Dictionary<string, List<ElementSetNode>> setInfo = serialier.Deserialize<Dictionary<string, List<ElementSetNode>>>(floorSettingInfoStorage.ReadData());
+                Dictionary<string, List<ElementSetNode>> setInfo = serialier.Deserialize<Dictionary<string, List<ElementSetNode>>>(storager.GetFloorSetInfo());
                 foreach (string key in setInfo.Keys)
                 {
                     tempFloorSetInfo.Add(int.Parse(key), setInfo[key]);
                 }
-                if (gFloorStorage.ReadData() == null)
+                if (storager.GetExportFloorData() == null)
                 {
                     return;
                 }
-                List<bool> gFloorsIsNeedExport = serialier.Deserialize<List<bool>>(gFloorStorage.ReadData());
-                if (rFloorStorage.ReadData() == null)
+                List<bool> gFloorsIsNeedExport = storager.GetExportFloorData().Select(f => f.ExportElement).ToList();
+                Dictionary<string, bool> chosen = storager.GetChooseRFloor();
+                if (chosen == null)
                 {
                     return;
                 }
-                List<RFloor> rFloors = serialier.Deserialize<List<RFloor>>(rFloorStorage.ReadData());
+                List<RFloor> rFloors = getAllRFloor().Where(r => chosen.ContainsKey(r.RevitDataId + "," + r.id)).ToList();
+                rFloors.ForEach(r => r.Selected = chosen[r.RevitDataId + "," + r.id]);
                 // If the saved level ids differ from the current levels, floors are rebuilt from
                 // the current levels; otherwise the saved RFloors replace the current ones.
                 if (ChangeRFloor(rFloors, getAllRFloor()))
@@ -955,15 +958,15 @@ namespace Revit2GFCCore.ExportGFC
                  * ***/
                 GFloor floor1 = new GFloor(listAllLv[0].Name, 1, 3, 1);
                 m_Model.GFloorManager.FirstGFloor = floor1;
-                floor1.StructuralElevation = listAllLv[0].Elevation * 0.3048;
+                floor1.Elevation = listAllLv[0].Elevation * 0.3048;
                 GFloor basement = new GFloor("基础层", 0, 3, 1);// 默认3米
-                basement.StructuralElevation = listAllLv[0].Elevation * 0.3048 - 3;
+                basement.Elevation = listAllLv[0].Elevation * 0.3048 - 3;
 
                 floor1.RevitId = listAllLv[0].Id.IntegerValue;
-                m_Model.GFloorManager.AddGFloor(floor1, true);
+                m_Model.GFloorManager.AddGFloor(floor1);
 
                 basement.RevitId = -1;   // 根据基础构件的特有机制（“负数编号”)来设定的
-                m_Model.GFloorManager.AddGFloor(basement, true);
+                m_Model.GFloorManager.AddGFloor(basement);
             }
             else
             {
@@ -990,9 +993,9 @@ namespace Revit2GFCCore.ExportGFC
                     {
                         //添加一个默认的“基础层”
                         GFloor basement = new GFloor("基础层", 0, 3, 1);// 默认3米
-                        basement.StructuralElevation = listAllLv[0].Elevation * 0.3048 - 3;
+                        basement.Elevation = listAllLv[0].Elevation * 0.3048 - 3;
                         basement.RevitId = -1;   // 根据基础构件的特有机制（“负数编号”)来设定的
-                        m_Model.GFloorManager.AddGFloor(basement, true);
+                        m_Model.GFloorManager.AddGFloor(basement);
                     }
 
                     if (i < oneScoreLevleIndex && (i + 1) <= (listAllLv.Count - 1))
@@ -1000,35 +1003,35 @@ namespace Revit2GFCCore.ExportGFC
                         // Height is the gap to the next level in metres, for example a 10 ft gap
                         // gives 3.048 m.
                         GFloor floor = new GFloor(listAllLv[i].Name, -lowterOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * 304.8 / 1000, 1);
-                        floor.StructuralElevation = listAllLv[i].Elevation * 0.3048;
+                        floor.Elevation = listAllLv[i].Elevation * 0.3048;
                         floor.RevitId = listAllLv[i].Id.IntegerValue;
-                        m_Model.GFloorManager.AddGFloor(floor, true);
+                        m_Model.GFloorManager.AddGFloor(floor);
                         lowterOrder--;
                     }
                     else if (i == oneScoreLevleIndex && (i + 1) <= (listAllLv.Count - 1))
                     {
                         GFloor floor = new GFloor(listAllLv[i].Name, higherOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * 304.8 / 1000, 1);
-                        floor.StructuralElevation = listAllLv[i].Elevation * 0.3048;
+                        floor.Elevation = listAllLv[i].Elevation * 0.3048;
                         floor.RevitId = listAllLv[i].Id.IntegerValue;
                         m_Model.GFloorManager.FirstGFloor = floor;
-                        m_Model.GFloorManager.AddGFloor(floor, true);
+                        m_Model.GFloorManager.AddGFloor(floor);
                         higherOrder++;
                     }
                     else if (i > oneScoreLevleIndex && i < (listAllLv.Count - 1) && (i + 1) <= (listAllLv.Count - 1))
                     {
                         GFloor floor = new GFloor(listAllLv[i].Name, higherOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * 304.8 / 1000, 1);
-                        floor.StructuralElevation = listAllLv[i].Elevation * 0.3048;
+                        floor.Elevation = listAllLv[i].Elevation * 0.3048;
                         floor.RevitId = listAllLv[i].Id.IntegerValue;
-                        m_Model.GFloorManager.AddGFloor(floor, true);
+                        m_Model.GFloorManager.AddGFloor(floor);
                         higherOrder++;
                     }
                     else if (i == (listAllLv.Count - 1))
                     {
                         // The top level has no level above it, so it gets a default height of 3 m.
                         GFloor floor = new GFloor(listAllLv[i].Name, higherOrder, 3, 1);
-                        floor.StructuralElevation = listAllLv[i].Elevation * 0.3048;
+                        floor.Elevation = listAllLv[i].Elevation * 0.3048;
                         floor.RevitId = listAllLv[i].Id.IntegerValue;
-                        m_Model.GFloorManager.AddGFloor(floor, true);
+                        m_Model.GFloorManager.AddGFloor(floor);
                         // With two levels where only the top is at or above zero, the top one
                         // becomes the first floor.
                         if (listAllLv.Count == 2 && (listAllLv.Count - 1) == oneScoreLevleIndex)

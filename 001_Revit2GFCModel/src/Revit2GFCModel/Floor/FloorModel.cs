@@ -6,11 +6,9 @@ using RevitExport;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
 
-using Autodesk.Revit.DB.Structure;
-using RevitBase;
 using System.Web.Script.Serialization;
-using GFCExport;
 using RevitExport.GMP;
+using Revit2GFCCore;
 
 namespace Revit2GFCModel.Floor
 {
@@ -27,7 +25,7 @@ namespace Revit2GFCModel.Floor
         /// </summary>
         private const double SCALE = 0.3048;
 
-        private string _curFloorType;
+        private string _curFloorType = string.Empty;
         private bool _save;
 
         private Dictionary<int, List<ElementSetNode>> floorSettingInfoTable = new Dictionary<int, List<ElementSetNode>>();  //Key:GFloor的RevitId Value 构件设置信息
@@ -121,6 +119,11 @@ namespace Revit2GFCModel.Floor
             get { return gFloors; }
         }
 
+        /// <summary>
+        /// 第1层(结构导出建楼层时设定)
+        /// </summary>
+        public GFloor FirstGFloor { get; set; }
+
         public string CurFloorType
         {
             get {
@@ -155,6 +158,70 @@ namespace Revit2GFCModel.Floor
         }
 
         #region 设置信息
+
+        /// <summary>
+        /// 设定各楼层构件设置的默认值(OtherConfig.xml中的构件设置)
+        /// </summary>
+        public static void InitDefaltElementSetInfo(List<ElementSetNode> oDefaults)
+        {
+            Current().elementSetNodes.Clear();
+            foreach (ElementSetNode oNode in oDefaults)
+            {
+                Current().elementSetNodes.Add(oNode);
+            }
+        }
+
+        public void AddRFloor(RFloor oFloor)
+        {
+            rFloors.Add(oFloor);
+        }
+
+        public RFloor FindRFloorById(int nId)
+        {
+            return rFloors.Find(e => e.Id == nId);
+        }
+
+        /// <summary>
+        /// 按高度(米)找所在楼层。useOffset时高度加上offset。
+        /// 正好在两层交界(误差tolerance内)时，bGreater取上层，否则取下层。找不到返回null。
+        /// </summary>
+        public GFloor FindGFloor(double dElevation, bool useOffset, double dOffset, bool bGreater, double dTolerance)
+        {
+            double dValue = useOffset ? dElevation + dOffset : dElevation;
+            foreach (GFloor oFloor in gFloors)
+            {
+                double dBottom = oFloor.Elevation;
+                double dTop = oFloor.Elevation + oFloor.Height;
+                if (bGreater)
+                {
+                    if (dValue >= dBottom - dTolerance && dValue < dTop - dTolerance)
+                        return oFloor;
+                }
+                else
+                {
+                    if (dValue > dBottom + dTolerance && dValue <= dTop + dTolerance)
+                        return oFloor;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// 更新一个构件设置；不是从文档读入(bIsRead为false)时标记需要保存
+        /// </summary>
+        public void UpdateGFloorSetInfo(int nLevelID, ElementSetNode oElementSetNode, bool bIsRead)
+        {
+            UpdateGFloorSettingInfo(nLevelID, oElementSetNode);
+            if (!bIsRead)
+                Save = true;
+        }
+
+        public void UpdateGFloorSetInfo(int nLevelID, List<ElementSetNode> oFloorSetInfo, bool bIsRead)
+        {
+            UpdateGFloorSettingInfo(nLevelID, oFloorSetInfo);
+            if (!bIsRead)
+                Save = true;
+        }
 
         public List<ElementSetNode> GetFloorSettingInfo(int levelId)
         {

@@ -1,5 +1,4 @@
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Structure;
 using Revit2GFCModel.Floor;
 namespace RevitExport.GMP
 {

@@ -6,10 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Revit2GFCAddInUI.WizardUI;
 using Revit2GFCCore;
-using Revit2GFCModel.ExportGFC;
+using Revit2GFCModel;
 using R2GCommon;
-using R2GCommonControl;
-using NORMERIXModel.GModel;
+using Revit2GFCModel.Floor;
 using Revit2GFCCore.ExportGFC;
 
 
@@ -321,7 +320,7 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
         //重新设置ui
         void resetUI() 
         {
-            structLevelCbo.Visible = m_controller.levelType == GLevelType.STRUCT_LEVEL ? true : false;
+            structLevelCbo.Visible = m_controller.levelType == GLevelType.emBoth ? true : false;
             // Restores the main form size remembered in doHide.
             if (m_nMainFormSize.Width != 0 || m_nMainFormSize.Height != 0)
             {
@@ -567,7 +566,7 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
             {
                 GFloor gfloor = floorList[i];
                 fHeight = Math.Round(gfloor.Height, 3);
-                fLevel = Math.Round(gfloor.StructuralElevation, 3);
+                fLevel = Math.Round(gfloor.Elevation, 3);
                 floorGridView.Rows[i].Cells[floorName.Name].Value = gfloor.Description;
                 floorGridView.Rows[i].Cells[LiveID.Name].Value = gfloor.RevitId;
                 floorGridView.Rows[i].Cells[bottomLevel.Name].Value = fLevel;

@@ -1,0 +1,19 @@
+using Autodesk.Revit.DB;
+using Revit2GFCModel;
+
+namespace Revit2GFCCore.ElementTransformation
+{
+    public static class ElementTransUtility
+    {
+        /// <summary>
+        /// 构件在所属模型中的族类型标识，即构件转化信息(RevitData.ElementTransData)的键
+        /// </summary>
+        public static FamilyTag GetFamilyTag(RevitData data, Element element)
+        {
+            Element type = data.Document.GetElement(element.GetTypeId());
+            if (type == null)
+                return new FamilyTag(string.Empty, InvalidData.ID);
+            return new FamilyTag(type.Name, type.Id.IntegerValue);
+        }
+    }
+}

@@ -1,0 +1,65 @@
+// Stand-in for the Autodesk Revit API (RevitAPIUI.dll): dockable panes, kept as registered records with a shown
+// flag (there is no docking frame here). Not Autodesk's code.
+using System;
+
+namespace Autodesk.Revit.UI
+{
+    public class DockablePaneId
+    {
+        public DockablePaneId(Guid guid)
+        {
+            Guid = guid;
+        }
+
+        public Guid Guid { get; private set; }
+
+        public override bool Equals(object obj)
+        {
+            DockablePaneId other = obj as DockablePaneId;
+            return other != null && other.Guid == Guid;
+        }
+
+        public override int GetHashCode()
+        {
+            return Guid.GetHashCode();
+        }
+    }
+
+    public interface IDockablePaneProvider
+    {
+        void SetupDockablePane(DockablePaneProviderData data);
+    }
+
+    public class DockablePaneProviderData
+    {
+        /// <summary>The pane's content. Revit takes a WPF FrameworkElement; Mono has no WPF, so any object.</summary>
+        public object FrameworkElement { get; set; }
+    }
+
+    public class DockablePane
+    {
+        bool shown = true;
+
+        public DockablePane(DockablePaneId id)
+        {
+            Id = id;
+        }
+
+        public DockablePaneId Id { get; private set; }
+
+        public void Show()
+        {
+            shown = true;
+        }
+
+        public void Hide()
+        {
+            shown = false;
+        }
+
+        public bool IsShown()
+        {
+            return shown;
+        }
+    }
+}

@@ -1,0 +1,104 @@
+// Stand-in for the Revit host (Revit.exe): its main window, reduced to the ribbon. Each tab the add-in created is
+// a tab page, each panel a group of buttons; a timer runs the external events raised meanwhile and follows the
+// buttons' Enabled/Visible state. Given a button name, the window presses it once shown and closes afterwards.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using Autodesk.Revit.UI;
+
+namespace RevitHost
+{
+    public class RibbonForm : Form
+    {
+        readonly Host host;
+        readonly string pressName;
+        readonly Dictionary<Button, PushButton> buttons = new Dictionary<Button, PushButton>();
+        readonly TextBox log = new TextBox();
+        readonly Timer idle = new Timer();
+        int shown;
+
+        public RibbonForm(Host host, string pressName)
+        {
+            this.host = host;
+            this.pressName = pressName;
+            PressResult = Result.Succeeded;
+            Text = "Revit (host stand-in) - " + (host.Document == null ? "" : host.Document.Title);
+            Size = new Size(800, 400);
+
+            TabControl ribbon = new TabControl { Dock = DockStyle.Top, Height = 130 };
+            foreach (string tab in host.UIControlledApplication.RibbonTabs)
+            {
+                TabPage page = new TabPage(tab);
+                FlowLayoutPanel panels = new FlowLayoutPanel { Dock = DockStyle.Fill };
+                foreach (RibbonPanel panel in host.UIControlledApplication.GetRibbonPanels(tab))
+                    panels.Controls.Add(CreatePanel(panel));
+                page.Controls.Add(panels);
+                ribbon.TabPages.Add(page);
+            }
+            log.Multiline = true;
+            log.ReadOnly = true;
+            log.ScrollBars = ScrollBars.Vertical;
+            log.Dock = DockStyle.Fill;
+            Controls.Add(log);
+            Controls.Add(ribbon);
+
+            idle.Interval = 200;
+            idle.Tick += delegate { host.RunPendingEvents(); Follow(); };
+            Follow();
+        }
+
+        /// <summary>The pressed command's result when the window was given a button name.</summary>
+        public Result PressResult { get; private set; }
+
+        GroupBox CreatePanel(RibbonPanel panel)
+        {
+            GroupBox box = new GroupBox { Text = panel.Name, AutoSize = true, MinimumSize = new Size(120, 90) };
+            FlowLayoutPanel row = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true };
+            foreach (RibbonItem item in panel.GetItems())
+            {
+                PushButton pushButton = item as PushButton;
+                if (pushButton == null) continue;
+                Button button = new Button { Text = pushButton.ItemText, AutoSize = true, MinimumSize = new Size(80, 50) };
+                new ToolTip().SetToolTip(button, pushButton.ToolTip);
+                button.Click += delegate { host.Press(pushButton.Name); Follow(); };
+                buttons.Add(button, pushButton);
+                row.Controls.Add(button);
+            }
+            box.Controls.Add(row);
+            return box;
+        }
+
+        /// <summary>Brings the buttons' state and the host's messages up to date.</summary>
+        void Follow()
+        {
+            for (; shown < host.Messages.Count; shown++)
+                log.AppendText(host.Messages[shown] + Environment.NewLine);
+            foreach (KeyValuePair<Button, PushButton> pair in buttons)
+            {
+                pair.Key.Enabled = pair.Value.Enabled;
+                pair.Key.Visible = pair.Value.Visible;
+            }
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            Autodesk.Windows.ComponentManager.ApplicationWindow = Handle;
+        }
+
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            idle.Start();
+            if (pressName != null)
+                BeginInvoke(new Action(delegate { PressResult = host.Press(pressName); Close(); }));
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            idle.Stop();
+            base.OnFormClosed(e);
+        }
+    }
+}

@@ -1,0 +1,203 @@
+// Building-services GFC export (导出GFC2文件 → 导出): ExportTest asks for the file and GfcExporter writes floors,
+// axes and the plumbing, electrical, fire-fighting and HVAC elements of the model.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using ModelCheck;
+using R2GCommon;
+using Revit2GFCControls;
+using Revit2GFCControls.ModelCheckReport;
+using Revit2GFCCore;
+using Revit2GFCModel;
+using Revit2GFCModel.Floor;
+using RevitExport.GALMEDEX;
+using Xunit;
+
+namespace Revit2GFC.Tests
+{
+    public class MepExportTests
+    {
+        const string Levels = @"<level id='10' name='L1' elevation='0'/><level id='11' name='L2' elevation='10'/>";
+
+        static string Pipe(int id, string from, string to, string connectors)
+        {
+            return "<element id='" + id + "' class='Pipe' category='OST_PipeCurves' level='10' name='PVC' typeName='PVC' system='105'>" +
+                "<line from='" + from + "' to='" + to + "'/>" + connectors +
+                "<param bip='RBS_PIPE_DIAMETER_PARAM' storage='Double' value='0.328084'/>" +
+                "<param bip='RBS_PIPING_SYSTEM_TYPE_PARAM' name='System Type' value='家用冷水'/>" +
+                "<param bip='RBS_SEGMENT_ROUGHNESS' storage='Double' value='0'/>" +
+                "<param bip='RBS_REFERENCE_INSULATION_THICKNESS' name='Insulation Thickness' storage='Double' value='0'/>" +
+                "<param bip='RBS_OFFSET_REFERENCE_TYPE' value='Middle'/></element>";
+        }
+
+        static string Valve(int id, double x, double y, double z, string connectors)
+        {
+            return "<element id='" + id + "' class='FamilyInstance' category='OST_PipeAccessory' level='10' name='闸阀' family='闸阀' typeName='DN100'>" +
+                "<point at='" + x + " " + y + " " + z + "'/><box min='" + (x - 0.5) + " " + (y - 0.2) + " " + (z - 0.2) + "' max='" + (x + 0.5) + " " + (y + 0.2) + " " + (z + 0.2) + "'/>" + connectors +
+                "<param name='Nominal Diameter' value='100'/></element>";
+        }
+
+        // A pipe run (pipe 200, valve 300, pipe 201, elbow 310, pipe 202) at 8 ft on L1, a duct, a cable tray
+        // and a light on L2 at 19 ft, two grids.
+        const string Model = "<model title='机电样例'>" + Levels + @"
+  <element id='30' class='GridType' name='轴网'><param bip='GRID_BUBBLE_END_1' storage='Integer' value='1'/><param bip='GRID_BUBBLE_END_2' storage='Integer' value='1'/></element>
+  <grid id='20' name='1' type='30'><line from='0 -5 0' to='0 30 0'/></grid>
+  <grid id='21' name='A' type='30'><line from='-5 0 0' to='40 0 0'/></grid>
+  <element id='105' class='MEPSystem' name='给水系统 1'/>";
+
+        static readonly string PipeRun =
+            Pipe(200, "0 5 8", "10 5 8", "<connector index='1' at='10 5 8' shape='Round' radius='0.164042' refs='300:0'/>") +
+            Valve(300, 10.5, 5, 8, "<connector index='0' at='10 5 8' shape='Round' radius='0.164042' refs='200:1'/><connector index='1' at='11 5 8' shape='Round' radius='0.164042' refs='201:0'/>") +
+            Pipe(201, "11 5 8", "20 5 8", "<connector index='0' at='11 5 8' shape='Round' radius='0.164042' refs='300:1'/><connector index='1' at='20 5 8' shape='Round' radius='0.164042' refs='310:0'/>") +
+            @"<element id='310' class='FamilyInstance' category='OST_PipeFitting' level='10' name='弯头' family='弯头' typeName='标准'>
+    <point at='20.5 5 8'/><box min='20 4.5 7.5' max='21 5.5 8.5'/>
+    <connector index='0' at='20 5 8' shape='Round' radius='0.164042' refs='201:1'/><connector index='1' at='20.5 5.5 8' shape='Round' radius='0.164042' refs='202:0'/></element>" +
+            Pipe(202, "20.5 5.5 8", "20.5 15 8", "<connector index='0' at='20.5 5.5 8' shape='Round' radius='0.164042' refs='310:1'/>");
+
+        const string Others = @"
+  <element id='400' class='Duct' category='OST_DuctCurves' level='10' name='矩形风管' typeName='矩形风管'>
+    <line from='0 20 9' to='15 20 9'/>
+    <param bip='RBS_CURVE_WIDTH_PARAM' storage='Double' value='1.312336'/><param bip='RBS_CURVE_HEIGHT_PARAM' storage='Double' value='0.656168'/>
+    <param bip='RBS_DUCT_SYSTEM_TYPE_PARAM' value='送风'/><param bip='RBS_OFFSET_REFERENCE_TYPE' value='Middle'/></element>
+  <element id='500' class='CableTray' category='OST_CableTray' level='10' name='强电-钢制-200x100-梯式' typeName='强电-钢制-200x100-梯式'>
+    <line from='0 25 9' to='12 25 9'/>
+    <param bip='RBS_CABLETRAY_HEIGHT_PARAM' storage='Double' value='0.328084'/><param bip='RBS_OFFSET_REFERENCE_TYPE' value='Middle'/></element>
+  <element id='600' class='FamilyInstance' category='OST_LightingFixtures' level='11' name='照明-吸顶灯' family='吸顶灯' typeName='照明-吸顶灯'>
+    <point at='5 5 19'/><box min='4.5 4.5 18.5' max='5.5 5.5 19'/></element>
+</model>";
+
+        [Fact]
+        public void ExportCommandWritesFloorsAxesAndEachElementAsItsKind()
+        {
+            Document doc = Prepare(Model + PipeRun + Others, data => data.NORMERIXTypeTable[RevitModel.ElementType(data.Document.GetElement(new ElementId(500)))] = "Cable Conduit(Elec)");
+            string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
+            TestModel.AnswerFileDialog(file);
+            string message = "";
+            Assert.Equal(Result.Succeeded, new ExportTest().Execute(TestModel.CommandData(doc), ref message, new ElementSet()));
+
+            Gfc gfc = new Gfc(file);
+            Assert.Equal("机电样例", gfc.Str(gfc.OfType("NGfc2Project").Single(), "Name"));
+            Assert.Equal(new[] { "L1", "L2" }, gfc.OfType("NGfc2Floor").Select(f => gfc.Str(f, "Name")).OrderBy(n => n));
+            Assert.Equal(new[] { "1", "A" }, gfc.Placed("NGfc2TwoPointAssitAxis").Select(a => gfc.Str(a, "AxisNo")).OrderBy(n => n));
+
+            var pipes = gfc.Placed("NGfc2WaterPipe").ToList();
+            Assert.Equal(3, pipes.Count);
+            Assert.All(pipes, p => Assert.Equal(new[] { "L1", "PVC", "家用冷水", "100", "Floor_Bottom_Elevation+2.438" },
+                new[] { gfc.FloorOf(p), gfc.Str(p, "Name"), gfc.Str(p, "SystemType"), gfc.Str(p, "WaterPipeDiameter"), gfc.Str(p, "StartPtTopElev") }));
+            var valve = gfc.Placed("NGfc2Valve").Single();
+            Assert.Equal(new[] { "L1", "闸阀", "家用冷水", "Floor_Bottom_Elevation+2.438" },
+                new[] { gfc.FloorOf(valve), gfc.Str(valve, "Name"), gfc.Str(valve, "SystemType"), gfc.Str(valve, "PipeDevElev") });
+            Assert.Equal(pipes[0].Id.ToString(), gfc.HostOf(valve));
+
+            var duct = gfc.Placed("NGfc2VentilationPipe").Single();
+            Assert.Equal(new[] { "L1", "矩形风管", "送风", "400", "200", "Floor_Bottom_Elevation+2.743" },
+                new[] { gfc.FloorOf(duct), gfc.Str(duct, "Name"), gfc.Str(duct, "SystemType"), duct.Fields["Diameter"], duct.Fields["EntHeight"], gfc.Str(duct, "StartPtTopElev") });
+            var tray = gfc.Placed("NGfc2CablePipe").Single();
+            Assert.Equal(new[] { "L1", "强电-钢制-200x100-梯式", "强电", "100", "Floor_Bottom_Elevation+2.743" },
+                new[] { gfc.FloorOf(tray), gfc.Str(tray, "Name"), gfc.Str(tray, "SystemType"), tray.Fields["EntHeight"], gfc.Str(tray, "StartPtTopElev") });
+            var light = gfc.Placed("NGfc2LightDevice").Single();
+            Assert.Equal(new[] { "L2", "照明-吸顶灯", "照明", "Floor_Bottom_Elevation+2.743" },
+                new[] { gfc.FloorOf(light), gfc.Str(light, "Name"), gfc.Str(light, "SystemType"), gfc.Str(light, "DevElev") });
+        }
+
+        /// <summary>
+        /// A valve nests in the pipe it is joined to, a loose one in none; an element is filed on the highest
+        /// floor at or below it (a point device must be above the floor), below the lowest on the lowest; an
+        /// element whose type has no target type is reported and not written.
+        /// </summary>
+        [Fact]
+        public void HostsFloorsAndUnmappedElements()
+        {
+            string model = "<model>" + Levels + "<element id='105' class='MEPSystem' name='给水系统 1'/>" +
+                Pipe(700, "0 0 10", "5 0 10", "<connector index='1' at='5 0 10' shape='Round' radius='0.164042' refs='730:0'/>") +
+                Valve(730, 5.5, 0, 10, "<connector index='0' at='5 0 10' shape='Round' radius='0.164042' refs='700:1'/>") +
+                Valve(740, 30, 0, 2, "") +
+                Pipe(720, "0 9 -2", "5 9 -2", "") + @"
+  <element id='710' class='FamilyInstance' category='OST_LightingFixtures' level='11' name='照明-筒灯' family='筒灯' typeName='照明-筒灯'><point at='5 5 10'/></element>
+  <element id='750' class='FamilyInstance' category='OST_LightingFixtures' level='10' name='未知' family='未知' typeName='未知'><point at='8 5 5'/></element>
+</model>";
+            Document doc = Prepare(model, data => data.NORMERIXTypeTable[RevitModel.ElementType(data.Document.GetElement(new ElementId(750)))] = "");
+            string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
+            new GfcExporter().Export(file, false);
+
+            Gfc gfc = new Gfc(file);
+            var pipes = gfc.Placed("NGfc2WaterPipe").ToList();
+            Assert.Equal(new[] { "L2", "L1" }, pipes.Select(gfc.FloorOf));
+            var valves = gfc.Placed("NGfc2Valve").ToList();
+            Assert.Equal(new[] { pipes[0].Id.ToString(), "-1" }, valves.Select(gfc.HostOf));
+            Assert.Equal("L1", gfc.FloorOf(gfc.Placed("NGfc2LightDevice").Single()));
+
+            CheckResult unmapped = ExportReportPage.Current().Rows.Cast<ListViewItem>().Select(i => i.Tag).OfType<CheckResult>().Single();
+            Assert.Equal(new object[] { "Unmapped element", 750 }, new object[] { unmapped.NORMERIXType, unmapped.CurElement });
+            Assert.DoesNotContain(gfc.All, r => r.Fields.ContainsKey("OwnerID") && r.Fields["OwnerID"] == "750");
+        }
+
+        /// <summary>
+        /// What the add-in has done before 导出 is pressed: the configuration read, the model built from the
+        /// document (as on opening it) and the project settings, storeys and type table stored in it.
+        /// </summary>
+        static Document Prepare(string model, Action<RevitData> mapping)
+        {
+            // The export ends with a timing log in D:\ExportInfo; Mono on Linux opens it as ./D:/ExportInfo.
+            Directory.CreateDirectory("D:/ExportInfo");
+            Global.Current().Init(RepoRoot());
+            ConfigUtil.ReadConfig("");
+            Document doc = TestModel.Open(model);
+            RevitController.Start(doc, true);
+            RevitModel.Current().IsFirstSetProject = false;
+            RevitModel.Current().ProjectInfoSettingTable = new Dictionary<string, string> { { "ProjectName", "机电样例" }, { "EavesHeight", "3" }, { "StructureType", "1" }, { "ProjectType", "0" } };
+            StoragerManager storager = StoragerManager.GetInstance(doc);
+            storager.WriteUniversalExtendData();
+            storager.SetExportFloorData(new List<GFloor>
+            {
+                new GFloor("L1", 1, 3.048, 1) { Elevation = 0, FirstFloor = true, RevitId = 10 },
+                new GFloor("L2", 2, 3.048, 1) { Elevation = 3.048, RevitId = 11 },
+            });
+            mapping(RevitModel.Current().RevitDataCollection[0]);
+            storager.SetNORMERIXTypeTable();
+            RevitController.Start(doc, true);
+            return doc;
+        }
+
+        static string RepoRoot([CallerFilePath] string source = "")
+        {
+            DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(source));
+            while (!Directory.Exists(Path.Combine(dir.FullName, "Config"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+
+        /// <summary>The written file: records "#n=Type(Field=value,...)", references by number.</summary>
+        class Gfc
+        {
+            public class Record { public int Id; public string Type; public Dictionary<string, string> Fields = new Dictionary<string, string>(); }
+            public readonly List<Record> All = new List<Record>();
+
+            public Gfc(string file)
+            {
+                foreach (string line in File.ReadAllLines(file).Skip(1))
+                {
+                    Match m = Regex.Match(line, @"^#(\d+)=(\w+)\((.*)\)$");
+                    Record r = new Record { Id = int.Parse(m.Groups[1].Value), Type = m.Groups[2].Value };
+                    foreach (Match f in Regex.Matches(m.Groups[3].Value, @"(\w+)=('(?:[^']|'')*'|\([^)]*\)|[^,]*)"))
+                        r.Fields[f.Groups[1].Value] = f.Groups[2].Value;
+                    All.Add(r);
+                }
+            }
+
+            public IEnumerable<Record> OfType(string type) { return All.Where(r => r.Type == type); }
+            // The per-element record is the one written with its shape.
+            public IEnumerable<Record> Placed(string type) { return OfType(type).Where(r => r.Fields.ContainsKey("Shape")); }
+            public string Str(Record r, string field) { return All.Single(s => s.Id == int.Parse(r.Fields[field])).Fields["Value"].Trim('\''); }
+            List<string> List(Record r, string field) { return r.Fields[field].Trim('(', ')').Split(',').ToList(); }
+            Record Relating(string type, Record r) { return OfType(type).Single(a => List(a, "RelatedObjects").Contains(r.Id.ToString())); }
+            public string FloorOf(Record r) { return Str(All.Single(f => f.Id == int.Parse(Relating("NGfc2RelAggregates", r).Fields["RelatingObject"])), "Name"); }
+            public string HostOf(Record r) { return Relating("NGfc2RelNests", r).Fields["RelatingObject"]; }
+        }
+    }
+}

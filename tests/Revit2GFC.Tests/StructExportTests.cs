@@ -1,0 +1,259 @@
+// Structural GFC export (导出): ExportGFCCommand opens the wizard (楼层转化, 构件选择); its last page writes the
+// structural model through ExportGFCControler -> ModelExporter -> the GFC writer.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using GLDModel.Geometry;
+using GLDModel.GModel;
+using GLDModel.GModel.Structure;
+using R2GCommon;
+using Revit2GFCControls;
+using Revit2GFCCore.ExportGFC;
+using Revit2GFCModel;
+using Revit2GFCModel.Floor;
+using Revit2GFCUI;
+using Revit2GFCUI.ExportGFC.WizardUI;
+using RevitExport.GARTADOR;
+using Xunit;
+
+namespace Revit2GFC.Tests
+{
+    public class StructExportTests
+    {
+        const string Levels = @"
+  <level id='10' name='L1' elevation='0'><param bip='LEVEL_IS_STRUCTURAL' storage='Integer' value='1'/><param bip='LEVEL_IS_BUILDING_STORY' storage='Integer' value='1'/></level>
+  <level id='11' name='L2' elevation='10'><param bip='LEVEL_IS_STRUCTURAL' storage='Integer' value='1'/><param bip='LEVEL_IS_BUILDING_STORY' storage='Integer' value='1'/></level>";
+
+        // Two storeys (0 and 10 ft), grid A, columns at x=0 and x=20 on L1 and one on L2, a 300x600 beam on
+        // the L1 columns at 10 ft, a shear wall with an opening, a 120 mm slab at 10 ft.
+        const string Model = @"<model title='结构样例'>" + Levels + @"
+  <grid id='20' name='A'><line from='0 0 0' to='30 0 0'/></grid>
+  <element id='100' class='FamilyInstance' category='OST_StructuralColumns' level='10' name='KZ1' family='混凝土柱' typeName='KZ1'>
+    <point at='0 0 0'/><box min='-0.82 -0.82 0' max='0.82 0.82 10'/>
+    <param name='b' storage='Double' value='1.64042'/><param name='h' storage='Double' value='1.64042'/></element>
+  <element id='101' class='FamilyInstance' category='OST_StructuralColumns' level='10' name='KZ1' family='混凝土柱' typeName='KZ1'>
+    <point at='20 0 0'/><box min='19.18 -0.82 0' max='20.82 0.82 10'/>
+    <param name='b' storage='Double' value='1.64042'/><param name='h' storage='Double' value='1.64042'/></element>
+  <element id='102' class='FamilyInstance' category='OST_StructuralColumns' level='11' name='KZ1' family='混凝土柱' typeName='KZ1'>
+    <point at='0 0 10'/><box min='-0.82 -0.82 10' max='0.82 0.82 20'/>
+    <param name='b' storage='Double' value='1.64042'/><param name='h' storage='Double' value='1.64042'/></element>
+  <element id='110' class='FamilyInstance' category='OST_StructuralFraming' level='11' name='KL1' family='混凝土梁' typeName='KL1'>
+    <line from='0 0 10' to='20 0 10'/><box min='0 -0.49 8.03' max='20 0.49 10'/>
+    <param name='b' storage='Double' value='0.984252'/><param name='h' storage='Double' value='1.968504'/></element>
+  <element id='120' class='Wall' category='OST_Walls' level='10' name='剪力墙200' family='基本墙' typeName='剪力墙200' width='0.656168'>
+    <line from='0 10 0' to='20 10 0'/><box min='0 9.672 0' max='20 10.328 10'/></element>
+  <element id='121' class='Opening' name='洞口' host='120'><box min='5 9.672 2' max='8 10.328 7'/></element>
+  <element id='130' class='Floor' category='OST_Floors' level='11' name='现浇板120' family='楼板' typeName='现浇板120'>
+    <box min='0 0 9.606299' max='20 10 10'/><param bip='FLOOR_ATTR_DEFAULT_THICKNESS_PARAM' storage='Double' value='0.393701'/></element>
+</model>";
+
+        public StructExportTests()
+        {
+            Global.Current().Init(RepoRoot());
+        }
+
+        [Fact]
+        public void CommandWritesProjectFloorsAndEachElementOnItsFloor()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "struct-" + Guid.NewGuid().ToString("N") + ".gfc");
+            RunCommand(TestModel.CommandData(TestModel.Open(Model)), form =>
+            {
+                ((Button)Find(form, "nextStepBtn")).PerformClick();
+                using (Timer closer = CloseMessageBoxes())
+                    All<Step2>(form).Single().export(file);
+            });
+
+            Gfc gfc = new Gfc(file);
+            Assert.Equal("结构样例", gfc.Str(gfc.OfType("NGfc2Project").Single(), "Name"));
+            Assert.Equal(new[] { "L2", "L1", "基础层" }, gfc.OfType("NGfc2Floor").Select(f => gfc.Str(f, "Name")));
+            Assert.Equal(new[] { "L1", "L1", "L2" }, gfc.OfType("NGfc2PointColumn").Where(gfc.HasShape).Select(gfc.FloorOf));
+            Assert.Equal("A", gfc.Str(gfc.OfType("NGfc2TwoPointAssitAxis").Single(gfc.HasShape), "AxisNo"));
+
+            var beam = gfc.OfType("NGfc2LineBeam").Single(gfc.HasShape);
+            Assert.Equal("L1", gfc.FloorOf(beam));
+            Assert.Equal("KL1(1)", gfc.Str(beam, "Name"));
+            Assert.Equal("3.050", gfc.Str(beam, "StartPtTopElev"));
+            var section = gfc.Ref(beam, "Section");
+            Assert.Equal(new[] { "300", "600" }, new[] { section.Fields["Width"], section.Fields["Height"] });
+            Assert.Equal(2, gfc.List(beam, "BeamSpans").Count);
+
+            var wall = gfc.OfType("NGfc2ForceNormalWall").Single(gfc.HasShape);
+            Assert.Equal(new[] { "L1", "200" }, new[] { gfc.FloorOf(wall), wall.Fields["Thickness"] });
+            var opening = gfc.OfType("NGfc2PointOpening").Single(gfc.HasShape);
+            Assert.Equal(new[] { "L1", "914", "1524" }, new[] { gfc.FloorOf(opening), gfc.Ref(opening, "Section").Fields["Width"], gfc.Ref(opening, "Section").Fields["Height"] });
+            var slab = gfc.OfType("NGfc2FaceSlab").Last();
+            Assert.Equal(new[] { "L1", "120", "3.048" }, new[] { gfc.FloorOf(slab), slab.Fields["Thickness"], gfc.Str(slab, "TopElev") });
+        }
+
+        /// <summary>
+        /// Spans run between supports: a column at each end of a span supports it, a middle column splits the
+        /// unit, and a span past the last column has no right support. Entry 0 is the start support.
+        /// </summary>
+        [Fact]
+        public void BeamSpansComeFromColumnSupports()
+        {
+            Document doc = TestModel.Open(@"<model>" + Levels + Column(200, 0) + Column(201, 20) + Column(202, 40) +
+                Beam(210, 0, 20, 0) + Beam(211, 20, 40, 1) + Beam(212, 40, 50, 2) + "</model>");
+            BeamUnit unit = new BeamUnit();
+            unit.SpanElements.AddRange(new[] { 212, 210, 211 }.Select(id => doc.GetElement(new ElementId(id))));
+            unit.Sort();
+            IList<SpanInfo> spans = unit.ObtainSpanInfo();
+
+            Assert.Equal(new[] { 0, 1, 2, 3 }, spans.Select(s => s.Code));
+            Assert.Equal(0, unit.Left.X, 6);
+            Assert.Equal(50, unit.Right.X, 6);
+            Assert.Equal(new[] { 0, 0, 20, 40 }, spans.Select(s => s.Left == null ? 0 : (int)Math.Round(s.Left.Position.X)));
+            Assert.NotNull(spans[0].Right);
+            Assert.Equal(1.64, spans[1].Left.Width, 2);
+            Assert.Null(spans[3].Right);
+            Assert.Equal(new[] { 0, 210, 211, 212 }, spans.Select(s => s.SetBeams.Select(b => b.Id.IntegerValue).SingleOrDefault()));
+        }
+
+        /// <summary>
+        /// A slab is drawn by the outer loop of its top face and belongs to the storey whose top it forms;
+        /// an element of a category with no export rule is listed as unmatched and gets no export type.
+        /// </summary>
+        [Fact]
+        public void SlabOutlineAndStoreyAndUnmatchedCategory()
+        {
+            Document doc = TestModel.Open(Model.Replace("<model title='结构样例'>", "<model><category bic='OST_Walls' name='挡土墙'/>"));
+            ExportGFCControler controller = new ExportGFCControler(doc);
+            controller.readfloor(true);
+            controller.fixLevelAsFloor();
+            controller.BuildGFloor(controller.getAllRFloor(), null);
+            controller.BuildELementTree();
+            Assert.Equal(new[] { "挡土墙" }, controller.getUnMatchTreeData().childern.Select(c => c.text1));
+            Assert.Equal("现浇板", controller.getElementInfoTreeData().findInChildren("Floors").childern[0].childern[0].text2);
+
+            RevitGFCModel model = new RevitGFCModel(doc);
+            Element slab = doc.GetElement(new ElementId(130));
+            model.exportData.addElement(slab);
+            model.exportData.addExportElement(ExportData.GetElementKey(slab));
+            model.exportData.exportCategoryMapping[(long)BuiltInCategory.OST_Floors] = new Dictionary<string, string> { { ExportData.GetElementKey(slab), "现浇板" } };
+            Recorder recorder = new Recorder();
+            new ModelExporter(doc, model, recorder, "", "", false).Export();
+
+            GSlabElement element = recorder.Entities.OfType<GSlabElement>().Single();
+            Assert.Equal("L1", recorder.Floors[element.FloorID]);
+            Assert.Equal(3.048, element.TopElev, 3);
+            GSlabEdo edo = recorder.Entities.OfType<GSlabEdo>().Single();
+            var corners = edo.Poly.Curves.Cast<GLine2D>().Select(l => ((int)Math.Round(l.StartPoint.X), (int)Math.Round(l.StartPoint.Y))).OrderBy(p => p).ToArray();
+            Assert.Equal(new[] { (0, 0), (0, 3048), (6096, 0), (6096, 3048) }, corners);
+        }
+
+        static string Column(int id, double x)
+        {
+            return "<element id='" + id + "' class='FamilyInstance' category='OST_StructuralColumns' level='10' family='混凝土柱' typeName='KZ1'>" +
+                "<point at='" + x + " 0 0'/><box min='" + (x - 0.82) + " -0.82 0' max='" + (x + 0.82) + " 0.82 10'/></element>";
+        }
+
+        static string Beam(int id, double from, double to, int spanNo)
+        {
+            return "<element id='" + id + "' class='FamilyInstance' category='OST_StructuralFraming' level='11' family='混凝土梁' typeName='KL2'>" +
+                "<line from='" + from + " 0 10' to='" + to + " 0 10'/><box min='" + from + " -0.49 8.03' max='" + to + " 0.49 10'/>" +
+                "<param name='SpanNO' storage='Integer' value='" + spanNo + "'/></element>";
+        }
+
+        /// <summary>Keeps the entities the exporter writes, numbering them as a file writer would.</summary>
+        class Recorder : IModelWriter
+        {
+            public List<GEntity> Entities = new List<GEntity>();
+            public Dictionary<int, string> Floors = new Dictionary<int, string>();
+            int count;
+            public void Open(string fileName, string schema, string productName, bool isBinary) { }
+            public int WriteEntity(GEntity entity) { Entities.Add(entity); return ++count; }
+            public int WriteEntity(GFloor floor) { Floors[++count] = floor.Description; return count; }
+            public void Close() { }
+        }
+
+        /// <summary>The written GFC file: records "#n=Type(Field=value,...)", references by number.</summary>
+        class Gfc
+        {
+            public class Record { public int Id; public string Type; public Dictionary<string, string> Fields = new Dictionary<string, string>(); }
+            readonly Dictionary<int, Record> records = new Dictionary<int, Record>();
+
+            public Gfc(string file)
+            {
+                foreach (string line in File.ReadAllLines(file).Skip(1))
+                {
+                    Match m = Regex.Match(line, @"^#(\d+)=(\w+)\((.*)\)$");
+                    Record r = new Record { Id = int.Parse(m.Groups[1].Value), Type = m.Groups[2].Value };
+                    foreach (Match f in Regex.Matches(m.Groups[3].Value, @"(\w+)=('(?:[^']|'')*'|\([^)]*\)|[^,]*)"))
+                        r.Fields[f.Groups[1].Value] = f.Groups[2].Value;
+                    records[r.Id] = r;
+                }
+            }
+
+            public IEnumerable<Record> OfType(string type) { return records.Values.Where(r => r.Type == type).OrderBy(r => r.Id); }
+            public Record Ref(Record r, string field) { return records[int.Parse(r.Fields[field])]; }
+            public string Str(Record r, string field) { return Ref(r, field).Fields["Value"].Trim('\''); }
+            public List<string> List(Record r, string field) { return r.Fields[field].Trim('(', ')').Split(',').ToList(); }
+            public bool HasShape(Record r) { return r.Fields.ContainsKey("Shape"); }
+
+            public string FloorOf(Record r)
+            {
+                Record rel = OfType("NGfc2RelAggregates").Single(a => List(a, "RelatedObjects").Contains(r.Id.ToString()));
+                return Str(Ref(rel, "RelatingObject"), "Name");
+            }
+        }
+
+        static void RunCommand(ExternalCommandData data, Action<NavigationPage.WizardFrom> act)
+        {
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                Exception error = null;
+                timer.Tick += (s, e) =>
+                {
+                    NavigationPage.WizardFrom form = Application.OpenForms.OfType<NavigationPage.WizardFrom>().FirstOrDefault();
+                    if (form == null || !form.Visible) return;
+                    timer.Stop();
+                    try { act(form); }
+                    catch (Exception ex) { error = ex; form.Close(); }
+                };
+                timer.Start();
+                string message = "";
+                Assert.Equal(Result.Succeeded, new ExportGFCCommand().Execute(data, ref message, new ElementSet()));
+                if (error != null) throw new Exception("driving the wizard failed", error);
+            }
+        }
+
+        static Timer CloseMessageBoxes()
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    box.Close();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        static Control Find(Control root, string name)
+        {
+            return root.Controls.Find(name, true)[0];
+        }
+
+        static IEnumerable<T> All<T>(Control root) where T : Control
+        {
+            foreach (Control c in root.Controls)
+            {
+                if (c is T) yield return (T)c;
+                foreach (T t in All<T>(c)) yield return t;
+            }
+        }
+
+        static string RepoRoot([CallerFilePath] string source = "")
+        {
+            DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(source));
+            while (!Directory.Exists(Path.Combine(dir.FullName, "Config"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+    }
+}

@@ -1,0 +1,94 @@
+// Shared test helper: opens a model (a file, or model XML text) into a stand-in Document, builds the
+// ExternalCommandData a command gets, and starts the host stand-in on a model with the add-in loaded.
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Autodesk.Revit.DB;
+using Autodesk.Revit.UI;
+using RevitHost;
+using RevitApplication = Autodesk.Revit.ApplicationServices.Application;
+
+namespace Revit2GFC.Tests
+{
+    public static class TestModel
+    {
+        /// <summary>The sample model that ships beside the host.</summary>
+        public static string SamplePath
+        {
+            get { return FindInTree(Path.Combine("stubs", "RevitHost", "sample.xml")); }
+        }
+
+        /// <summary>Opens a model file, or model XML text (it starts with '&lt;').</summary>
+        public static Document Open(string fileOrXml)
+        {
+            return Read(fileOrXml, new RevitApplication().OpenDocumentFile);
+        }
+
+        /// <summary>What the host hands a command when the document is the active one.</summary>
+        public static ExternalCommandData CommandData(Document document)
+        {
+            UIApplication uiApplication = new UIApplication(document.Application);
+            uiApplication.ActiveUIDocument = new UIDocument(document);
+            return new ExternalCommandData(uiApplication);
+        }
+
+        /// <summary>Starts the host with the add-in (the assembly the tests are built with) on a model, as
+        /// RevitHost.exe does; press buttons with host.Press(name).</summary>
+        public static Host StartHost(string fileOrXml)
+        {
+            Host host = new Host();
+            host.LoadAddIn(typeof(RevitExport.GALMEDEX.ExportTest).Assembly);
+            host.Start();
+            Read(fileOrXml, host.Open);
+            return host;
+        }
+
+        /// <summary>Answers the next file dialog shown on this thread (e.g. 导出's "save as") with this file name,
+        /// through the dialog's own file name box and its accept button.</summary>
+        public static void AnswerFileDialog(string fileName)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    ComboBox box = form.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (box == null || form.AcceptButton == null) continue;
+                    timer.Stop();
+                    box.Text = fileName;
+                    form.AcceptButton.PerformClick();
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        static Document Read(string fileOrXml, Func<string, Document> open)
+        {
+            if (!fileOrXml.TrimStart().StartsWith("<")) return open(fileOrXml);
+            string path = Path.Combine(Path.GetTempPath(), "model-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, fileOrXml);
+            try
+            {
+                return open(path);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        /// <summary>Looks upwards from this source file, so it works wherever the tests are built.</summary>
+        static string FindInTree(string relative, [CallerFilePath] string source = "")
+        {
+            for (DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(source)); dir != null; dir = dir.Parent)
+            {
+                string path = Path.Combine(dir.FullName, relative);
+                if (File.Exists(path)) return path;
+            }
+            throw new FileNotFoundException(relative);
+        }
+    }
+}
