@@ -29,6 +29,7 @@ namespace R2GCommon
 
         /// <summary>
         /// 类型取自构件的类型元素；没有类型的构件以自身名称作类型名、类型编号为构件编号。
+        /// 类别有作为名称的参数且其值不空时，显示的类型名取该参数值（与批量改名查找时一致）。
         /// </summary>
         public static FamilyData GetCategoryAndElementType(Element element)
         {
@@ -51,6 +52,14 @@ namespace R2GCommon
             {
                 data.SymbolName = element.Name;
                 data.SymbolId = element.Id.IntegerValue;
+            }
+            init();
+            string paraName;
+            if (m_CategoryNameMapping.TryGetValue(data.CategoryId, out paraName))
+            {
+                string value = ElementUtil.GetParaValueByName(element, paraName, true);
+                if (!string.IsNullOrEmpty(value))
+                    data.SymbolName = value;
             }
             return data;
         }

@@ -24,6 +24,9 @@ namespace Revit2GFCCore
             StoragerManager storager = StoragerManager.GetInstance(doc);
             bool changed = newDocument ? storager.GetIsDocumentChanged() : model.DocumentChanged;
             model.Clear();
+            // 换了文档，上一文档的楼层不再适用
+            if (newDocument)
+                FloorModel.Current().Resert();
             model.CurDocument = doc;
             model.DocumentChanged = changed;
 

@@ -70,8 +70,15 @@ namespace RevitHost
         {
             foreach (IExternalApplication application in applications)
             {
-                Result result = application.OnStartup(UIControlledApplication);
-                Report(application.GetType().FullName + " started: " + result);
+                try
+                {
+                    Report(application.GetType().FullName + " started: " + application.OnStartup(UIControlledApplication));
+                }
+                catch (Exception ex)
+                {
+                    // Revit reports an application that throws at start-up and goes on with the others.
+                    Report(application.GetType().FullName + " failed to start: " + ex);
+                }
             }
         }
 

@@ -75,7 +75,7 @@ namespace Revit2GFC.Tests
         [Fact]
         public void ExportCommandWritesFloorsAxesAndEachElementAsItsKind()
         {
-            Document doc = Prepare(Model + PipeRun + Others, data => data.NORMERIXTypeTable[RevitModel.ElementType(data.Document.GetElement(new ElementId(500)))] = "Cable Conduit(Elec)");
+            Document doc = Prepare(Model + PipeRun + Others, data => { });
             string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
             TestModel.AnswerFileDialog(file);
             string message = "";
@@ -109,7 +109,8 @@ namespace Revit2GFC.Tests
         /// <summary>
         /// A valve nests in the pipe it is joined to, a loose one in none; an element is filed on the highest
         /// floor at or below it (a point device must be above the floor), below the lowest on the lowest; an
-        /// element whose type has no target type is reported and not written.
+        /// element whose type has no target type is reported and not written; a pipe type named with a fire
+        /// keyword is a fire-service pipe by the default rules.
         /// </summary>
         [Fact]
         public void HostsFloorsAndUnmappedElements()
@@ -118,7 +119,7 @@ namespace Revit2GFC.Tests
                 Pipe(700, "0 0 10", "5 0 10", "<connector index='1' at='5 0 10' shape='Round' radius='0.164042' refs='730:0'/>") +
                 Valve(730, 5.5, 0, 10, "<connector index='0' at='5 0 10' shape='Round' radius='0.164042' refs='700:1'/>") +
                 Valve(740, 30, 0, 2, "") +
-                Pipe(720, "0 9 -2", "5 9 -2", "") + @"
+                Pipe(720, "0 9 -2", "5 9 -2", "") + Pipe(760, "0 20 2", "5 20 2", "<param bip='RBS_PIPE_INSULATION_THICKNESS' storage='Double' value='0'/>").Replace("PVC", "消防-PVC") + @"
   <element id='710' class='FamilyInstance' category='OST_LightingFixtures' level='11' name='照明-筒灯' family='筒灯' typeName='照明-筒灯'><point at='5 5 10'/></element>
   <element id='750' class='FamilyInstance' category='OST_LightingFixtures' level='10' name='未知' family='未知' typeName='未知'><point at='8 5 5'/></element>
 </model>";
@@ -132,6 +133,7 @@ namespace Revit2GFC.Tests
             var valves = gfc.Placed("NGfc2Valve").ToList();
             Assert.Equal(new[] { pipes[0].Id.ToString(), "-1" }, valves.Select(gfc.HostOf));
             Assert.Equal("L1", gfc.FloorOf(gfc.Placed("NGfc2LightDevice").Single()));
+            Assert.Equal("消防-PVC", gfc.Str(gfc.Placed("NGfc2FireServicePipe").Single(), "Name"));
 
             CheckResult unmapped = ExportReportPage.Current().Rows.Cast<ListViewItem>().Select(i => i.Tag).OfType<CheckResult>().Single();
             Assert.Equal(new object[] { "Unmapped element", 750 }, new object[] { unmapped.NORMERIXType, unmapped.CurElement });
@@ -148,6 +150,8 @@ namespace Revit2GFC.Tests
             Directory.CreateDirectory("D:/ExportInfo");
             Global.Current().Init(RepoRoot());
             ConfigUtil.ReadConfig("");
+            // The add-in looks for its default rules at AppDomain.BaseDirectory + name; the test runner's base lacks the separator.
+            ExportTypeOption.instance().ReadRuleXML(Path.Combine(RepoRoot(), "Config", "gfcdefaultrule_GQI.xml"));
             Document doc = TestModel.Open(model);
             RevitController.Start(doc, true);
             RevitModel.Current().IsFirstSetProject = false;

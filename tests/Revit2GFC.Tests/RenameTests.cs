@@ -93,6 +93,8 @@ namespace Revit2GFC.Tests
         {
             Document doc = TestModel.Open(Model);
             ModifyFimalyNameControler control = new ModifyFimalyNameControler(doc);
+            // 树中梁显示的是"梁名"，保存时也按它查找
+            Assert.Contains(control.getTreeNode().childern.SelectMany(c => c.childern).SelectMany(f => f.childern), t => t.text1 == "KL1");
             control.addModifyInfo("400", "C400");           // 柱：类型改名，同类型的构件都跟着变
             control.addModifyInfo("KL1", "KL2");            // 梁：按"梁名"找到，改写"梁名"，类型不变
             control.addModifyInfo("L-200x400", "L-250x500"); // 梁没有"梁名"参数：改类型名

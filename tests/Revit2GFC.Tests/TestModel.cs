@@ -52,7 +52,7 @@ namespace Revit2GFC.Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().DeclaringType == typeof(CommonDialog)).ToList())
                 {
                     ComboBox box = form.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (box == null || form.AcceptButton == null) continue;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
+using Revit2GFCCore;
 using Revit2GFCModel.Floor;
 
 namespace Revit2GFCModel
@@ -120,9 +121,8 @@ namespace Revit2GFCModel
             SymbolTable[tag] = type;
             if (!NORMERIXTypeTable.ContainsKey(tag))
             {
-                string normerixType;
-                RevitModel.DefaultNORMERIXTypes.TryGetValue(categoryName, out normerixType);
-                NORMERIXTypeTable[tag] = normerixType ?? string.Empty;
+                // 按默认导出规则：类型名、族名中的关键字，否则为类别的默认类型
+                NORMERIXTypeTable[tag] = ExportTypeOption.instance().getGCLExportElement(categoryName, type == null ? string.Empty : type.FamilyName, tag.Name);
             }
         }
 

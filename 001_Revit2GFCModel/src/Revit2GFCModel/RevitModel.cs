@@ -12,11 +12,6 @@ namespace Revit2GFCModel
     {
         private static RevitModel _current;
 
-        /// <summary>
-        /// Revit类别名称 -> 默认NORMERIX类型，新出现的族类型按它补进映射表
-        /// </summary>
-        internal static Dictionary<string, string> DefaultNORMERIXTypes = new Dictionary<string, string>();
-
         private RevitModel()
         {
             Categories = new List<BuiltInCategory>();

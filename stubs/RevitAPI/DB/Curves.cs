@@ -376,7 +376,7 @@ namespace Autodesk.Revit.DB
         public double Distance { get; private set; }
     }
 
-    public class IntersectionResultArray : IEnumerable
+    public class IntersectionResultArray
     {
         readonly List<IntersectionResult> items = new List<IntersectionResult>();
 
@@ -391,8 +391,6 @@ namespace Autodesk.Revit.DB
         public IntersectionResult this[int index] { get { return items[index]; } }
 
         public IntersectionResult get_Item(int index) { return items[index]; }
-
-        public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
     }
 
     public class CurveArray : IEnumerable

@@ -13,7 +13,12 @@ namespace Autodesk.Revit.ApplicationServices
         internal EventHandler<DocumentSavingEventArgs> documentSaving;
         internal EventHandler<DocumentChangedEventArgs> documentChanged;
 
-        internal Application() { ControlledApplication = new ControlledApplication(this); }
+        // a new session: no extensible-storage schema is in memory yet
+        internal Application()
+        {
+            ControlledApplication = new ControlledApplication(this);
+            Autodesk.Revit.DB.ExtensibleStorage.Schema.ClearSession();
+        }
 
         // what the host hands the add-ins' OnStartup (through UIControlledApplication)
         internal ControlledApplication ControlledApplication { get; private set; }
