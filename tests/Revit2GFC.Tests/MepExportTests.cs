@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
@@ -148,10 +147,10 @@ namespace Revit2GFC.Tests
         {
             // The export ends with a timing log in D:\ExportInfo; Mono on Linux opens it as ./D:/ExportInfo.
             Directory.CreateDirectory("D:/ExportInfo");
-            Global.Current().Init(RepoRoot());
+            Global.Current().Init(TestModel.RepoRoot);
             ConfigUtil.ReadConfig("");
             // The add-in looks for its default rules at AppDomain.BaseDirectory + name; the test runner's base lacks the separator.
-            ExportTypeOption.instance().ReadRuleXML(Path.Combine(RepoRoot(), "Config", "gfcdefaultrule_GQI.xml"));
+            ExportTypeOption.instance().ReadRuleXML(Path.Combine(TestModel.RepoRoot, "Config", "gfcdefaultrule_GQI.xml"));
             Document doc = TestModel.Open(model);
             RevitController.Start(doc, true);
             RevitModel.Current().IsFirstSetProject = false;
@@ -169,12 +168,6 @@ namespace Revit2GFC.Tests
             return doc;
         }
 
-        static string RepoRoot([CallerFilePath] string source = "")
-        {
-            DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(source));
-            while (!Directory.Exists(Path.Combine(dir.FullName, "Config"))) dir = dir.Parent;
-            return dir.FullName;
-        }
 
         /// <summary>The written file: records "#n=Type(Field=value,...)", references by number.</summary>
         class Gfc

@@ -36,7 +36,7 @@ namespace Revit2GFC.Tests
                     foreach (CheckBox box in LevelBoxes(form).Where(b => b.Checked)) Click(box);
                     Click(LevelBoxes(form).First(b => (int)b.Tag == 11));
                     Click(LevelBoxes(form).First(b => (int)b.Tag == 14));
-                    ((Button)Find(form, "finishBtn")).PerformClick();
+                    ((Button)TestModel.Find(form, "finishBtn")).PerformClick();
                 });
                 Assert.False(StoragerManager.GetInstance(host.Document).GetIsFirstOpen());
                 Assert.Equal(new[] { "L4", "L1", "基础层" }, NavigationPage.Utility.GetSavedFloors().Select(f => f.Description));
@@ -46,7 +46,7 @@ namespace Revit2GFC.Tests
                 Press(host, form =>
                 {
                     restored = LevelBoxes(form).Where(b => b.Checked).Select(b => (int)b.Tag).ToArray();
-                    storeys = ((DataGridView)Find(form, "floorGridView")).Rows.Count;
+                    storeys = ((DataGridView)TestModel.Find(form, "floorGridView")).Rows.Count;
                     form.Close();
                 });
                 Assert.Equal(new[] { 11, 14 }, restored);
@@ -65,12 +65,12 @@ namespace Revit2GFC.Tests
                 controller.goPrev();
                 Assert.True(controller.isFirstStep);
                 Assert.Equal("A", form.Text);
-                Assert.False(Find(form, "prevBtn").Enabled);
+                Assert.False(TestModel.Find(form, "prevBtn").Enabled);
                 controller.goNext();
                 controller.goNext();
                 Assert.True(controller.isLastStep);
                 Assert.Equal("B", form.Text);
-                Assert.True(Find(form, "finishBtn").Enabled);
+                Assert.True(TestModel.Find(form, "finishBtn").Enabled);
                 Assert.True(((Page)controller.stepList[1]).Visible && !((Page)controller.stepList[0]).Visible);
             }
         }
@@ -83,7 +83,7 @@ namespace Revit2GFC.Tests
             int[] picked = null;
             try
             {
-                using (CloseMessageBoxes())
+                using (TestModel.CloseMessageBoxes())
                 {
                     Press(host, form =>
                     {
@@ -135,27 +135,9 @@ namespace Revit2GFC.Tests
             }
         }
 
-        /// <summary>Step1 refuses with a message box; this closes it.</summary>
-        static Timer CloseMessageBoxes()
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    box.Close();
-            };
-            timer.Start();
-            return timer;
-        }
-
-        static Control Find(Control root, string name)
-        {
-            return root.Controls.Find(name, true)[0];
-        }
-
         static List<CheckBox> LevelBoxes(Control form)
         {
-            return Find(form, "levelContentPanel").Controls.OfType<CheckBox>().ToList();
+            return TestModel.Find(form, "levelContentPanel").Controls.OfType<CheckBox>().ToList();
         }
 
         /// <summary>A user's click: CheckBox toggles itself in OnClick, then raises Click.</summary>

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
@@ -34,7 +33,7 @@ namespace Revit2GFC.Tests
 
         public RenameTests()
         {
-            Global.Current().Init(RepoRoot());
+            Global.Current().Init(TestModel.RepoRoot);
         }
 
         [Fact]
@@ -45,7 +44,7 @@ namespace Revit2GFC.Tests
             {
                 foreach (TreeListViewItem type in Row(form, "柱A").Items)
                     type.Checked = true;
-                ((TextBox)Find(form, "prefixText")).Text = "新";
+                ((TextBox)TestModel.Find(form, "prefixText")).Text = "新";
                 Handler(form, "executePrefix_Click", null, EventArgs.Empty);
                 Handler(form, "okBtn_Click", null, EventArgs.Empty);
             });
@@ -58,13 +57,13 @@ namespace Revit2GFC.Tests
             Document doc = TestModel.Open(Model);
             RunCommand(doc, form =>
             {
-                ((TreeListView)Find(form, "treeListView")).ExpandAll();
+                ((TreeListView)TestModel.Find(form, "treeListView")).ExpandAll();
                 TreeListViewItem row = Row(form, "600");
                 // 第一次点击记下行，第二次点击在"修改后族名称"列上打开编辑框
                 MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 500, row.Bounds.Y + 2, 0);
                 Handler(form, "treeListView_LButtonClick", null, click);
                 Handler(form, "treeListView_LButtonClick", null, click);
-                TextBox lineEdit = (TextBox)Find(form, "lineEdit");
+                TextBox lineEdit = (TextBox)TestModel.Find(form, "lineEdit");
                 Assert.Equal("600", lineEdit.Text);
                 lineEdit.Text = "";
                 Handler(form, "lineEdit_LostFocus", lineEdit, EventArgs.Empty);
@@ -137,7 +136,7 @@ namespace Revit2GFC.Tests
 
         static TreeListViewItem Row(ModifyFamilyNameForm form, string text)
         {
-            Stack<TreeListViewItem> todo = new Stack<TreeListViewItem>(((TreeListView)Find(form, "treeListView")).Items);
+            Stack<TreeListViewItem> todo = new Stack<TreeListViewItem>(((TreeListView)TestModel.Find(form, "treeListView")).Items);
             while (todo.Count > 0)
             {
                 TreeListViewItem item = todo.Pop();
@@ -150,18 +149,6 @@ namespace Revit2GFC.Tests
         static void Handler(Form form, string name, object sender, EventArgs e)
         {
             form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new[] { sender, e });
-        }
-
-        static Control Find(Control root, string name)
-        {
-            return root.Controls.Find(name, true)[0];
-        }
-
-        static string RepoRoot([CallerFilePath] string source = "")
-        {
-            DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(source));
-            while (!Directory.Exists(Path.Combine(dir.FullName, "Config"))) dir = dir.Parent;
-            return dir.FullName;
         }
     }
 }

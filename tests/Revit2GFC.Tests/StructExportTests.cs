@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
@@ -55,7 +54,7 @@ namespace Revit2GFC.Tests
 
         public StructExportTests()
         {
-            Global.Current().Init(RepoRoot());
+            Global.Current().Init(TestModel.RepoRoot);
         }
 
         [Fact]
@@ -64,8 +63,8 @@ namespace Revit2GFC.Tests
             string file = Path.Combine(Path.GetTempPath(), "struct-" + Guid.NewGuid().ToString("N") + ".gfc");
             RunCommand(TestModel.CommandData(TestModel.Open(Model)), form =>
             {
-                ((Button)Find(form, "nextStepBtn")).PerformClick();
-                using (Timer closer = CloseMessageBoxes())
+                ((Button)TestModel.Find(form, "nextStepBtn")).PerformClick();
+                using (Timer closer = TestModel.CloseMessageBoxes())
                     All<Step2>(form).Single().export(file);
             });
 
@@ -223,23 +222,6 @@ namespace Revit2GFC.Tests
             }
         }
 
-        static Timer CloseMessageBoxes()
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    box.Close();
-            };
-            timer.Start();
-            return timer;
-        }
-
-        static Control Find(Control root, string name)
-        {
-            return root.Controls.Find(name, true)[0];
-        }
-
         static IEnumerable<T> All<T>(Control root) where T : Control
         {
             foreach (Control c in root.Controls)
@@ -247,13 +229,6 @@ namespace Revit2GFC.Tests
                 if (c is T) yield return (T)c;
                 foreach (T t in All<T>(c)) yield return t;
             }
-        }
-
-        static string RepoRoot([CallerFilePath] string source = "")
-        {
-            DirectoryInfo dir = new DirectoryInfo(Path.GetDirectoryName(source));
-            while (!Directory.Exists(Path.Combine(dir.FullName, "Config"))) dir = dir.Parent;
-            return dir.FullName;
         }
     }
 }

@@ -65,6 +65,30 @@ namespace Revit2GFC.Tests
             timer.Start();
         }
 
+        /// <summary>The repository's root, where the add-in's Config and Images are.</summary>
+        public static string RepoRoot
+        {
+            get { return Path.GetDirectoryName(Path.GetDirectoryName(FindInTree(Path.Combine("Config", "ProductConfig.xml")))); }
+        }
+
+        /// <summary>Closes the message boxes a form shows while a test drives it.</summary>
+        public static Timer CloseMessageBoxes()
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                    box.Close();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        public static Control Find(Control root, string name)
+        {
+            return root.Controls.Find(name, true)[0];
+        }
+
         static Document Read(string fileOrXml, Func<string, Document> open)
         {
             if (!fileOrXml.TrimStart().StartsWith("<")) return open(fileOrXml);
