@@ -53,8 +53,8 @@ namespace RevitHost
 
         GroupBox CreatePanel(RibbonPanel panel)
         {
-            GroupBox box = new GroupBox { Text = panel.Name, AutoSize = true, MinimumSize = new Size(120, 90) };
-            FlowLayoutPanel row = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true };
+            GroupBox box = new GroupBox { Text = panel.Name, MinimumSize = new Size(120, 90) };
+            FlowLayoutPanel row = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
             foreach (RibbonItem item in panel.GetItems())
             {
                 PushButton pushButton = item as PushButton;
@@ -66,6 +66,7 @@ namespace RevitHost
                 row.Controls.Add(button);
             }
             box.Controls.Add(row);
+            box.Width = row.GetPreferredSize(Size.Empty).Width + box.Padding.Horizontal + 6;
             return box;
         }
 
