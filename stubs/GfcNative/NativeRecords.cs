@@ -52,7 +52,6 @@ namespace GfcNative
 
         public static int I(IntPtr p, string f) { return I((void*)p, f); }
         public static double D(IntPtr p, string f) { return D((void*)p, f); }
-        public static bool B(IntPtr p, string f) { return B((void*)p, f); }
         public static bool H(IntPtr p, string f) { return H((void*)p, f); }
         public static void* P(IntPtr p, string f) { return P((void*)p, f); }
         public static int N(IntPtr p, string f) { return N((void*)p, f); }

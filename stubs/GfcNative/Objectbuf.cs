@@ -53,7 +53,7 @@ namespace braletor.objectbufnet
 
         public void close()
         {
-            m_File.Close();
+            if (m_File != null) m_File.Close();
             m_File = null;
         }
 

@@ -21,9 +21,7 @@ namespace Autodesk.Revit.UI
             Text = text;
         }
 
-        public string Text { get; set; }
-
-        public string ToolTip { get; set; }
+        public string Text { get; private set; }
     }
 
     public class PushButtonData : ButtonData
@@ -34,9 +32,9 @@ namespace Autodesk.Revit.UI
             ClassName = className;
         }
 
-        public string AssemblyName { get; set; }
+        public string AssemblyName { get; private set; }
 
-        public string ClassName { get; set; }
+        public string ClassName { get; private set; }
     }
 
     public class RibbonItem
@@ -46,18 +44,13 @@ namespace Autodesk.Revit.UI
             Name = name;
             ItemText = itemText;
             Enabled = true;
-            Visible = true;
         }
 
         public string Name { get; private set; }
 
-        public string ItemText { get; set; }
-
-        public string ToolTip { get; set; }
+        public string ItemText { get; private set; }
 
         public bool Enabled { get; set; }
-
-        public bool Visible { get; set; }
     }
 
     public class RibbonButton : RibbonItem
@@ -71,16 +64,15 @@ namespace Autodesk.Revit.UI
     {
         internal PushButton(PushButtonData data) : base(data.Name, data.Text)
         {
-            ToolTip = data.ToolTip;
             AssemblyName = data.AssemblyName;
             ClassName = data.ClassName;
         }
 
         /// <summary>Path of the assembly that holds the command.</summary>
-        public string AssemblyName { get; set; }
+        public string AssemblyName { get; private set; }
 
         /// <summary>Full name of the IExternalCommand class the button runs.</summary>
-        public string ClassName { get; set; }
+        public string ClassName { get; private set; }
     }
 
     public class RibbonPanel

@@ -1,5 +1,5 @@
 // Stand-in for the Revit host (Revit.exe): RevitHost.exe <model.xml> [button] [--addin <Revit2GFC.dll>].
-// The add-in is Revit2GFC.dll beside the exe unless --addin or the REVITHOST_ADDIN variable names another.
+// The add-in is Revit2GFC.dll beside the exe unless --addin names another.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,7 +13,7 @@ namespace RevitHost
         [STAThread]
         static int Main(string[] args)
         {
-            string addIn = Environment.GetEnvironmentVariable("REVITHOST_ADDIN");
+            string addIn = null;
             List<string> rest = new List<string>(args);
             int at = rest.IndexOf("--addin");
             if (at >= 0 && at + 1 < rest.Count)

@@ -1,6 +1,6 @@
 // Stand-in for the Revit host (Revit.exe): its main window, reduced to the ribbon. Each tab the add-in created is
 // a tab page, each panel a group of buttons; a timer runs the external events raised meanwhile and follows the
-// buttons' Enabled/Visible state. Given a button name, the window presses it once shown and closes afterwards.
+// buttons' Enabled state. Given a button name, the window presses it once shown and closes afterwards.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -60,7 +60,6 @@ namespace RevitHost
                 PushButton pushButton = item as PushButton;
                 if (pushButton == null) continue;
                 Button button = new Button { Text = pushButton.ItemText, AutoSize = true, MinimumSize = new Size(80, 50) };
-                new ToolTip().SetToolTip(button, pushButton.ToolTip);
                 button.Click += delegate { host.Press(pushButton.Name); Follow(); };
                 buttons.Add(button, pushButton);
                 row.Controls.Add(button);
@@ -76,10 +75,7 @@ namespace RevitHost
             for (; shown < host.Messages.Count; shown++)
                 log.AppendText(host.Messages[shown] + Environment.NewLine);
             foreach (KeyValuePair<Button, PushButton> pair in buttons)
-            {
                 pair.Key.Enabled = pair.Value.Enabled;
-                pair.Key.Visible = pair.Value.Visible;
-            }
         }
 
         protected override void OnHandleCreated(EventArgs e)
