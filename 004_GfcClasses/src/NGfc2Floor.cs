@@ -173,11 +173,6 @@ public class NGfc2Floor : NGfc2Object
 		Gfc2Native.set(m_pEntity, "StdFloorCount", value);
 	}
 
-	public unsafe void setEntProtectiveThickness(int value)
-	{
-		Gfc2Native.set(m_pEntity, "EntProtectiveThickness", value);
-	}
-
 	public unsafe void setStructuralElevation(double value)
 	{
 		Gfc2Native.set(m_pEntity, "StructuralElevation", value);
