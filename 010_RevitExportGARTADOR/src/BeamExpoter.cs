@@ -366,7 +366,7 @@ namespace RevitExport.GARTADOR
         /// Same rule as GetOffset but on the vertical justification, with the height, in metres,
         /// and without clamping.
         /// </summary>
-        protected double GetBeamTopElev(Element element)
+        internal static double GetBeamTopElev(Element element)
         {
             double result = 0.00;
             string strOffsetZ = ElementUtil.GetParaValueByBuiltInPara(element, BuiltInParameter.Z_OFFSET_VALUE, true);

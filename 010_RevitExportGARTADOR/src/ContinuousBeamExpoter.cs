@@ -23,7 +23,7 @@ namespace RevitExport.GARTADOR
         private GFloor FindFloor(Element element)
         {
             double dHeight = ReadLength(element, "h", 0) * 0.3048;
-            GFloor floor = m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(element), true, -dHeight, false, 0.0);
+            GFloor floor = m_ModelExporter.Model.GFloorManager.FindGFloor(GetElevation(element), true, BeamExpoter.GetBeamTopElev(element) - dHeight, false, 0.0);
             if (floor != null && floor.ExportElement)
                 return floor;
             return null;
