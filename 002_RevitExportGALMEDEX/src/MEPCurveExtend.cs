@@ -13,7 +13,7 @@ namespace RevitExport.GALMEDEX
         public XYZ End { get; set; }
         public string GUID { get; private set; }
         //新建管段的管径(mm)
-        public int DN { get; set; }
+        public int DN { get; set; } = -1;
         //新建矩形管段的高、宽
         public int Height { get; set; }
         public int Width { get; set; }
