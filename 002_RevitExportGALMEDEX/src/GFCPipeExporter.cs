@@ -79,7 +79,7 @@ namespace RevitExport.GALMEDEX
             waterPipeEntity.setSystemType(RevitWriter.WriteString(systemType));
 
             //（5）公称直径
-            para = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_DIAMETER_PARAM);//RBS_REFERENCE_OVERRIDE_DIAMETER_PARAM水管坡度
+            para = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_DIAMETER_PARAM);//公称直径
             string strDiameter = RevitPublicFun.OutputPara(para);
             waterPipeEntity.setWaterPipeDiameter(RevitWriter.WriteString(strDiameter));
             // A DN set through SetDN replaces the parameter diameter in the output, but r below
