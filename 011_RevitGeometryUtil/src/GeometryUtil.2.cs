@@ -219,13 +219,9 @@ namespace RevitGeometryUtil
             XYZ normal = face.GetPlanceFaceNormal();
             List<List<Curve>> loops = new List<List<Curve>>();
             List<LoopWithArea> loopAreas = new List<LoopWithArea>();
-            foreach (EdgeArray edgeArray in face.EdgeLoops)
+            foreach (List<Curve> loop in face.GetLoopsList())
             {
-                List<Curve> curves = new List<Curve>();
-                foreach (Edge edge in edgeArray)
-                {
-                    curves.Add(edge.AsCurve());
-                }
+                List<Curve> curves = loop;
                 AsLoop(ref curves);
                 // 每段曲线的离散点,去掉与下一段起点重合的末点
                 List<XYZ> points = new List<XYZ>();

@@ -7,7 +7,7 @@ namespace RevitGeometryUtil
     {
         public static bool IsAlmostEqual(double a, double b, double tolerance)
         {
-            return Math.Abs(a - b) <= tolerance;
+            return NORMERIXRevitAPI.DoubleExtension.IsAlmostEqual(a, b, tolerance);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace RevitGeometryUtil
         /// </summary>
         public static double InchConvert2Meter(double value)
         {
-            return value * 0.3048;
+            return RevitExport.GALMEDEX.RevitPublicFun.InchConvert2Meter(value);
         }
     }
 }
