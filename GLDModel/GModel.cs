@@ -6,12 +6,10 @@ using System.Reflection;
 namespace GLDModel.GModel
 {
     /// <summary>
-    /// 结构模型实体的基类；Id 由写文件时分配。
+    /// 结构模型实体的基类
     /// </summary>
     public class GEntity
     {
-        public int Id { get; set; }
-
         /// <summary>
         /// 按公开属性逐个比较数值（集合逐项比较），skip 中的属性不比较
         /// </summary>
@@ -77,7 +75,7 @@ namespace GLDModel.GModel
 
         public override bool Equals(object obj)
         {
-            return ValueEquals(this, obj, "Id", "ElementID", "Description");
+            return ValueEquals(this, obj, "ElementID", "Description");
         }
 
         public override int GetHashCode()
