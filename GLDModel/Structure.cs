@@ -6,16 +6,13 @@ using GLDModel.Shape;
 namespace GLDModel.GModel.Structure
 {
     /// <summary>
-    /// 构件的绘图数据，记下对应的 Revit 构件编号
+    /// 构件的绘图数据
     /// </summary>
     public class GStructureEdo : GElementDrawObject
     {
         public GStructureEdo(int revitId)
         {
-            RevitId = revitId;
         }
-
-        public int RevitId { get; set; }
     }
 
     /// <summary>
@@ -228,7 +225,5 @@ namespace GLDModel.GModel.Structure
         }
 
         public Point2D Position { get; set; }
-
-        public int HostRevitId { get; set; }
     }
 }

@@ -62,7 +62,6 @@ namespace RevitExport.GARTADOR
             BoundingBoxXYZ box = element.get_BoundingBox(null);
             GOpeningEdo edo = new GOpeningEdo(element.Id.IntegerValue);
             edo.Position = new Point2D((box.Min.X + box.Max.X) / 2 * GeometryUtil.RATIO, (box.Min.Y + box.Max.Y) / 2 * GeometryUtil.RATIO);
-            edo.HostRevitId = opening.Host.Id.IntegerValue;
             edo.FloorID = floor.Id;
             return new List<GElementDrawObject> { edo };
         }
