@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace ModelCheck
 {
     /// <summary>
-    /// 可编辑单元格的列表（列的编辑方式见ColumnHeaderEx），带编辑框和下拉框的外观设置
+    /// 列表，带编辑框和下拉框的外观设置
     /// </summary>
     class ListViewEx : ListView
     {
@@ -15,15 +15,12 @@ namespace ModelCheck
     }
 
     /// <summary>
-    /// 带编辑方式的列头
+    /// 列头；列的编辑方式不保存
     /// </summary>
     class ColumnHeaderEx : ColumnHeader
     {
         public ColumnHeaderEx(ListViewColumnStyleEx style)
         {
-            Style = style;
         }
-
-        public ListViewColumnStyleEx Style { get; set; }
     }
 }
