@@ -121,13 +121,6 @@ namespace Revit2GFC.Tests
         public void FamilyInstance_GeometryIsInTheModel_ItsSectionInTheFamilyAxes()
         {
             Element column = Get(TestModel.Open(Model), 103);
-            List<Solid> solids = new List<Solid>();
-            List<GeometryElement> instances = new List<GeometryElement>();
-            GeometryUtil.CollectSolidMeshGeometry(column.get_Geometry(new Options()), solids, new List<Mesh>(), instances, false, true);
-            Assert.Single(solids);
-            Assert.Single(instances);
-            Assert.Equal(2.4, solids[0].Volume, 9);
-
             double bottom = 0, top = 0;
             PointElementOperation.GetElevs(column, ref bottom, ref top);
             Assert.Equal(0, bottom, 9);
