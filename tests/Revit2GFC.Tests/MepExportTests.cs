@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
@@ -80,7 +79,7 @@ namespace Revit2GFC.Tests
             string message = "";
             Assert.Equal(Result.Succeeded, new ExportTest().Execute(TestModel.CommandData(doc), ref message, new ElementSet()));
 
-            Gfc gfc = new Gfc(file);
+            GfcFile gfc = new GfcFile(file);
             Assert.Equal("机电样例", gfc.Str(gfc.OfType("NGfc2Project").Single(), "Name"));
             Assert.Equal(new[] { "L1", "L2" }, gfc.OfType("NGfc2Floor").Select(f => gfc.Str(f, "Name")).OrderBy(n => n));
             Assert.Equal(new[] { "1", "A" }, gfc.Placed("NGfc2TwoPointAssitAxis").Select(a => gfc.Str(a, "AxisNo")).OrderBy(n => n));
@@ -126,7 +125,7 @@ namespace Revit2GFC.Tests
             string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
             new GfcExporter().Export(file, false);
 
-            Gfc gfc = new Gfc(file);
+            GfcFile gfc = new GfcFile(file);
             var pipes = gfc.Placed("NGfc2WaterPipe").ToList();
             Assert.Equal(new[] { "L2", "L1" }, pipes.Select(gfc.FloorOf));
             var valves = gfc.Placed("NGfc2Valve").ToList();
@@ -166,35 +165,6 @@ namespace Revit2GFC.Tests
             storager.SetNORMERIXTypeTable();
             RevitController.Start(doc, true);
             return doc;
-        }
-
-
-        /// <summary>The written file: records "#n=Type(Field=value,...)", references by number.</summary>
-        class Gfc
-        {
-            public class Record { public int Id; public string Type; public Dictionary<string, string> Fields = new Dictionary<string, string>(); }
-            public readonly List<Record> All = new List<Record>();
-
-            public Gfc(string file)
-            {
-                foreach (string line in File.ReadAllLines(file).Skip(1))
-                {
-                    Match m = Regex.Match(line, @"^#(\d+)=(\w+)\((.*)\)$");
-                    Record r = new Record { Id = int.Parse(m.Groups[1].Value), Type = m.Groups[2].Value };
-                    foreach (Match f in Regex.Matches(m.Groups[3].Value, @"(\w+)=('(?:[^']|'')*'|\([^)]*\)|[^,]*)"))
-                        r.Fields[f.Groups[1].Value] = f.Groups[2].Value;
-                    All.Add(r);
-                }
-            }
-
-            public IEnumerable<Record> OfType(string type) { return All.Where(r => r.Type == type); }
-            // The per-element record is the one written with its shape.
-            public IEnumerable<Record> Placed(string type) { return OfType(type).Where(r => r.Fields.ContainsKey("Shape")); }
-            public string Str(Record r, string field) { return All.Single(s => s.Id == int.Parse(r.Fields[field])).Fields["Value"].Trim('\''); }
-            List<string> List(Record r, string field) { return r.Fields[field].Trim('(', ')').Split(',').ToList(); }
-            Record Relating(string type, Record r) { return OfType(type).Single(a => List(a, "RelatedObjects").Contains(r.Id.ToString())); }
-            public string FloorOf(Record r) { return Str(All.Single(f => f.Id == int.Parse(Relating("NGfc2RelAggregates", r).Fields["RelatingObject"])), "Name"); }
-            public string HostOf(Record r) { return Relating("NGfc2RelNests", r).Fields["RelatingObject"]; }
         }
     }
 }

@@ -1,9 +1,12 @@
 // Shared test helper: opens a model (a file, or model XML text) into a stand-in Document, builds the
-// ExternalCommandData a command gets, and starts the host stand-in on a model with the add-in loaded.
+// ExternalCommandData a command gets, starts the host stand-in on a model with the add-in loaded, and reads
+// a written GFC file.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
@@ -114,5 +117,35 @@ namespace Revit2GFC.Tests
             }
             throw new FileNotFoundException(relative);
         }
+    }
+
+    /// <summary>A written GFC file: records "#n=Type(Field=value,...)", references by number.</summary>
+    public class GfcFile
+    {
+        public class Record { public int Id; public string Type; public Dictionary<string, string> Fields = new Dictionary<string, string>(); }
+        public readonly List<Record> All = new List<Record>();
+
+        public GfcFile(string file)
+        {
+            foreach (string line in File.ReadAllLines(file).Skip(1))
+            {
+                Match m = Regex.Match(line, @"^#(\d+)=(\w+)\((.*)\)$");
+                Record r = new Record { Id = int.Parse(m.Groups[1].Value), Type = m.Groups[2].Value };
+                foreach (Match f in Regex.Matches(m.Groups[3].Value, @"(\w+)=('(?:[^']|'')*'|\([^)]*\)|[^,]*)"))
+                    r.Fields[f.Groups[1].Value] = f.Groups[2].Value;
+                All.Add(r);
+            }
+        }
+
+        public IEnumerable<Record> OfType(string type) { return All.Where(r => r.Type == type); }
+        public bool HasShape(Record r) { return r.Fields.ContainsKey("Shape"); }
+        // The per-element record is the one written with its shape.
+        public IEnumerable<Record> Placed(string type) { return OfType(type).Where(HasShape); }
+        public Record Ref(Record r, string field) { return All.Single(s => s.Id == int.Parse(r.Fields[field])); }
+        public string Str(Record r, string field) { return Ref(r, field).Fields["Value"].Trim('\''); }
+        public List<string> List(Record r, string field) { return r.Fields[field].Trim('(', ')').Split(',').ToList(); }
+        Record Relating(string type, Record r) { return OfType(type).Single(a => List(a, "RelatedObjects").Contains(r.Id.ToString())); }
+        public string FloorOf(Record r) { return Str(Ref(Relating("NGfc2RelAggregates", r), "RelatingObject"), "Name"); }
+        public string HostOf(Record r) { return Relating("NGfc2RelNests", r).Fields["RelatingObject"]; }
     }
 }
