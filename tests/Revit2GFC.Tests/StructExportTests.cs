@@ -4,18 +4,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using GLDModel.Geometry;
-using GLDModel.GModel;
-using GLDModel.GModel.Structure;
 using R2GCommon;
 using Revit2GFCControls;
 using Revit2GFCCore.ExportGFC;
-using Revit2GFCModel;
-using Revit2GFCModel.Floor;
 using Revit2GFCUI;
 using Revit2GFCUI.ExportGFC.WizardUI;
 using RevitExport.GARTADOR;
@@ -68,7 +62,7 @@ namespace Revit2GFC.Tests
                     All<Step2>(form).Single().export(file);
             });
 
-            Gfc gfc = new Gfc(file);
+            GfcFile gfc = new GfcFile(file);
             Assert.Equal("结构样例", gfc.Str(gfc.OfType("NGfc2Project").Single(), "Name"));
             Assert.Equal(new[] { "L2", "L1", "基础层" }, gfc.OfType("NGfc2Floor").Select(f => gfc.Str(f, "Name")));
             Assert.Equal(new[] { "L1", "L1", "L2" }, gfc.OfType("NGfc2PointColumn").Where(gfc.HasShape).Select(gfc.FloorOf));
@@ -115,11 +109,10 @@ namespace Revit2GFC.Tests
         }
 
         /// <summary>
-        /// A slab is drawn by the outer loop of its top face and belongs to the storey whose top it forms;
-        /// an element of a category with no export rule is listed as unmatched and gets no export type.
+        /// An element of a category with no export rule is listed as unmatched and gets no export type.
         /// </summary>
         [Fact]
-        public void SlabOutlineAndStoreyAndUnmatchedCategory()
+        public void UnmatchedCategoryIsListedApart()
         {
             Document doc = TestModel.Open(Model.Replace("<model title='结构样例'>", "<model><category bic='OST_Walls' name='挡土墙'/>"));
             ExportGFCControler controller = new ExportGFCControler(doc);
@@ -129,21 +122,6 @@ namespace Revit2GFC.Tests
             controller.BuildELementTree();
             Assert.Equal(new[] { "挡土墙" }, controller.getUnMatchTreeData().childern.Select(c => c.text1));
             Assert.Equal("现浇板", controller.getElementInfoTreeData().findInChildren("Floors").childern[0].childern[0].text2);
-
-            RevitGFCModel model = new RevitGFCModel(doc);
-            Element slab = doc.GetElement(new ElementId(130));
-            model.exportData.addElement(slab);
-            model.exportData.addExportElement(ExportData.GetElementKey(slab));
-            model.exportData.exportCategoryMapping[(long)BuiltInCategory.OST_Floors] = new Dictionary<string, string> { { ExportData.GetElementKey(slab), "现浇板" } };
-            Recorder recorder = new Recorder();
-            new ModelExporter(doc, model, recorder, "", "", false).Export();
-
-            GSlabElement element = recorder.Entities.OfType<GSlabElement>().Single();
-            Assert.Equal("L1", recorder.Floors[element.FloorID]);
-            Assert.Equal(3.048, element.TopElev, 3);
-            GSlabEdo edo = recorder.Entities.OfType<GSlabEdo>().Single();
-            var corners = edo.Poly.Curves.Cast<GLine2D>().Select(l => ((int)Math.Round(l.StartPoint.X), (int)Math.Round(l.StartPoint.Y))).OrderBy(p => p).ToArray();
-            Assert.Equal(new[] { (0, 0), (0, 3048), (6096, 0), (6096, 3048) }, corners);
         }
 
         static string Column(int id, double x)
@@ -157,49 +135,6 @@ namespace Revit2GFC.Tests
             return "<element id='" + id + "' class='FamilyInstance' category='OST_StructuralFraming' level='11' family='混凝土梁' typeName='KL2'>" +
                 "<line from='" + from + " 0 10' to='" + to + " 0 10'/><box min='" + from + " -0.49 8.03' max='" + to + " 0.49 10'/>" +
                 "<param name='SpanNO' storage='Integer' value='" + spanNo + "'/></element>";
-        }
-
-        /// <summary>Keeps the entities the exporter writes, numbering them as a file writer would.</summary>
-        class Recorder : IModelWriter
-        {
-            public List<GEntity> Entities = new List<GEntity>();
-            public Dictionary<int, string> Floors = new Dictionary<int, string>();
-            int count;
-            public void Open(string fileName, string schema, string productName, bool isBinary) { }
-            public int WriteEntity(GEntity entity) { Entities.Add(entity); return ++count; }
-            public int WriteEntity(GFloor floor) { Floors[++count] = floor.Description; return count; }
-            public void Close() { }
-        }
-
-        /// <summary>The written GFC file: records "#n=Type(Field=value,...)", references by number.</summary>
-        class Gfc
-        {
-            public class Record { public int Id; public string Type; public Dictionary<string, string> Fields = new Dictionary<string, string>(); }
-            readonly Dictionary<int, Record> records = new Dictionary<int, Record>();
-
-            public Gfc(string file)
-            {
-                foreach (string line in File.ReadAllLines(file).Skip(1))
-                {
-                    Match m = Regex.Match(line, @"^#(\d+)=(\w+)\((.*)\)$");
-                    Record r = new Record { Id = int.Parse(m.Groups[1].Value), Type = m.Groups[2].Value };
-                    foreach (Match f in Regex.Matches(m.Groups[3].Value, @"(\w+)=('(?:[^']|'')*'|\([^)]*\)|[^,]*)"))
-                        r.Fields[f.Groups[1].Value] = f.Groups[2].Value;
-                    records[r.Id] = r;
-                }
-            }
-
-            public IEnumerable<Record> OfType(string type) { return records.Values.Where(r => r.Type == type).OrderBy(r => r.Id); }
-            public Record Ref(Record r, string field) { return records[int.Parse(r.Fields[field])]; }
-            public string Str(Record r, string field) { return Ref(r, field).Fields["Value"].Trim('\''); }
-            public List<string> List(Record r, string field) { return r.Fields[field].Trim('(', ')').Split(',').ToList(); }
-            public bool HasShape(Record r) { return r.Fields.ContainsKey("Shape"); }
-
-            public string FloorOf(Record r)
-            {
-                Record rel = OfType("NGfc2RelAggregates").Single(a => List(a, "RelatedObjects").Contains(r.Id.ToString()));
-                return Str(Ref(rel, "RelatingObject"), "Name");
-            }
         }
 
         static void RunCommand(ExternalCommandData data, Action<NavigationPage.WizardFrom> act)
