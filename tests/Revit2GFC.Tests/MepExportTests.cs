@@ -139,6 +139,35 @@ namespace Revit2GFC.Tests
         }
 
         /// <summary>
+        /// Two in-line pipes of one type, diameter and length joined by a two-way fitting are written as one
+        /// pipe; a pipe end at a fitting is drawn to the fitting's centre (here the elbow's).
+        /// </summary>
+        [Fact]
+        public void PipesMergeThroughATwoWayFittingAndReachTheFittingCentre()
+        {
+            string model = "<model>" + Levels + "<element id='105' class='MEPSystem' name='给水系统 1'/>" +
+                Pipe(800, "0 0 5", "10 0 5", "<connector index='1' at='10 0 5' shape='Round' radius='0.164042' refs='810:0'/>") +
+                Fitting(810, "10.25 0 5", "10 0 5", "800:1", "10.5 0 5", "801:0") +
+                Pipe(801, "10.5 0 5", "20.5 0 5", "<connector index='0' at='10.5 0 5' shape='Round' radius='0.164042' refs='810:1'/><connector index='1' at='20.5 0 5' shape='Round' radius='0.164042' refs='820:0'/>") +
+                Fitting(820, "21 0 5", "20.5 0 5", "801:1", "21 0.5 5", "802:0") +
+                Pipe(802, "21 0.5 5", "21 10.5 5", "<connector index='0' at='21 0.5 5' shape='Round' radius='0.164042' refs='820:1'/>") + "</model>";
+            Prepare(model, data => { });
+            string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
+            new GfcExporter().Export(file, false);
+
+            GfcFile gfc = new GfcFile(file);
+            var ends = gfc.Placed("NGfc2WaterPipe").Select(p => gfc.Ref(gfc.Ref(p, "Shape"), "Line"))
+                .Select(l => new[] { "StartPt", "EndPt" }.Select(e => gfc.Ref(l, e).Fields["X"] + " " + gfc.Ref(l, e).Fields["Y"]).OrderBy(e => e).ToArray());
+            Assert.Equal(new[] { new[] { "0 0", "6400.8 0" }, new[] { "6400.8 0", "6400.8 3200.4" } }, ends);
+        }
+
+        static string Fitting(int id, string at, string from, string fromRef, string to, string toRef)
+        {
+            return "<element id='" + id + "' class='FamilyInstance' category='OST_PipeFitting' level='10' name='管件' family='管件' typeName='标准'><point at='" + at + "'/>" +
+                "<connector index='0' at='" + from + "' shape='Round' radius='0.164042' refs='" + fromRef + "'/><connector index='1' at='" + to + "' shape='Round' radius='0.164042' refs='" + toRef + "'/></element>";
+        }
+
+        /// <summary>
         /// What the add-in has done before 导出 is pressed: the configuration read, the model built from the
         /// document (as on opening it) and the project settings, storeys and type table stored in it.
         /// </summary>
