@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
@@ -80,7 +79,7 @@ namespace Revit2GFC.Tests
             string message = "";
             Assert.Equal(Result.Succeeded, new ExportTest().Execute(TestModel.CommandData(doc), ref message, new ElementSet()));
 
-            Gfc gfc = new Gfc(file);
+            GfcFile gfc = new GfcFile(file);
             Assert.Equal("机电样例", gfc.Str(gfc.OfType("NGfc2Project").Single(), "Name"));
             Assert.Equal(new[] { "L1", "L2" }, gfc.OfType("NGfc2Floor").Select(f => gfc.Str(f, "Name")).OrderBy(n => n));
             Assert.Equal(new[] { "1", "A" }, gfc.Placed("NGfc2TwoPointAssitAxis").Select(a => gfc.Str(a, "AxisNo")).OrderBy(n => n));
@@ -126,7 +125,7 @@ namespace Revit2GFC.Tests
             string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
             new GfcExporter().Export(file, false);
 
-            Gfc gfc = new Gfc(file);
+            GfcFile gfc = new GfcFile(file);
             var pipes = gfc.Placed("NGfc2WaterPipe").ToList();
             Assert.Equal(new[] { "L2", "L1" }, pipes.Select(gfc.FloorOf));
             var valves = gfc.Placed("NGfc2Valve").ToList();
@@ -137,6 +136,35 @@ namespace Revit2GFC.Tests
             CheckResult unmapped = ExportReportPage.Current().Rows.Cast<ListViewItem>().Select(i => i.Tag).OfType<CheckResult>().Single();
             Assert.Equal(new object[] { "Unmapped element", 750 }, new object[] { unmapped.NORMERIXType, unmapped.CurElement });
             Assert.DoesNotContain(gfc.All, r => r.Fields.ContainsKey("OwnerID") && r.Fields["OwnerID"] == "750");
+        }
+
+        /// <summary>
+        /// Two in-line pipes of one type, diameter and length joined by a two-way fitting are written as one
+        /// pipe; a pipe end at a fitting is drawn to the fitting's centre (here the elbow's).
+        /// </summary>
+        [Fact]
+        public void PipesMergeThroughATwoWayFittingAndReachTheFittingCentre()
+        {
+            string model = "<model>" + Levels + "<element id='105' class='MEPSystem' name='给水系统 1'/>" +
+                Pipe(800, "0 0 5", "10 0 5", "<connector index='1' at='10 0 5' shape='Round' radius='0.164042' refs='810:0'/>") +
+                Fitting(810, "10.25 0 5", "10 0 5", "800:1", "10.5 0 5", "801:0") +
+                Pipe(801, "10.5 0 5", "20.5 0 5", "<connector index='0' at='10.5 0 5' shape='Round' radius='0.164042' refs='810:1'/><connector index='1' at='20.5 0 5' shape='Round' radius='0.164042' refs='820:0'/>") +
+                Fitting(820, "21 0 5", "20.5 0 5", "801:1", "21 0.5 5", "802:0") +
+                Pipe(802, "21 0.5 5", "21 10.5 5", "<connector index='0' at='21 0.5 5' shape='Round' radius='0.164042' refs='820:1'/>") + "</model>";
+            Prepare(model, data => { });
+            string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
+            new GfcExporter().Export(file, false);
+
+            GfcFile gfc = new GfcFile(file);
+            var ends = gfc.Placed("NGfc2WaterPipe").Select(p => gfc.Ref(gfc.Ref(p, "Shape"), "Line"))
+                .Select(l => new[] { "StartPt", "EndPt" }.Select(e => gfc.Ref(l, e).Fields["X"] + " " + gfc.Ref(l, e).Fields["Y"]).OrderBy(e => e).ToArray());
+            Assert.Equal(new[] { new[] { "0 0", "6400.8 0" }, new[] { "6400.8 0", "6400.8 3200.4" } }, ends);
+        }
+
+        static string Fitting(int id, string at, string from, string fromRef, string to, string toRef)
+        {
+            return "<element id='" + id + "' class='FamilyInstance' category='OST_PipeFitting' level='10' name='管件' family='管件' typeName='标准'><point at='" + at + "'/>" +
+                "<connector index='0' at='" + from + "' shape='Round' radius='0.164042' refs='" + fromRef + "'/><connector index='1' at='" + to + "' shape='Round' radius='0.164042' refs='" + toRef + "'/></element>";
         }
 
         /// <summary>
@@ -166,35 +194,6 @@ namespace Revit2GFC.Tests
             storager.SetNORMERIXTypeTable();
             RevitController.Start(doc, true);
             return doc;
-        }
-
-
-        /// <summary>The written file: records "#n=Type(Field=value,...)", references by number.</summary>
-        class Gfc
-        {
-            public class Record { public int Id; public string Type; public Dictionary<string, string> Fields = new Dictionary<string, string>(); }
-            public readonly List<Record> All = new List<Record>();
-
-            public Gfc(string file)
-            {
-                foreach (string line in File.ReadAllLines(file).Skip(1))
-                {
-                    Match m = Regex.Match(line, @"^#(\d+)=(\w+)\((.*)\)$");
-                    Record r = new Record { Id = int.Parse(m.Groups[1].Value), Type = m.Groups[2].Value };
-                    foreach (Match f in Regex.Matches(m.Groups[3].Value, @"(\w+)=('(?:[^']|'')*'|\([^)]*\)|[^,]*)"))
-                        r.Fields[f.Groups[1].Value] = f.Groups[2].Value;
-                    All.Add(r);
-                }
-            }
-
-            public IEnumerable<Record> OfType(string type) { return All.Where(r => r.Type == type); }
-            // The per-element record is the one written with its shape.
-            public IEnumerable<Record> Placed(string type) { return OfType(type).Where(r => r.Fields.ContainsKey("Shape")); }
-            public string Str(Record r, string field) { return All.Single(s => s.Id == int.Parse(r.Fields[field])).Fields["Value"].Trim('\''); }
-            List<string> List(Record r, string field) { return r.Fields[field].Trim('(', ')').Split(',').ToList(); }
-            Record Relating(string type, Record r) { return OfType(type).Single(a => List(a, "RelatedObjects").Contains(r.Id.ToString())); }
-            public string FloorOf(Record r) { return Str(All.Single(f => f.Id == int.Parse(Relating("NGfc2RelAggregates", r).Fields["RelatingObject"])), "Name"); }
-            public string HostOf(Record r) { return Relating("NGfc2RelNests", r).Fields["RelatingObject"]; }
         }
     }
 }
