@@ -18,7 +18,7 @@ namespace Revit2GFCControls
     {
         /// <summary>
         /// 向导窗体：承载Controller的各页(StepBase)，页的切换由Controller完成，
-        /// 窗体标题为当前页名。底部"上一步"在首页不可用，"完成"只在末页可用。
+        /// 窗体标题为当前页名。底部"上一步"在首页不可用；"完成"只有工程设置向导有，只在末页可用。
         /// </summary>
         public class WizardFrom : Form
         {
@@ -28,7 +28,7 @@ namespace Revit2GFCControls
             private Button prevBtn = new Button();
             private Button finishBtn = new Button();
 
-            public WizardFrom(Controller controller)
+            public WizardFrom(Controller controller, bool projectSet = false)
             {
                 m_controller = controller;
                 m_controller.mainForm = this;
@@ -50,6 +50,7 @@ namespace Revit2GFCControls
                 finishBtn.Name = "finishBtn";
                 finishBtn.Text = "完成";
                 finishBtn.Click += finishBtn_Click;
+                finishBtn.Visible = projectSet;
                 buttonPanel.Controls.Add(finishBtn);
                 buttonPanel.Controls.Add(prevBtn);
 

@@ -63,7 +63,7 @@ namespace Revit2GFCUI
                 tg.Start();
                 Controller controller = new Controller(commandData);
                 controller.addStep(new Step1(controller));
-                Revit2GFCControls.NavigationPage.WizardFrom form = new Revit2GFCControls.NavigationPage.WizardFrom(controller);
+                Revit2GFCControls.NavigationPage.WizardFrom form = new Revit2GFCControls.NavigationPage.WizardFrom(controller, true);
                 form.ShowDialog();
             }
             catch (Exception innerEx)

@@ -59,7 +59,7 @@ namespace Revit2GFC.Tests
         public void ControllerStaysWithinItsSteps()
         {
             Controller controller = new Controller(null, new List<StepBase> { new Page("A"), new Page("B") });
-            using (NavigationPage.WizardFrom form = new NavigationPage.WizardFrom(controller))
+            using (NavigationPage.WizardFrom form = new NavigationPage.WizardFrom(controller, true))
             {
                 form.Show();
                 controller.goPrev();
