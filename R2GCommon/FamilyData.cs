@@ -42,9 +42,7 @@ namespace R2GCommon
             ElementType type = element.Document.GetElement(element.GetTypeId()) as ElementType;
             if (type != null)
             {
-                FamilySymbol symbol = type as FamilySymbol;
-                if (symbol != null && symbol.Family != null)
-                    data.FamilyName = symbol.Family.Name;
+                data.FamilyName = type.FamilyName;
                 data.SymbolName = type.Name;
                 data.SymbolId = type.Id.IntegerValue;
             }
