@@ -22,6 +22,11 @@ namespace R2GCommon
         /// </summary>
         public static Dictionary<int, string> m_CategoryNameMapping = new Dictionary<int, string>();
 
+        static FamilyDataFunc()
+        {
+            init();
+        }
+
         public static void init()
         {
             m_CategoryNameMapping[(int)BuiltInCategory.OST_StructuralFraming] = "梁名";
@@ -51,7 +56,6 @@ namespace R2GCommon
                 data.SymbolName = element.Name;
                 data.SymbolId = element.Id.IntegerValue;
             }
-            init();
             string paraName;
             if (m_CategoryNameMapping.TryGetValue(data.CategoryId, out paraName))
             {
