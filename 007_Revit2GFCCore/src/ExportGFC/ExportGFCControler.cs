@@ -821,15 +821,15 @@ namespace Revit2GFCCore.ExportGFC
                     return;
                 }
                 List<RFloor> rFloors = getAllRFloor().Where(r => chosen.ContainsKey(r.RevitDataId + "," + r.id)).ToList();
-                rFloors.ForEach(r => r.Selected = chosen[r.RevitDataId + "," + r.id]);
                 // If the saved level ids differ from the current levels, floors are rebuilt from
-                // the current levels; otherwise the saved RFloors replace the current ones.
-                if (ChangeRFloor(rFloors, getAllRFloor()))
+                // the current levels; otherwise the saved selection is applied to them.
+                if (rFloors.Count != chosen.Count || ChangeRFloor(rFloors, getAllRFloor()))
                 {
                     BuildGFloor(getAllRFloor(), gFloorsIsNeedExport);
                 }
                 else
                 {
+                    rFloors.ForEach(r => r.Selected = chosen[r.RevitDataId + "," + r.id]);
                     getAllRFloor().Clear();
                     foreach (RFloor rFloor in rFloors)
                     {
