@@ -52,7 +52,7 @@ namespace Revit2GFCUI
             exportGFCControl = new ExportGFCControler(commandData.Application.ActiveUIDocument.Document);
             exportGFCControl.commandData = commandData;
             // The floor type is read first because readfloor needs to know whether it is
-            // GLevelType.WitdhFloor. fixLevelAsFloor then runs on the floors that were just read.
+            // GLevelType.emStructural. fixLevelAsFloor then runs on the floors that were just read.
             levelType = exportGFCControl.readFloorType();
             exportGFCControl.readfloor(levelType == GLevelType.emStructural
                 );

@@ -114,7 +114,7 @@ namespace Revit2GFCCore.ExportGFC
             return GLevelType.emBuildingStory;
         }
         /// <summary>
-        /// Marks which sorted levels become floors (exportflag 1). Expects revitFloors sorted by
+        /// Marks which sorted levels become floors (exportflag 1). Expects RFloors sorted by
         /// height, as readfloor leaves it; an empty list leaves nothing marked.
         /// </summary>
         public void fixLevelAsFloor()
@@ -175,7 +175,7 @@ namespace Revit2GFCCore.ExportGFC
 
         }
         /// <summary>
-        /// Rebuilds revitFloors from the model's levels. Structural mode takes only structural
+        /// Rebuilds RFloors from the model's levels. Structural mode takes only structural
         /// levels; otherwise it takes non-structural levels plus structural levels also flagged as
         /// building stories. This is the same rule readFloorType uses.
         /// </summary>
