@@ -49,16 +49,6 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
             Controls.Add(buttons);
         }
 
-        public TreeView ElementTree
-        {
-            get { return elementTree; }
-        }
-
-        public TreeView UnMatchTree
-        {
-            get { return unMatchTree; }
-        }
-
         /// <summary>
         /// 按向导上一步选定的楼层取构件；没有选定楼层时取全部构件
         /// </summary>
@@ -114,7 +104,7 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
         }
 
         /// <summary>
-        /// 勾选类别、族时连带其下各节点；类型节点的勾选加入或移出导出构件
+        /// 勾选类别、族时连带其下各节点；导出的构件在导出时按勾选取(applySelection)
         /// </summary>
         private void elementTree_AfterCheck(object sender, TreeViewEventArgs e)
         {
@@ -125,30 +115,12 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
                 if (child.Checked != e.Node.Checked)
                     child.Checked = e.Node.Checked;
             }
-            GridTreeNode data = e.Node.Tag as GridTreeNode;
-            if (e.Node.Nodes.Count > 0 || data == null)
-                return;
-            foreach (string key in typeKeys(data))
-            {
-                if (e.Node.Checked)
-                    m_controller.exportGFCControl.addExportElementByName(key);
-                else
-                    m_controller.exportGFCControl.removeExportElementByName(key);
-            }
-        }
-
-        /// <summary>
-        /// 类型节点对应的导出构件名：类型名_&编号，多个编号各一个
-        /// </summary>
-        private static IEnumerable<string> typeKeys(GridTreeNode type)
-        {
-            return type.ID.Split(new string[] { "|&" }, StringSplitOptions.RemoveEmptyEntries).Select(id => type.text1 + "_&" + id);
         }
 
         /// <summary>
         /// 把勾选的类型及其导出构件类型交给导出数据：类别编号 -> (类型名_&编号 -> 导出构件类型)
         /// </summary>
-        public void applySelection()
+        private void applySelection()
         {
             Dictionary<long, Dictionary<string, string>> exportElements = new Dictionary<long, Dictionary<string, string>>();
             foreach (TreeNode categoryNode in elementTree.Nodes)
