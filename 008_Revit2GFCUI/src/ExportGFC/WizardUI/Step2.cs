@@ -50,15 +50,12 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
         }
 
         /// <summary>
-        /// 按向导上一步选定的楼层取构件；没有选定楼层时取全部构件
+        /// 按向导上一步选定的楼层取构件；没有选定楼层时没有构件
         /// </summary>
         public void doShow()
         {
             List<RFloor> exportRFloors = m_controller.exportGFCControl.getAllRFloor().Where(r => r.exportflag == 1).ToList();
-            if (exportRFloors.Count == 0)
-                m_controller.exportGFCControl.BuildELementTree();
-            else
-                m_controller.exportGFCControl.filterExportElementBySelectFloor(exportRFloors);
+            m_controller.exportGFCControl.filterExportElementBySelectFloor(exportRFloors);
             m_filling = true;
             fillTree(elementTree, m_controller.exportGFCControl.getElementInfoTreeData(), true);
             fillTree(unMatchTree, m_controller.exportGFCControl.getUnMatchTreeData(), false);
