@@ -772,10 +772,10 @@ namespace Revit2GFCCore.ExportGFC
         public void SaveFloorSetting()
         {
             // 楼层设置、楼层导出标记和标高选择存入文档
-            StoragerManager storager = StoragerManager.GetInstance(m_RvtDoc);
-            storager.SetFloorSetInfo(new JavaScriptSerializer().Serialize(m_Model.GFloorManager.FloorSettingInfoTable.ToDictionary(p => p.Key.ToString(), p => p.Value)));
-            storager.SetExportFloorData(GetAllGFloor());
-            storager.SetChooseRFloor(getAllRFloor().ToDictionary(r => r.RevitDataId + "," + r.id, r => r.Selected));
+            m_Model.GFloorManager.WriteFloorSetInfoStorage(m_Model.GFloorManager.CurFloorType);
+            StoragerManager.GetInstance(m_RvtDoc).SetExportFloorData(GetAllGFloor());
+            m_Model.GFloorManager.UpdateCurSelectState(getAllRFloor());
+            StoragerManager.GetInstance(m_RvtDoc).SetChooseRFloor(m_Model.GFloorManager.LevelSelectTable);
             m_Model.GFloorManager.Save = false;
         }
 
