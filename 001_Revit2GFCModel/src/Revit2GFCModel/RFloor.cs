@@ -34,7 +34,7 @@ namespace Revit2GFCModel
         public double elevation;
 
         /// <summary>
-        /// 标高所在模型(RevitData.UniqueID)
+        /// 链接模型的标高为其RevitData.UniqueID(CombainLevels设)，主模型的为0
         /// </summary>
         public int RevitDataId { get; set; }
 

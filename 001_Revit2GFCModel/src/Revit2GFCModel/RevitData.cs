@@ -91,7 +91,6 @@ namespace Revit2GFCModel
                 floor.highName = level.Name;
                 floor.elevation = level.Elevation;
                 floor.high = Math.Round(level.Elevation * 0.3048, 3);
-                floor.RevitDataId = UniqueID;
                 Levels.Add(floor);
             }
             Levels.Sort();
