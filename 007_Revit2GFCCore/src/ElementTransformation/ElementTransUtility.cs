@@ -10,10 +10,7 @@ namespace Revit2GFCCore.ElementTransformation
         /// </summary>
         public static FamilyTag GetFamilyTag(RevitData data, Element element)
         {
-            Element type = data.Document.GetElement(element.GetTypeId());
-            if (type == null)
-                return new FamilyTag(string.Empty, InvalidData.ID);
-            return new FamilyTag(type.Name, type.Id.IntegerValue);
+            return RevitModel.ElementType(element);
         }
     }
 }
