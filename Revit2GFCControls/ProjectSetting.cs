@@ -1,3 +1,5 @@
+using R2GCommon;
+
 namespace Revit2GFCControls
 {
     /// <summary>
@@ -8,11 +10,11 @@ namespace Revit2GFCControls
         /// <summary>
         /// 檐高(米)
         /// </summary>
-        public static double EavesHeight = 3.0;
+        public static double EavesHeight = Global.EavesHeight;
         /// <summary>
         /// 结构类型(NGfc2StructureType: 1 框架结构)
         /// </summary>
-        public static int StructureType = 1;
+        public static int StructureType = Global.StructureType;
         /// <summary>
         /// 工程类型
         /// </summary>
