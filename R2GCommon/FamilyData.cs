@@ -22,6 +22,11 @@ namespace R2GCommon
         /// </summary>
         public static Dictionary<int, string> m_CategoryNameMapping = new Dictionary<int, string>();
 
+        static FamilyDataFunc()
+        {
+            init();
+        }
+
         public static void init()
         {
             m_CategoryNameMapping[(int)BuiltInCategory.OST_StructuralFraming] = "梁名";
@@ -42,9 +47,7 @@ namespace R2GCommon
             ElementType type = element.Document.GetElement(element.GetTypeId()) as ElementType;
             if (type != null)
             {
-                FamilySymbol symbol = type as FamilySymbol;
-                if (symbol != null && symbol.Family != null)
-                    data.FamilyName = symbol.Family.Name;
+                data.FamilyName = type.FamilyName;
                 data.SymbolName = type.Name;
                 data.SymbolId = type.Id.IntegerValue;
             }
@@ -53,7 +56,6 @@ namespace R2GCommon
                 data.SymbolName = element.Name;
                 data.SymbolId = element.Id.IntegerValue;
             }
-            init();
             string paraName;
             if (m_CategoryNameMapping.TryGetValue(data.CategoryId, out paraName))
             {

@@ -114,7 +114,7 @@ namespace Revit2GFCCore.ExportGFC
             return GLevelType.emBuildingStory;
         }
         /// <summary>
-        /// Marks which sorted levels become floors (exportflag 1). Expects revitFloors sorted by
+        /// Marks which sorted levels become floors (exportflag 1). Expects RFloors sorted by
         /// height, as readfloor leaves it; an empty list leaves nothing marked.
         /// </summary>
         public void fixLevelAsFloor()
@@ -175,7 +175,7 @@ namespace Revit2GFCCore.ExportGFC
 
         }
         /// <summary>
-        /// Rebuilds revitFloors from the model's levels. Structural mode takes only structural
+        /// Rebuilds RFloors from the model's levels. Structural mode takes only structural
         /// levels; otherwise it takes non-structural levels plus structural levels also flagged as
         /// building stories. This is the same rule readFloorType uses.
         /// </summary>
@@ -772,10 +772,10 @@ namespace Revit2GFCCore.ExportGFC
         public void SaveFloorSetting()
         {
             // 楼层设置、楼层导出标记和标高选择存入文档
-            StoragerManager storager = StoragerManager.GetInstance(m_RvtDoc);
-            storager.SetFloorSetInfo(new JavaScriptSerializer().Serialize(m_Model.GFloorManager.FloorSettingInfoTable.ToDictionary(p => p.Key.ToString(), p => p.Value)));
-            storager.SetExportFloorData(GetAllGFloor());
-            storager.SetChooseRFloor(getAllRFloor().ToDictionary(r => r.RevitDataId + "," + r.id, r => r.Selected));
+            m_Model.GFloorManager.WriteFloorSetInfoStorage(m_Model.GFloorManager.CurFloorType);
+            StoragerManager.GetInstance(m_RvtDoc).SetExportFloorData(GetAllGFloor());
+            m_Model.GFloorManager.UpdateCurSelectState(getAllRFloor());
+            StoragerManager.GetInstance(m_RvtDoc).SetChooseRFloor(m_Model.GFloorManager.LevelSelectTable);
             m_Model.GFloorManager.Save = false;
         }
 
@@ -821,15 +821,15 @@ namespace Revit2GFCCore.ExportGFC
                     return;
                 }
                 List<RFloor> rFloors = getAllRFloor().Where(r => chosen.ContainsKey(r.RevitDataId + "," + r.id)).ToList();
-                rFloors.ForEach(r => r.Selected = chosen[r.RevitDataId + "," + r.id]);
                 // If the saved level ids differ from the current levels, floors are rebuilt from
-                // the current levels; otherwise the saved RFloors replace the current ones.
-                if (ChangeRFloor(rFloors, getAllRFloor()))
+                // the current levels; otherwise the saved selection is applied to them.
+                if (rFloors.Count != chosen.Count || ChangeRFloor(rFloors, getAllRFloor()))
                 {
                     BuildGFloor(getAllRFloor(), gFloorsIsNeedExport);
                 }
                 else
                 {
+                    rFloors.ForEach(r => r.Selected = chosen[r.RevitDataId + "," + r.id]);
                     getAllRFloor().Clear();
                     foreach (RFloor rFloor in rFloors)
                     {
