@@ -187,7 +187,7 @@ namespace Revit2GFCCore
 
             try
             {
-                string path = Global.WorkPath + "\\ProductConfig.xml";
+                string path = System.IO.Path.Combine(Global.WorkPath, "ProductConfig.xml");
 
                 xmlDoc.Load(path);
 
@@ -313,7 +313,7 @@ namespace Revit2GFCCore
             m_systemKeyContrast.Clear();
             try
             {
-                string path = Global.WorkPath + "\\OtherConfig.xml";
+                string path = System.IO.Path.Combine(Global.WorkPath, "OtherConfig.xml");
 
                 xmlDoc.Load(path);
                 // Floor settings are read first, so a failure inside them also skips both system

@@ -16,8 +16,6 @@ namespace Revit2GFC.Tests
             PushButton button = host.FindButton("导出");
             Assert.NotNull(button);
             Assert.Equal(typeof(RevitExport.GALMEDEX.ExportTest).FullName, button.ClassName);
-            // The export ends with a timing log in D:\ExportInfo; Mono on Linux opens it as ./D:/ExportInfo.
-            Directory.CreateDirectory("D:/ExportInfo");
             TestModel.AnswerFileDialog(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".gfc"));
             Assert.Equal(Result.Succeeded, host.Press("导出"));
             host.Shutdown();

@@ -173,12 +173,8 @@ namespace Revit2GFC.Tests
         /// </summary>
         static Document Prepare(string model, Action<RevitData> mapping)
         {
-            // The export ends with a timing log in D:\ExportInfo; Mono on Linux opens it as ./D:/ExportInfo.
-            Directory.CreateDirectory("D:/ExportInfo");
             Global.Current().Init(TestModel.RepoRoot);
             ConfigUtil.ReadConfig("");
-            // The add-in looks for its default rules at AppDomain.BaseDirectory + name; the test runner's base lacks the separator.
-            ExportTypeOption.instance().ReadRuleXML(Path.Combine(TestModel.RepoRoot, "Config", "gfcdefaultrule_GQI.xml"));
             Document doc = TestModel.Open(model);
             RevitController.Start(doc, true);
             RevitModel.Current().IsFirstSetProject = false;
