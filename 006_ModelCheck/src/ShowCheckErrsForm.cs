@@ -261,9 +261,9 @@ namespace ModelCheck
 					if (subItem.Tag is ErrDictionary)
 					{
 						ErrDictionary dic = subItem.Tag as ErrDictionary;
-						// Only Null or Can errors count as repairable, which matches the filter in
+						// Every error but Manual or Already counts as repairable, the same filter as
 						// menuStrip_Repair.
-						if (dic.Repair == Repair.Null || dic.Repair == Repair.Can)
+						if (dic.Repair != Repair.Manual && dic.Repair != Repair.Already)
 						{
 							bHasRepair = true;
 						}

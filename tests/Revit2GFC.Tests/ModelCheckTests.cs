@@ -53,6 +53,17 @@ namespace Revit2GFC.Tests
             return err.Elements.Select(e => e.Id.IntegerValue).ToArray();
         }
 
+        /// <summary>Selects the error's row alone and right-clicks it; the items of the menu it opens.</summary>
+        static ToolStripItem[] RightClick(TreeListView tree, ErrDictionary err)
+        {
+            tree.SelectedItems.Clear();
+            TreeListViewItem row = tree.Items.ToArray().SelectMany(k => k.Items).Single(r => r.Tag == err);
+            row.Selected = true;
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(tree, new object[] { new MouseEventArgs(MouseButtons.Right, 1, row.Bounds.X + 5, row.Bounds.Y + 5, 0) });
+            return tree.ContextMenuStrip.Items.Cast<ToolStripItem>().ToArray();
+        }
+
         [Fact]
         public void CheckFindsTheContainedColumnAndOverlappingWallsAndRepairDeletesTheContainedOne()
         {
@@ -65,14 +76,15 @@ namespace Revit2GFC.Tests
             Assert.Equal(new[] { 10, 11 }, Ids(inside));
             Assert.Equal(new[] { 20, 21 }, Ids(errs[CheckKind.SameKindIntersects].Single()));
 
-            // 查看 then 修复 on the error's row of the error window; the host runs the raised events
-            ShowCheckErrsForm form = Application.OpenForms.OfType<ShowCheckErrsForm>().Single();
-            TreeListView tree = form.Controls.OfType<TreeListView>().Single();
-            tree.Items.ToArray().SelectMany(k => k.Items).Single(r => r.Tag == inside).Selected = true;
-            typeof(ShowCheckErrsForm).GetMethod("menuStrip_View", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+            // 查看 then 修复 from the right-click menu of the error's row; the host runs the raised events.
+            // The walls' row (手动修复) is not offered 修复.
+            TreeListView tree = Application.OpenForms.OfType<ShowCheckErrsForm>().Single().Controls.OfType<TreeListView>().Single();
+            Assert.DoesNotContain(RightClick(tree, errs[CheckKind.SameKindIntersects].Single()), i => i.Text == "修复");
+            ToolStripItem[] menu = RightClick(tree, inside);
+            menu.Single(i => i.Text == "查看").PerformClick();
             ExternalEvent.ExecutePending(data.Application);
             Assert.Equal(new[] { 10, 11 }, data.Application.ActiveUIDocument.Selection.GetElementIds().Select(i => i.IntegerValue));
-            typeof(ShowCheckErrsForm).GetMethod("menuStrip_Repair", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+            menu.Single(i => i.Text == "修复").PerformClick();
             ExternalEvent.ExecutePending(data.Application);
             Assert.Null(doc.GetElement(new ElementId(11)));
             Assert.NotNull(doc.GetElement(new ElementId(10)));
