@@ -216,7 +216,7 @@ namespace GLDModel.GModel.Structure
     }
 
     /// <summary>
-    /// 墙洞的插入点（洞口底边中点，毫米）及所在墙的 Revit 编号
+    /// 墙洞的插入点（洞口底边中点，毫米）
     /// </summary>
     public class GOpeningEdo : GStructureEdo
     {

@@ -495,11 +495,8 @@ namespace RevitExport.GALMEDEX
 			try
 			{
 				ExportReportUtil.Resert();
-				// The saved floors are copied into both floor holders; exportFloor reads
-				// FloorModel.
+				// The saved floors go into FloorModel, which exportFloor reads.
 				IList<GFloor> savedFloor = NavigationPage.Utility.GetSavedFloors();
-				FloorModel.Current().GFloors.Clear();
-				FloorModel.Current().GFloors.AddRange(savedFloor);
 				FloorModel.Current().GFloors.Clear();
 				FloorModel.Current().GFloors.AddRange(savedFloor);
 				IDictionary<string, string> projectSet = StoragerManager.GetInstance(RevitModel.Current().CurDocument).GetProjectSetInfo();

@@ -81,8 +81,9 @@ namespace Revit2GFC.Tests
 
             GfcFile gfc = new GfcFile(file);
             Assert.Equal("机电样例", gfc.Str(gfc.OfType("NGfc2Project").Single(), "Name"));
-            Assert.Equal(new[] { "L1", "L2" }, gfc.OfType("NGfc2Floor").Select(f => gfc.Str(f, "Name")).OrderBy(n => n));
-            Assert.Equal(new[] { "1", "A" }, gfc.Placed("NGfc2TwoPointAssitAxis").Select(a => gfc.Str(a, "AxisNo")).OrderBy(n => n));
+            // The stored storey numbered 1 is the first floor, and the grids are filed under it.
+            Assert.Equal(new[] { "L1 .T.", "L2 .F." }, gfc.OfType("NGfc2Floor").Select(f => gfc.Str(f, "Name") + " " + f.Fields["FirstFloorFlag"]).OrderBy(n => n));
+            Assert.Equal(new[] { "1 L1", "A L1" }, gfc.Placed("NGfc2TwoPointAssitAxis").Select(a => gfc.Str(a, "AxisNo") + " " + gfc.FloorOf(a)).OrderBy(n => n));
 
             var pipes = gfc.Placed("NGfc2WaterPipe").ToList();
             Assert.Equal(3, pipes.Count);
@@ -187,7 +188,7 @@ namespace Revit2GFC.Tests
             storager.WriteUniversalExtendData();
             storager.SetExportFloorData(new List<GFloor>
             {
-                new GFloor("L1", 1, 3.048, 1) { Elevation = 0, FirstFloor = true, RevitId = 10 },
+                new GFloor("L1", 1, 3.048, 1) { Elevation = 0, RevitId = 10 },
                 new GFloor("L2", 2, 3.048, 1) { Elevation = 3.048, RevitId = 11 },
             });
             mapping(RevitModel.Current().RevitDataCollection[0]);

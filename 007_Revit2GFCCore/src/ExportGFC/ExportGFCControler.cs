@@ -957,7 +957,6 @@ namespace Revit2GFCCore.ExportGFC
                  * 插入一个"基础层"构件，层高3米
                  * ***/
                 GFloor floor1 = new GFloor(listAllLv[0].Name, 1, 3, 1);
-                m_Model.GFloorManager.FirstGFloor = floor1;
                 floor1.Elevation = listAllLv[0].Elevation * 0.3048;
                 GFloor basement = new GFloor("基础层", 0, 3, 1);// 默认3米
                 basement.Elevation = listAllLv[0].Elevation * 0.3048 - 3;
@@ -1013,7 +1012,6 @@ namespace Revit2GFCCore.ExportGFC
                         GFloor floor = new GFloor(listAllLv[i].Name, higherOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * 304.8 / 1000, 1);
                         floor.Elevation = listAllLv[i].Elevation * 0.3048;
                         floor.RevitId = listAllLv[i].Id.IntegerValue;
-                        m_Model.GFloorManager.FirstGFloor = floor;
                         m_Model.GFloorManager.AddGFloor(floor);
                         higherOrder++;
                     }
@@ -1032,12 +1030,6 @@ namespace Revit2GFCCore.ExportGFC
                         floor.Elevation = listAllLv[i].Elevation * 0.3048;
                         floor.RevitId = listAllLv[i].Id.IntegerValue;
                         m_Model.GFloorManager.AddGFloor(floor);
-                        // With two levels where only the top is at or above zero, the top one
-                        // becomes the first floor.
-                        if (listAllLv.Count == 2 && (listAllLv.Count - 1) == oneScoreLevleIndex)
-                        {
-                            m_Model.GFloorManager.FirstGFloor = floor;
-                        }
                         higherOrder++;
                     }
                 }

@@ -120,9 +120,9 @@ namespace Revit2GFCModel.Floor
         }
 
         /// <summary>
-        /// 第1层(结构导出建楼层时设定)
+        /// 第1层(GFloors中FirstFloor的那层)
         /// </summary>
-        public GFloor FirstGFloor { get; set; }
+        public GFloor FirstGFloor { get { return gFloors.Find(f => f.FirstFloor); } }
 
         public string CurFloorType
         {

@@ -9,8 +9,6 @@ namespace Revit2GFCModel.Floor
     /// </summary>
     public class GFloor
     {
-        private bool _firstFloor = false;
-       
         public GFloor()
         {
         }
@@ -24,10 +22,12 @@ namespace Revit2GFCModel.Floor
             this.ExportElement = true;
         }
 
+        /// <summary>
+        /// 首层即第1层(层号为1)；结构导出和机电导出都据此标首层
+        /// </summary>
         public bool FirstFloor
         {
-            get { return _firstFloor; }
-            set { _firstFloor = value; }
+            get { return Order == 1; }
         }
 
         public int Id
