@@ -1,5 +1,5 @@
-// Stand-in for the Autodesk Revit API (RevitAPIUI.dll): dockable panes, kept as registered records with a shown
-// flag (there is no docking frame here). Not Autodesk's code.
+// Stand-in for the Autodesk Revit API (RevitAPIUI.dll): dockable panes, kept as registered records with their title,
+// the content the add-in gave and a shown flag; the host draws the shown ones. Not Autodesk's code.
 using System;
 
 namespace Autodesk.Revit.UI
@@ -40,12 +40,19 @@ namespace Autodesk.Revit.UI
     {
         bool shown = true;
 
-        public DockablePane(DockablePaneId id)
+        public DockablePane(DockablePaneId id, string title, object content)
         {
             Id = id;
+            Title = title;
+            Content = content;
         }
 
         public DockablePaneId Id { get; private set; }
+
+        /// <summary>Host side: the title and the content (DockablePaneProviderData.FrameworkElement) it was registered with.</summary>
+        public string Title { get; private set; }
+
+        public object Content { get; private set; }
 
         public void Show()
         {

@@ -54,8 +54,15 @@ namespace Autodesk.Revit.UI
         /// <summary>Revit asks the provider for the pane's content when the pane is registered.</summary>
         public void RegisterDockablePane(DockablePaneId id, string title, IDockablePaneProvider provider)
         {
-            provider.SetupDockablePane(new DockablePaneProviderData());
-            panes[id] = new DockablePane(id);
+            DockablePaneProviderData data = new DockablePaneProviderData();
+            provider.SetupDockablePane(data);
+            panes[id] = new DockablePane(id, title, data.FrameworkElement);
+        }
+
+        /// <summary>Host side: the registered panes.</summary>
+        public IEnumerable<DockablePane> DockablePanes
+        {
+            get { return panes.Values; }
         }
 
         /// <summary>The registered pane with this id, or null when none is registered.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for the Revit host (Revit.exe): the host's part and no more. It opens a model file, starts the add-in's
-// external applications, raises the document and view events, records the ribbon they build, runs a pressed
-// button's command and the external events raised meanwhile, and shuts the applications down.
+// external applications, raises the document and view events, records the ribbon they build, opens the views the
+// user picks, runs a pressed button's command and the external events raised meanwhile, and shuts the applications
+// down.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -91,6 +92,27 @@ namespace RevitHost
             UIControlledApplication.RaiseViewActivated(document, previous, document.ActiveView);
             RunPendingEvents();
             return document;
+        }
+
+        /// <summary>The open document's views, as Revit's project browser lists them (no templates).</summary>
+        public IList<View> Views
+        {
+            get
+            {
+                return new FilteredElementCollector(Document).OfClass(typeof(View)).Cast<View>()
+                    .Where(v => !v.IsTemplate).ToList();
+            }
+        }
+
+        /// <summary>Opens a view as the user does from the project browser: it becomes the active view, the add-ins
+        /// are told (ViewActivated with the previous and the new view), then the raised external events run.</summary>
+        public void OpenView(View view)
+        {
+            View previous = UIApplication.ActiveUIDocument.ActiveView;
+            UIApplication.ActiveUIDocument.ActiveView = view;
+            Report("Opened view " + view.Name);
+            UIControlledApplication.RaiseViewActivated(Document, previous, view);
+            RunPendingEvents();
         }
 
         public PushButton FindButton(string name)

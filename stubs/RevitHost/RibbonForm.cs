@@ -1,9 +1,12 @@
-// Stand-in for the Revit host (Revit.exe): its main window, reduced to the ribbon. Each tab the add-in created is
-// a tab page, each panel a group of buttons; a timer runs the external events raised meanwhile and follows the
-// buttons' Enabled state. Given a button name, the window presses it once shown and closes afterwards.
+// Stand-in for the Revit host (Revit.exe): its main window, reduced to the ribbon, the project browser's views and
+// the dockable panes. Each tab the add-in created is a tab page, each panel a group of buttons; double-clicking a
+// view opens it; each shown pane is a tab on the right with the add-in's control. A timer runs the external events
+// raised meanwhile and follows the buttons' Enabled state and the panes. Given a button name, the window presses it
+// once shown and closes afterwards.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Autodesk.Revit.UI;
 
@@ -15,6 +18,9 @@ namespace RevitHost
         readonly string pressName;
         readonly Dictionary<Button, PushButton> buttons = new Dictionary<Button, PushButton>();
         readonly TextBox log = new TextBox();
+        readonly ListBox views = new ListBox { Dock = DockStyle.Left, Width = 160, DisplayMember = "Name" };
+        readonly TabControl panes = new TabControl { Dock = DockStyle.Right, Width = 420 };
+        readonly Dictionary<DockablePane, TabPage> paneTabs = new Dictionary<DockablePane, TabPage>();
         readonly Timer idle = new Timer();
         int shown;
 
@@ -24,7 +30,7 @@ namespace RevitHost
             this.pressName = pressName;
             PressResult = Result.Succeeded;
             Text = "Revit (host stand-in) - " + (host.Document == null ? "" : host.Document.Title);
-            Size = new Size(800, 400);
+            Size = new Size(1200, 600);
 
             TabControl ribbon = new TabControl { Dock = DockStyle.Top, Height = 130 };
             foreach (string tab in host.UIControlledApplication.RibbonTabs)
@@ -40,7 +46,16 @@ namespace RevitHost
             log.ReadOnly = true;
             log.ScrollBars = ScrollBars.Vertical;
             log.Dock = DockStyle.Fill;
+            if (host.Document != null)
+                views.Items.AddRange(host.Views.ToArray());
+            views.DoubleClick += delegate
+            {
+                if (views.SelectedItem != null) host.OpenView((Autodesk.Revit.DB.View)views.SelectedItem);
+                Follow();
+            };
             Controls.Add(log);
+            Controls.Add(panes);
+            Controls.Add(views);
             Controls.Add(ribbon);
 
             idle.Interval = 200;
@@ -76,6 +91,27 @@ namespace RevitHost
                 log.AppendText(host.Messages[shown] + Environment.NewLine);
             foreach (KeyValuePair<Button, PushButton> pair in buttons)
                 pair.Key.Enabled = pair.Value.Enabled;
+            foreach (DockablePane pane in host.UIControlledApplication.DockablePanes)
+            {
+                Control content = pane.Content as Control;
+                TabPage tab;
+                bool drawn = paneTabs.TryGetValue(pane, out tab);
+                if (content != null && pane.IsShown() && !drawn)
+                {
+                    tab = new TabPage(pane.Title);
+                    content.Dock = DockStyle.Fill;
+                    tab.Controls.Add(content);
+                    panes.TabPages.Add(tab);
+                    paneTabs.Add(pane, tab);
+                }
+                else if (drawn && !pane.IsShown())
+                {
+                    tab.Controls.Remove(content);
+                    panes.TabPages.Remove(tab);
+                    paneTabs.Remove(pane);
+                }
+            }
+            panes.Visible = paneTabs.Count > 0;
         }
 
         protected override void OnHandleCreated(EventArgs e)

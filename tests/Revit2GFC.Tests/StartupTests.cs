@@ -14,6 +14,8 @@ namespace Revit2GFC.Tests
         public const string Plain = @"<model title='Core'>
   <level id='10' name='1F' elevation='0'/>
   <level id='11' name='2F' elevation='10'/>
+  <element id='30' class='ViewPlan' name='1F' genLevel='10'/>
+  <element id='31' class='View3D' name='{3D}'/>
   <element id='104' class='Pipe' category='OST_PipeCurves' level='10' typeName='Standard'>
     <line from='0 10 8' to='20 10 8'/>
   </element>
@@ -52,8 +54,9 @@ namespace Revit2GFC.Tests
                 host.UIControlledApplication.GetRibbonPanels("Revit2GFC").SelectMany(p => p.GetItems()).Select(b => b.Name).Take(4));
             Assert.Equal(new[] { true, false, false, false }, Enabled());
 
+            // the user opens another view after 工程设置 stored the setup
             CoreModels.SetUp(host.Document);
-            host.Application.RaiseDocumentOpened(host.Document);
+            host.OpenView(host.Views.First(v => v.Id != host.Document.ActiveView.Id));
             Assert.Equal(new[] { true, true, true, true }, Enabled());
             host.Shutdown();
         }
