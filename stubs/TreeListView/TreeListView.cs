@@ -137,7 +137,8 @@ namespace System.Windows.Forms
                 rows = System.Linq.Enumerable.OrderBy(collection, x => x, Comparer<TreeListViewItem>.Create((x, y) => Comparer.Compare(x, y)));
             foreach (TreeListViewItem item in rows)
             {
-                item.IndentCount = item.Level;
+                // 有勾选框时+/-占一格，列表自己的勾选框在其后，即项画勾选框处
+                item.IndentCount = checkBoxes == CheckBoxesTypes.None ? item.Level : item.Level + 1;
                 if (checkBoxes == CheckBoxesTypes.None)
                     item.StateImageIndex = item.Items.Count == 0 ? -1 : (item.IsExpanded ? 1 : 0);
                 base.Items.Add(item);

@@ -37,13 +37,24 @@ namespace Revit2GFC.Tests
         }
 
         [Fact]
-        public void PrefixOnOneFamilysTypesRenamesExactlyThoseTypes()
+        public void PlusMinusOnlyOpensAndPrefixRenamesExactlyTheTypesTickedByTheirBoxes()
         {
             Document doc = TestModel.Open(Model);
             RunCommand(doc, form =>
             {
-                foreach (TreeListViewItem type in Row(form, "柱A").Items)
-                    type.Checked = true;
+                TreeListView tree = (TreeListView)TestModel.Find(form, "treeListView");
+                // 结构柱 (StructuralColumns) and 柱A opened with their +/- boxes
+                Click(tree, Row(form, "StructuralColumns").GetBounds(TreeListViewItemBoundsPortion.PlusMinus));
+                Click(tree, Row(form, "柱A").GetBounds(TreeListViewItemBoundsPortion.PlusMinus));
+                Assert.Empty(tree.CheckedItems);
+                // the form draws a type's check box in the 20 px left of its icon
+                foreach (string type in new[] { "400", "500" })
+                {
+                    Rectangle icon = Row(form, type).GetBounds(TreeListViewItemBoundsPortion.Icon);
+                    Click(tree, new Rectangle(icon.X - 20, icon.Y, 16, 16));
+                    Assert.Contains(type, tree.CheckedItems.Select(i => i.Text));
+                }
+                Assert.Equal(2, tree.CheckedItems.Length);
                 ((TextBox)TestModel.Find(form, "prefixText")).Text = "新";
                 Handler(form, "executePrefix_Click", null, EventArgs.Empty);
                 Handler(form, "okBtn_Click", null, EventArgs.Empty);
@@ -144,6 +155,18 @@ namespace Revit2GFC.Tests
                 foreach (TreeListViewItem child in item.Items) todo.Push(child);
             }
             throw new InvalidOperationException("no row " + text);
+        }
+
+        /// <summary>A left click as the user's: the pointer moves there and the window under it (under Mono the
+        /// list's inner row window) gets the button down and up.</summary>
+        static void Click(TreeListView tree, Rectangle box)
+        {
+            Control rows = (Control)typeof(ListView).GetField("item_control", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tree);
+            Cursor.Position = tree.PointToScreen(new Point(box.X + box.Width / 2, box.Y + box.Height / 2));
+            Point at = rows.PointToClient(Cursor.Position);
+            foreach (int message in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(rows, new object[] { Message.Create(rows.Handle, message, (IntPtr)1, (IntPtr)(at.Y << 16 | at.X)) });
         }
 
         static void Handler(Form form, string name, object sender, EventArgs e)
