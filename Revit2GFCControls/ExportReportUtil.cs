@@ -36,12 +36,27 @@ namespace Revit2GFCControls
         /// </summary>
         public static void CloseReport()
         {
-            if (Revit2GFCUI.Revit2GFCUI.uiApp == null)
-                return;
-            DockablePane pane = Revit2GFCUI.Revit2GFCUI.uiApp.GetDockablePane(
-                ModelCheckReport.Utility.Globals.GetCurrentPaneId(RevitModel.Current().ProductName));
+            DockablePane pane = ReportPane();
             if (pane != null)
                 pane.Hide();
+        }
+
+        /// <summary>
+        /// 显示报告面板：导出结束时
+        /// </summary>
+        public static void ShowReport()
+        {
+            DockablePane pane = ReportPane();
+            if (pane != null)
+                pane.Show();
+        }
+
+        private static DockablePane ReportPane()
+        {
+            if (Revit2GFCUI.Revit2GFCUI.uiApp == null)
+                return null;
+            return Revit2GFCUI.Revit2GFCUI.uiApp.GetDockablePane(
+                ModelCheckReport.Utility.Globals.GetCurrentPaneId(RevitModel.Current().ProductName));
         }
 
         private static System.Windows.Forms.ListViewItem ListViewItemFor(string content, string type, string descript)

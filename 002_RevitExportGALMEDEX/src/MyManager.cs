@@ -566,6 +566,7 @@ namespace RevitExport.GALMEDEX
 				// reach the report only once.
 				finalizeEntityExporter();
 			}
+			ExportReportUtil.ShowReport();
 			// The timing log covers the whole export including the failure path, and is
 			// overwritten per project name.
 			ExportProgressBar.releaseSingle();

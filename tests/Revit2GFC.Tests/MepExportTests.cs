@@ -15,6 +15,7 @@ using Revit2GFCCore;
 using Revit2GFCModel;
 using Revit2GFCModel.Floor;
 using RevitExport.GALMEDEX;
+using RevitHost;
 using Xunit;
 
 namespace Revit2GFC.Tests
@@ -73,7 +74,7 @@ namespace Revit2GFC.Tests
         [Fact]
         public void ExportCommandWritesFloorsAxesAndEachElementAsItsKind()
         {
-            Document doc = Prepare(Model + PipeRun + Others, data => { });
+            Document doc = Prepare(TestModel.Open(Model + PipeRun + Others), data => { });
             string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
             TestModel.AnswerFileDialog(file);
             string message = "";
@@ -122,9 +123,11 @@ namespace Revit2GFC.Tests
   <element id='710' class='FamilyInstance' category='OST_LightingFixtures' level='11' name='照明-筒灯' family='筒灯' typeName='照明-筒灯'><point at='5 5 10'/></element>
   <element id='750' class='FamilyInstance' category='OST_LightingFixtures' level='10' name='未知' family='未知' typeName='未知'><point at='8 5 5'/></element>
 </model>";
-            Document doc = Prepare(model, data => data.NORMERIXTypeTable[RevitModel.ElementType(data.Document.GetElement(new ElementId(750)))] = "");
+            Host host = TestModel.StartHost(model);
+            Prepare(host.Document, data => data.NORMERIXTypeTable[RevitModel.ElementType(data.Document.GetElement(new ElementId(750)))] = "");
             string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
-            new GfcExporter().Export(file, false);
+            TestModel.AnswerFileDialog(file);
+            Assert.Equal(Result.Succeeded, host.Press("导出"));
 
             GfcFile gfc = new GfcFile(file);
             var pipes = gfc.Placed("NGfc2WaterPipe").ToList();
@@ -134,9 +137,20 @@ namespace Revit2GFC.Tests
             Assert.Equal("L1", gfc.FloorOf(gfc.Placed("NGfc2LightDevice").Single()));
             Assert.Equal("消防-PVC", gfc.Str(gfc.Placed("NGfc2FireServicePipe").Single(), "Name"));
 
-            CheckResult unmapped = ExportReportPage.Current().Rows.Cast<ListViewItem>().Select(i => i.Tag).OfType<CheckResult>().Single();
-            Assert.Equal(new object[] { "Unmapped element", 750 }, new object[] { unmapped.NORMERIXType, unmapped.CurElement });
             Assert.DoesNotContain(gfc.All, r => r.Fields.ContainsKey("OwnerID") && r.Fields["OwnerID"] == "750");
+
+            // The export ends by showing its report pane: the unmapped element's row and the count of each type.
+            // Choosing the row selects the element once the host runs the raised events.
+            Assert.True(host.UIControlledApplication.DockablePanes.Single(p => p.Content == ExportReportPage.Current()).IsShown());
+            List<ListViewItem> rows = ExportReportPage.Current().Rows.Cast<ListViewItem>().ToList();
+            Assert.Equal(new[] { "数量 Unmapped element 1", "数量 Pipe(PS) 2", "数量 Valve_Flange(PS) 2", "数量 Lighting Fixture(Elec) 1", "数量 Pipe(Fire) 1" },
+                rows.Where(i => i.Tag == null).Select(i => string.Join(" ", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(t => t.Text))));
+            ListViewItem unmapped = rows.Single(i => i.Tag is CheckResult);
+            Assert.Equal(new object[] { "Unmapped element", 750 }, new object[] { ((CheckResult)unmapped.Tag).NORMERIXType, ((CheckResult)unmapped.Tag).CurElement });
+            unmapped.Selected = true;
+            host.RunPendingEvents();
+            Assert.Equal(new[] { 750 }, host.UIApplication.ActiveUIDocument.Selection.GetElementIds().Select(i => i.IntegerValue));
+            host.Shutdown();
         }
 
         /// <summary>
@@ -152,7 +166,7 @@ namespace Revit2GFC.Tests
                 Pipe(801, "10.5 0 5", "20.5 0 5", "<connector index='0' at='10.5 0 5' shape='Round' radius='0.164042' refs='810:1'/><connector index='1' at='20.5 0 5' shape='Round' radius='0.164042' refs='820:0'/>") +
                 Fitting(820, "21 0 5", "20.5 0 5", "801:1", "21 0.5 5", "802:0") +
                 Pipe(802, "21 0.5 5", "21 10.5 5", "<connector index='0' at='21 0.5 5' shape='Round' radius='0.164042' refs='820:1'/>") + "</model>";
-            Prepare(model, data => { });
+            Prepare(TestModel.Open(model), data => { });
             string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
             new GfcExporter().Export(file, false);
 
@@ -172,11 +186,10 @@ namespace Revit2GFC.Tests
         /// What the add-in has done before 导出 is pressed: the configuration read, the model built from the
         /// document (as on opening it) and the project settings, storeys and type table stored in it.
         /// </summary>
-        static Document Prepare(string model, Action<RevitData> mapping)
+        static Document Prepare(Document doc, Action<RevitData> mapping)
         {
             Global.Current().Init(TestModel.RepoRoot);
             ConfigUtil.ReadConfig("");
-            Document doc = TestModel.Open(model);
             RevitController.Start(doc, true);
             RevitModel.Current().IsFirstSetProject = false;
             RevitModel.Current().ProjectInfoSettingTable = new Dictionary<string, string> { { "ProjectName", "机电样例" }, { "EavesHeight", "3" }, { "StructureType", "1" }, { "ProjectType", "0" } };
