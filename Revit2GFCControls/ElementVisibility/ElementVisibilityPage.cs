@@ -93,18 +93,10 @@ namespace Revit2GFCControls.ElementVisibility
         }
 
         /// <summary>
-        /// 面板的勾选状态写回模型；save时存入当前文档
+        /// 勾选状态改动时已记入模型；save时存入当前文档
         /// </summary>
         public void UpLoad(bool save)
         {
-            for (int i = 0; i < _floorRows.Count; i++)
-            {
-                SetFloorVisible(_floorRows[i], _floors.GetItemChecked(i) ? 1 : 0);
-            }
-            for (int i = 0; i < _rows.Count; i++)
-            {
-                _rows[i].Key.VData.SymbolVisibleTable[_rows[i].Value] = _symbols.GetItemChecked(i) ? 1 : 0;
-            }
             if (save && RevitModel.Current().CurDocument != null)
             {
                 StoragerManager manager = StoragerManager.GetInstance(RevitModel.Current().CurDocument);
