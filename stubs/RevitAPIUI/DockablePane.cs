@@ -54,9 +54,13 @@ namespace Autodesk.Revit.UI
 
         public object Content { get; private set; }
 
+        /// <summary>Host side: how often Show was called; a pane comes to the front each time it is shown.</summary>
+        public int ShowCount { get; private set; }
+
         public void Show()
         {
             shown = true;
+            ShowCount++;
         }
 
         public void Hide()

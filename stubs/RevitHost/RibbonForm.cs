@@ -98,17 +98,24 @@ namespace RevitHost
                 bool drawn = paneTabs.TryGetValue(pane, out tab);
                 if (content != null && pane.IsShown() && !drawn)
                 {
-                    tab = new TabPage(pane.Title);
+                    tab = new TabPage(pane.Title) { Tag = 0 };
                     content.Dock = DockStyle.Fill;
                     tab.Controls.Add(content);
                     panes.TabPages.Add(tab);
                     paneTabs.Add(pane, tab);
+                    drawn = true;
                 }
                 else if (drawn && !pane.IsShown())
                 {
                     tab.Controls.Remove(content);
                     panes.TabPages.Remove(tab);
                     paneTabs.Remove(pane);
+                    drawn = false;
+                }
+                if (drawn && (int)tab.Tag != pane.ShowCount)
+                {
+                    tab.Tag = pane.ShowCount;
+                    panes.SelectedTab = tab;
                 }
             }
             panes.Visible = paneTabs.Count > 0;

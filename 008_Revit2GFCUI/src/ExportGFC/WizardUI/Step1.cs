@@ -115,7 +115,6 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
             floorGridView.BorderStyle = BorderStyle.None;
             floorGridView.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
             floorGridView.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
-            floorGridView.ColumnHeadersHeight = 500;
             floorGridView.AllowUserToAddRows = false;
             floorGridView.AllowUserToDeleteRows = false;
             floorGridView.CellClick += new DataGridViewCellEventHandler(floorGridView_CellClick);
@@ -180,7 +179,6 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
             floorSetting.BorderStyle = BorderStyle.None;
             floorSetting.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
             floorSetting.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.None;
-            floorSetting.ColumnHeadersHeight = 500;
             floorSetting.AllowUserToAddRows = false;
             floorSetting.AllowUserToDeleteRows = false;
             floorSetting.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(floorSetting_EditingControlShowing);
