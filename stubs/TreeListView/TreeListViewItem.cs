@@ -70,6 +70,12 @@ namespace System.Windows.Forms
                 TreeListView.Rebuild();
         }
 
+        /// <summary>图标的左上角，即缩进、+/-和勾选框之后</summary>
+        public new Point Position
+        {
+            get { return GetBounds(TreeListViewItemBoundsPortion.Icon).Location; }
+        }
+
         /// <summary>
         /// 行内各部分：缩进Level格后为+/-，有勾选框时再留一格给勾选框，然后是图标
         /// </summary>
