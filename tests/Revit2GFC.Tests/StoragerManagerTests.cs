@@ -1,7 +1,9 @@
 // Rules of the document storage (StoragerManager) that the project settings, the change flag and the
 // visibility pane rest on.
+using System;
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.ExtensibleStorage;
 using Revit2GFCModel;
 using Xunit;
 
@@ -34,6 +36,28 @@ namespace Revit2GFC.Tests
             Assert.True(storager.GetIsDocumentChanged());
             Assert.Equal(250.0, storager.GetWallFaceSetVal(), 6);
             Assert.Equal("P1", storager.GetProjectSetInfo()["ProjectName"]);
+        }
+
+        [Fact]
+        public void TheFirstWriteToADocumentRebuildsAnOlderSchemaOfTheSession()
+        {
+            // A model saved by an earlier version left the product schema, with fewer fields, in the session.
+            RevitModel.Current().ProductName = "GQI";
+            Document doc = TestModel.Open(CoreModels.Plain);
+            SchemaBuilder older = new SchemaBuilder(new Guid("6A0614F6-59F5-461A-803D-291F89564E23"));
+            older.SetSchemaName("GQI数据库");
+            older.AddSimpleField("是否为第一次进入工程", typeof(bool));
+            older.Finish();
+
+            RevitModel.Current().Clear();
+            RevitModel.Current().CurDocument = doc;
+            RevitModel.Current().IsFirstSetProject = false;
+            StoragerManager storager = StoragerManager.GetInstance(doc);
+            storager.WriteUniversalExtendData();
+            storager.SetWallFaceSetVal(250.0);
+
+            Assert.False(storager.GetIsFirstOpen());
+            Assert.Equal(250.0, storager.GetWallFaceSetVal(), 6);
         }
     }
 }

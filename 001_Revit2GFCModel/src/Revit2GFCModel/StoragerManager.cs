@@ -444,9 +444,14 @@ namespace Revit2GFCModel
                     if (null != schema)
                     {
                         // Reads the stored values first, only to compare their key set with the
-                        // new data. The values themselves are not merged into the write.
+                        // new data. The values themselves are not merged into the write. With no
+                        // entity stored yet, the schema's own fields are compared instead.
                         Dictionary<string, object> rememberData
                             = GetExtensiveDataBySchema(schema);
+                        if (null == rememberData || rememberData.Count == 0)
+                        {
+                            rememberData = schema.ListFields().ToDictionary(f => f.FieldName, f => (object)null);
+                        }
                         //备份并且擦除当前的schema实体,效率比较低
                         if (rememberData.Count != 0)
                         {
