@@ -200,7 +200,7 @@ namespace RevitExport.GALMEDEX
             IntersectionResultArray results = new IntersectionResultArray();
             line1.Intersect(line2, out results);
             // Parallel base lines give no intersection; the insert point then stays at the origin.
-            if (!results.IsEmpty)
+            if (results != null && !results.IsEmpty)
             {
                 IntersectionResult interResult = results[0];
                 // Feet to millimetres: 1 ft = 304.8 mm.
