@@ -101,10 +101,10 @@ namespace RevitExport.GALMEDEX
             }
             else if (Node.Shape == ConnectorProfileType.Rectangular)
             {
-                // Height and width are rounded as read, without the millimetre conversion used for
-                // round connectors.
-                pipe.Height = System.Convert.ToInt32(Node.Height);
-                pipe.Width = System.Convert.ToInt32(Node.Width);
+                // Height and width are in feet and are converted to millimetres, as for round
+                // connectors.
+                pipe.Height = System.Convert.ToInt32(Node.Height * 304.8);
+                pipe.Width = System.Convert.ToInt32(Node.Width * 304.8);
             }
 
             return pipe;
