@@ -46,9 +46,12 @@ namespace RevitExport.GALMEDEX.Electric
             NGfc2Floor pFloor = NGFCFloorManager.FindFloorObject(element, true);
 
             LocationPoint location = element.Location as LocationPoint;
-            double devElev = RevitPublicFun.InchConvert2Meter(location.Point.Z) - pFloor.getStructuralElevation();
+            if (location != null)
+            {
+                double devElev = RevitPublicFun.InchConvert2Meter(location.Point.Z) - pFloor.getStructuralElevation();
 
-            gfcDev.setDevElev(RevitWriter.WriteElev(devElev));
+                gfcDev.setDevElev(RevitWriter.WriteElev(devElev));
+            }
 
             return gfcDev;
 
