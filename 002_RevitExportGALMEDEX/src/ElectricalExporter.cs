@@ -67,6 +67,7 @@ namespace RevitExport.GALMEDEX
             }
             catch (Exception)
             {
+                throw;
             }
         }
         //1.lighting device
