@@ -239,10 +239,10 @@ namespace RevitExport.GALMEDEX
                                                     }
                                                     else if (iter.Node.Shape == ConnectorProfileType.Rectangular)
                                                     {
-                                                        // Unlike the round case, these values are rounded
-                                                        // without converting from feet to mm.
-                                                        tempC.Height = Convert.ToInt32(iter.Node.Height);
-                                                        tempC.Width = Convert.ToInt32(iter.Node.Width);
+                                                        // As in the round case, these values are converted
+                                                        // from feet to mm before rounding.
+                                                        tempC.Height = Convert.ToInt32(iter.Node.Height * 304.8);
+                                                        tempC.Width = Convert.ToInt32(iter.Node.Width * 304.8);
 
                                                     }
                                                     setExtend.Add(tempC);
@@ -305,10 +305,9 @@ namespace RevitExport.GALMEDEX
                                             bExtend = true;
                                             Line extendLine = null;
                                             XYZ newPoint = null;
-                                            // The piece length is subtracted a second time here,
-                                            // on top of the subtraction above, when a piece can be
-                                            // created.
-                                            extendLine = GeometryUtil.ExtendLine(tempPoint, distance - iter.GetLength(), tempLine, ref newPoint);
+                                            // The distance was already reduced by the piece length
+                                            // above when a piece can be created.
+                                            extendLine = GeometryUtil.ExtendLine(tempPoint, distance, tempLine, ref newPoint);
                                             MEPCurveExtend extendL = new MEPCurveExtend(iter.ConnectCurve, extendLine.GetEndPoint(0), extendLine.GetEndPoint(1));
 
                                             if (dicExtendArgu.ContainsKey(iter.ConnectCurve)) dicExtendArgu[iter.ConnectCurve] = extendL;
@@ -324,8 +323,8 @@ namespace RevitExport.GALMEDEX
                                                 }
                                                 else if (iter.Node.Shape == ConnectorProfileType.Rectangular)
                                                 {
-                                                    tempC.Height = Convert.ToInt32(iter.Node.Height);
-                                                    tempC.Width = Convert.ToInt32(iter.Node.Width);
+                                                    tempC.Height = Convert.ToInt32(iter.Node.Height * 304.8);
+                                                    tempC.Width = Convert.ToInt32(iter.Node.Width * 304.8);
 
                                                 }
                                                 setExtend.Add(tempC);
