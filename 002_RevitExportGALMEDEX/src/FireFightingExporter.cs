@@ -103,6 +103,7 @@ namespace RevitExport.GALMEDEX
             }
             catch (Exception)
             {
+                throw;
             }
         }
        
