@@ -296,13 +296,18 @@ namespace RevitExport.GALMEDEX
                         }
 
                         // The center is taken from the first arc compared and is reused as the
-                        // origin for every radial line below. With fewer than two rings it stays
-                        // null, and the radial sort that follows depends on it.
+                        // origin for every radial line below. With a single ring it is taken
+                        // from that ring after this loop.
                         if (oCenter == null)
                         {
                             oCenter = arc1.Center;
                         }
                     }
+                }
+
+                if (oCenter == null && m_parallelGrids.Count > 0)
+                {
+                    oCenter = (m_parallelGrids[0].Curve as Arc).Center;
                 }
 
                 for (int i = m_IntersectionGrids.Count; i > 0; i--) //for循环体内排序，是更优化的排序方法
@@ -330,13 +335,12 @@ namespace RevitExport.GALMEDEX
                         if (pt2.IsAlmostEqualTo(oCenter, 0.001))
                             pt2 = GeometryUtil.GetEndPoint(l2, 1);
 
-                        // Atan returns values in (-PI/2, PI/2). The adjustments below raise points
-                        // well below the center, by more than 1 unit in Y, so they order after
-                        // points above it. For example, a point straight below the center gets
-                        // 1.5*PI, about 4.712.
-                        double angle = Math.Atan((pt.Y - oCenter.Y) / (pt.X - oCenter.X));
-                        // When X matches the center, the division above is by zero. Atan then
-                        // yields +/-PI/2 or NaN, so a point directly below is pinned to 1.5*PI
+                        // Atan2 returns values in (-PI, PI]. The adjustments below raise points
+                        // left of the center or well below it, by more than 1 unit in Y, so they
+                        // order after points above it. For example, a point straight below the
+                        // center gets 1.5*PI, about 4.712.
+                        double angle = Math.Atan2(pt.Y - oCenter.Y, pt.X - oCenter.X);
+                        // When X matches the center, a point directly below is pinned to 1.5*PI
                         // explicitly.
                         if (MathUtil.IsAlmostEqual(pt.X, oCenter.X, 1e-06))
                         {
@@ -348,13 +352,13 @@ namespace RevitExport.GALMEDEX
                         }
                         else
                         {
-                            if (Math.Abs(oCenter.Y - pt.Y) > 1 && pt.Y < oCenter.Y)
+                            if (angle < 0 && (pt.X < oCenter.X || (Math.Abs(oCenter.Y - pt.Y) > 1 && pt.Y < oCenter.Y)))
                             {
                                 angle = angle + PI * 2;
                             }
                         }
 
-                        double angle2 = Math.Atan((pt2.Y - oCenter.Y) / (pt2.X - oCenter.X));
+                        double angle2 = Math.Atan2(pt2.Y - oCenter.Y, pt2.X - oCenter.X);
                         if (MathUtil.IsAlmostEqual(pt2.X, oCenter.X, 1e-06))
                         {
                             if (Math.Abs(oCenter.Y - pt2.Y) > 1 && pt2.Y < oCenter.Y)
@@ -364,7 +368,7 @@ namespace RevitExport.GALMEDEX
                         }
                         else
                         {
-                            if (Math.Abs(oCenter.Y - pt2.Y) > 1 && pt2.Y < oCenter.Y)
+                            if (angle2 < 0 && (pt2.X < oCenter.X || (Math.Abs(oCenter.Y - pt2.Y) > 1 && pt2.Y < oCenter.Y)))
                             {
                                 angle2 = angle2 + PI * 2;
                             }
