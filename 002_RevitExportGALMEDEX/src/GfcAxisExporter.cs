@@ -83,6 +83,7 @@ namespace RevitExport.GALMEDEX
                     for (int j = 0; j < axisBuff.Count; ++j)
                     {
                         m_lineAxisArray.Add(axisBuff[j]);
+                        rebufferAxisGrids(axisBuff[j]);
                     }
                     if (!m_oGridBufList.Exists(x => x.Id == elemTmp.Id))
                     {
@@ -129,6 +130,22 @@ namespace RevitExport.GALMEDEX
 
                 return false;
             }else return true;
+        }
+
+        /// <summary>
+        /// Puts every grid of a kept axis back into the buffer.
+        /// </summary>
+        private void rebufferAxisGrids(GfcAxis axis)
+        {
+            List<Autodesk.Revit.DB.Grid> grids = new List<Autodesk.Revit.DB.Grid>(axis.GetParalleGrids());
+            grids.AddRange(axis.GetIntersectionGrids());
+            foreach (Autodesk.Revit.DB.Grid grid in grids)
+            {
+                if (!m_oGridBufList.Exists(x => x.Id == grid.Id))
+                {
+                    m_oGridBufList.Add(grid);
+                }
+            }
         }
         
         /// <summary>
@@ -636,7 +653,7 @@ namespace RevitExport.GALMEDEX
             }
 
             // Parts that fail the two-by-two check are dropped and their grids returned to the
-            // grid list through isValidateAxis.
+            // grid list through isValidateAxis, except grids still used by a kept part.
             List<GfcAxis> ax = new List<GfcAxis>(m_polarAxisArray);
             m_polarAxisArray.Clear();
             foreach(GfcAxis axis in ax)
@@ -645,6 +662,14 @@ namespace RevitExport.GALMEDEX
                 {
                     m_polarAxisArray.Add(axis);
                 }
+            }
+            foreach (GfcAxis axis in m_polarAxisArray)
+            {
+                rebufferAxisGrids(axis);
+            }
+            foreach (Autodesk.Revit.DB.Element item in m_oGridBufList)
+            {
+                m_gridList.Remove(item);
             }
         }
 
