@@ -113,10 +113,10 @@ namespace RevitExport.GALMEDEX
                     max_z += r * dRadian;//加
                     break;
             }
-            double dElev = dWaterOffset - pFloor.getStructuralElevation();
+            double dElev = (start_z <= end_z ? dWaterOffset : max_z) - pFloor.getStructuralElevation();
             waterPipeEntity.setStartPtTopElev(RevitWriter.WriteElev(dElev));
-            // The end elevation uses the higher end, relative to the same floor as the start.
-            dElev = max_z - pFloor.getStructuralElevation();
+            // The end elevation uses the end point, relative to the same floor as the start.
+            dElev = (start_z <= end_z ? max_z : dWaterOffset) - pFloor.getStructuralElevation();
             waterPipeEntity.setEndPtTopElev(RevitWriter.WriteElev(dElev));
             // Level type is part of the pipe dedup key, so otherwise equal pipes with a different
             // reference split.

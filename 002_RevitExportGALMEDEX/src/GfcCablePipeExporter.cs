@@ -104,9 +104,9 @@ namespace RevitExport.GALMEDEX
             }
             // Written relative to the structural elevation of the floor found from the unshifted
             // lower end.
-            double downelev = Elevation - floor.getStructuralElevation();
+            double downelev = (startPtTopElevation <= endPtTopElevation ? Elevation : upElevation) - floor.getStructuralElevation();
             NewV.setStartPtTopElev(RevitWriter.WriteElev(downelev));//起点电缆顶高程
-            downelev = upElevation - floor.getStructuralElevation();
+            downelev = (startPtTopElevation <= endPtTopElevation ? upElevation : Elevation) - floor.getStructuralElevation();
             
             NewV.setEndPtTopElev(RevitWriter.WriteElev(downelev));  //终点电缆顶高程
             NewV.setLevelType(levelType);

@@ -73,8 +73,8 @@ namespace RevitExport.GALMEDEX
             double dStart = RevitPublicFun.InchConvert2Meter(start.Z);
             double dEnd = RevitPublicFun.InchConvert2Meter(end.Z);
             double dsMinZIndex = Math.Min(dStart, dEnd);
-            // The lower end is always written as the start point regardless of the curve
-            // direction.
+            // The floor comes from the lower end; the start and end elevations still follow the
+            // curve direction.
             double dsMaxZIndex = Math.Max(dStart, dEnd);
             //根据线与水平面的夹角，判断最小Z坐标
             double nTempucos = RevitPublicFun.GetLineAngleCos(start, end);
@@ -99,9 +99,9 @@ namespace RevitExport.GALMEDEX
                     break;
             }
             // Both end elevations are measured against the floor found for the lower end.
-            double nTempz2 = nLowerZPoint - zLayer1.getStructuralElevation();
+            double nTempz2 = (dStart <= dEnd ? nLowerZPoint : dsMaxZIndex) - zLayer1.getStructuralElevation();
             ptr.setStartPtTopElev(RevitWriter.WriteElev(nTempz2));
-            nTempz2 = dsMaxZIndex - zLayer1.getStructuralElevation();
+            nTempz2 = (dStart <= dEnd ? dsMaxZIndex : nLowerZPoint) - zLayer1.getStructuralElevation();
             ptr.setEndPtTopElev(RevitWriter.WriteElev(nTempz2));
             ptr.setLevelType(merge2);
             ptr.setType(RevitWriter.WriteString(((int)architecture).ToString()));

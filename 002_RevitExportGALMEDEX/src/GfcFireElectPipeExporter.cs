@@ -69,8 +69,8 @@ namespace RevitExport.GALMEDEX
             }
             double dStart = RevitPublicFun.InchConvert2Meter(start.Z);
             double dEnd = RevitPublicFun.InchConvert2Meter(end.Z);
-            // Min and max are taken so the lower end is always written as the start elevation,
-            // whatever the drawing direction.
+            // Min and max are taken so the floor comes from the lower end; the start and end
+            // elevations still follow the drawing direction.
             double dsMinZIndex = Math.Min(dStart, dEnd);
             double dsMaxZIndex = Math.Max(dStart, dEnd);
             //根据线与水平面的夹角，判断最小Z坐标
@@ -99,9 +99,9 @@ namespace RevitExport.GALMEDEX
             }
             // Both elevations are relative to the same floor's structural elevation, so a sloped
             // run crossing a floor still reads against the lower floor.
-            double nTempz2 = nLowerZPoint - zLayer1.getStructuralElevation();
+            double nTempz2 = (dStart <= dEnd ? nLowerZPoint : dsMaxZIndex) - zLayer1.getStructuralElevation();
             ptr.setStartPtTopElev(RevitWriter.WriteElev(nTempz2));
-            nTempz2 = dsMaxZIndex - zLayer1.getStructuralElevation();
+            nTempz2 = (dStart <= dEnd ? dsMaxZIndex : nLowerZPoint) - zLayer1.getStructuralElevation();
             ptr.setEndPtTopElev(RevitWriter.WriteElev(nTempz2));
             ptr.setLayType(RevitWriter.WriteString(GfcEntityExporter.FindString(element.Name, 3)));
             ptr.setLevelType(merge2);

@@ -101,9 +101,9 @@ namespace RevitExport.GALMEDEX
                     break;
             }
             // Both elevations are relative to the floor found for the lower end.
-            double nTempz2 = nLowerZPoint - zLayer1.getStructuralElevation();
+            double nTempz2 = (nStartPointZ <= nEndPointZ ? nLowerZPoint : nMaxPointZ) - zLayer1.getStructuralElevation();
             waterPipe.setStartPtTopElev(RevitWriter.WriteElev(nTempz2));
-            nTempz2 = nMaxPointZ - zLayer1.getStructuralElevation();
+            nTempz2 = (nStartPointZ <= nEndPointZ ? nMaxPointZ : nLowerZPoint) - zLayer1.getStructuralElevation();
             waterPipe.setEndPtTopElev(RevitWriter.WriteElev(nTempz2));
             waterPipe.setLevelType(merge2);
             return waterPipe;       

@@ -96,9 +96,9 @@ namespace RevitExport.GALMEDEX
                     maxElev += dHalfHeight * dLineUit;
                     break;
             }
-            double lEle = localEle - floor.getStructuralElevation();
+            double lEle = (fstLocalLevel <= lastLocalLevel ? localEle : maxElev) - floor.getStructuralElevation();
             result.setStartPtTopElev(RevitWriter.WriteElev(lEle));
-            lEle = maxElev - floor.getStructuralElevation();
+            lEle = (fstLocalLevel <= lastLocalLevel ? maxElev : localEle) - floor.getStructuralElevation();
             result.setEndPtTopElev(RevitWriter.WriteElev(lEle));
 
             result.setLevelType(type3);

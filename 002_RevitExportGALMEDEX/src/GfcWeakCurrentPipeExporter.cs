@@ -103,12 +103,12 @@ namespace RevitExport.GALMEDEX
 
             // Both elevations are relative to the floor found from the lower end, even when the
             // upper end lies on a higher floor.
-            double startTopElev = halfConduiteH - pFloor.getStructuralElevation();
+            double startTopElev = (startPtZMeter <= endPtZMeter ? halfConduiteH : endMaxZ) - pFloor.getStructuralElevation();
 
 
             gfcWeakCurrentPipe.setStartPtTopElev(RevitWriter.WriteElev(startTopElev));
 
-            double endTopElev = endMaxZ - pFloor.getStructuralElevation();
+            double endTopElev = (startPtZMeter <= endPtZMeter ? endMaxZ : halfConduiteH) - pFloor.getStructuralElevation();
 
             gfcWeakCurrentPipe.setEndPtTopElev(RevitWriter.WriteElev(endTopElev));
 

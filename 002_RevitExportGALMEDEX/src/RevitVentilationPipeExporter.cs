@@ -141,12 +141,12 @@ namespace RevitExport.GALMEDEX
 
             double dZ = 0.0;
 
-            // Lower end and upper end go out as start and end; for example 3.5 m on a floor at 3.0
-            // m gives 0.5.
-            dZ = dOffsetHeight - floor.getStructuralElevation();
+            // Start and end follow the drawing direction; for example 3.5 m on a floor at 3.0 m
+            // gives 0.5.
+            dZ = (dStartHeight <= dEndHeight ? dOffsetHeight : dMaxZ) - floor.getStructuralElevation();
             pipe.setStartPtTopElev(RevitWriter.WriteElev(dZ));
 
-            dZ = dMaxZ - floor.getStructuralElevation();
+            dZ = (dStartHeight <= dEndHeight ? dMaxZ : dOffsetHeight) - floor.getStructuralElevation();
             pipe.setEndPtTopElev(RevitWriter.WriteElev(dZ));
 
             pipe.setLevelType(nType);

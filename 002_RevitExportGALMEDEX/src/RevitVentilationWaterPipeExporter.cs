@@ -148,10 +148,10 @@ namespace RevitExport.GALMEDEX
             NGfc2Floor floor = NGFCFloorManager.FindFloorObject(dOffsetHeight, false);
 
             double dZ = 0;
-            dZ = dOffsetHeight - floor.getStructuralElevation();
+            dZ = (dStartHeight <= dEndHeight ? dOffsetHeight : dMaxZ) - floor.getStructuralElevation();
             wpipe.setStartPtTopElev(RevitWriter.WriteElev(dZ));
 
-            dZ = dMaxZ - floor.getStructuralElevation();
+            dZ = (dStartHeight <= dEndHeight ? dMaxZ : dOffsetHeight) - floor.getStructuralElevation();
             wpipe.setEndPtTopElev(RevitWriter.WriteElev(dZ));
 
             string strName = "";

@@ -106,6 +106,22 @@ namespace Revit2GFC.Tests
                 new[] { gfc.FloorOf(light), gfc.Str(light, "Name"), gfc.Str(light, "SystemType"), gfc.Str(light, "DevElev") });
         }
 
+        [Fact]
+        public void APipeDrawnDownhillIsWrittenHighAtItsStart()
+        {
+            Document doc = Prepare(TestModel.Open("<model>" + Levels + "<element id='105' class='MEPSystem' name='给水系统 1'/>" +
+                Pipe(200, "0 5 9", "10 5 8", "") + "</model>"), data => { });
+            string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
+            TestModel.AnswerFileDialog(file);
+            string message = "";
+            Assert.Equal(Result.Succeeded, new ExportTest().Execute(TestModel.CommandData(doc), ref message, new ElementSet()));
+
+            GfcFile gfc = new GfcFile(file);
+            var pipe = gfc.Placed("NGfc2WaterPipe").Single();
+            Assert.Equal(new[] { "Floor_Bottom_Elevation+2.743", "Floor_Bottom_Elevation+2.438" },
+                new[] { gfc.Str(pipe, "StartPtTopElev"), gfc.Str(pipe, "EndPtTopElev") });
+        }
+
         /// <summary>
         /// A valve nests in the pipe it is joined to, a loose one in none; an element is filed on the highest
         /// floor at or below it (a point device must be above the floor), below the lowest on the lowest; an
