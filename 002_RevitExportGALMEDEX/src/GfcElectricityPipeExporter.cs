@@ -85,8 +85,9 @@ namespace RevitExport.GALMEDEX
             // share.
             double cosangle = RevitPublicFun.GetLineAngleCos(start, end);
 
-            double Elevation = downElevation;
-            NGfc2Floor floor = NGFCFloorManager.FindFloorObject(Elevation, false);
+            NGfc2Floor floor = NGFCFloorManager.FindFloorObject(downElevation, false);
+            double Elevation = startPtTopElevation;
+            upElevation = endPtTopElevation;
 
             int levelType = GetLevelType(element);
             // Level type 2 lowers both ends, and 0 raises them. Any other value leaves them
