@@ -44,18 +44,18 @@ namespace RevitExport.GALMEDEX
 
             int iValue = 0;
             string strValue = RevitPublicFun.GetParameterValueByName(element, "Width");
-            // If parsing fails, for example on a decimal or unit text, the value stays 0.
-            int.TryParse(strValue, out iValue);
+            // The leading number is read and rounded, so a decimal or unit text keeps its size.
+            iValue = RevitPublicFun.ParseSize(strValue);
             NewV.setCalcWidth(iValue); //宽度
 
             int iValue1 = 0;
             string strValue1 = RevitPublicFun.GetParameterValueByName(element, "Height");
-            int.TryParse(strValue1, out iValue1);
+            iValue1 = RevitPublicFun.ParseSize(strValue1);
             NewV.setSelfHeight(iValue1);   //高度
 
             string strValue2 = RevitPublicFun.GetParameterValueByName(element, "Depth");
             int iValue2 = 0;
-            int.TryParse(strValue2, out iValue2);
+            iValue2 = RevitPublicFun.ParseSize(strValue2);
             NewV.setThickness(iValue2);   //厚度
 
             NewV.setLayType(RevitWriter.WriteString(FindString(element.Name, 2))); //敷设方式

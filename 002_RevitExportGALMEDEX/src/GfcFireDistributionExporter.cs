@@ -87,17 +87,17 @@ namespace RevitExport.GALMEDEX
             
             int width = 0;
             string strWidth = RevitPublicFun.GetParameterValueByName(element, "Width");
-            // A failed parse leaves 0, so a missing or non-integer value like "600.5" compares as
-            // 0.
-            int.TryParse(strWidth, out width);
+            // The leading number is read and rounded, so a value like "600.5" or "600 mm" keeps its
+            // size; a missing value gives 0.
+            width = RevitPublicFun.ParseSize(strWidth);
             ft.setCalcWidth(width);
             int height = 0;
             string strHeight = RevitPublicFun.GetParameterValueByName(element, "Height");
-            int.TryParse(strHeight, out height);
+            height = RevitPublicFun.ParseSize(strHeight);
             ft.setSelfHeight(height);
             int depth = 0;
             string strDepth = RevitPublicFun.GetParameterValueByName(element, "Depth");
-            int.TryParse(strDepth, out depth);
+            depth = RevitPublicFun.ParseSize(strDepth);
             ft.setThickness(depth);
             // Lay type and system type come from parts 2 and 0 of the element name, not from
             // parameters.

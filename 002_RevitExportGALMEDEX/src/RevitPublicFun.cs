@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Autodesk.Revit.DB;
 
 using Revit2GFCModel;
@@ -270,6 +272,20 @@ namespace RevitExport.GALMEDEX
             IntersectionResult value = intersection[0];                       
             XYZ crossPoint = value.XYZPoint;
             return crossPoint;
+        }
+
+        /// <summary>
+        /// Reads the leading number of a size text and rounds it, so "600.5" gives 601 and
+        /// "600 mm" gives 600; an empty or non-numeric text gives 0.
+        /// </summary>
+        public static int ParseSize(string text)
+        {
+            if (string.IsNullOrEmpty(text)) return 0;
+            Match m = Regex.Match(text, @"-?\d+(\.\d+)?");
+            double value;
+            if (m.Success && double.TryParse(m.Value, NumberStyles.Float, CultureInfo.InvariantCulture, out value))
+                return (int)Math.Round(value);
+            return 0;
         }
 
         /// <summary>
