@@ -67,8 +67,8 @@ namespace RevitExport.GALMEDEX
             if (pipe.MEPSystem != null)
                 systemNumber = pipe.MEPSystem.Name;
             waterPipe.setSystemNumber(RevitWriter.WriteString(systemNumber));
-            // Reads the system type through the duct system type parameter.
-            lk = pipe.get_Parameter(BuiltInParameter.RBS_DUCT_SYSTEM_TYPE_PARAM);
+            // Reads the system type through the piping system type parameter.
+            lk = pipe.get_Parameter(BuiltInParameter.RBS_PIPING_SYSTEM_TYPE_PARAM);
             string strSystemType = RevitPublicFun.OutputPara(lk);
             waterPipe.setSystemType(RevitWriter.WriteString(strSystemType));
             lk = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_DIAMETER_PARAM);
