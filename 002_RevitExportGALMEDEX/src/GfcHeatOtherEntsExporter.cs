@@ -50,9 +50,9 @@ namespace RevitExport.GALMEDEX
             {
                 len = Convert.ToString(0);
             }
-            // Convert.ToInt32 throws on a decimal length such as "12.5"; Export then reports the
-            // element.
-            other.setPipeLen(Convert.ToInt32(len));
+            // A decimal length such as "12.5" is read as a double and rounded to a whole
+            // length.
+            other.setPipeLen(Convert.ToInt32(Convert.ToDouble(len)));
 
             string str = GetSubNormerixType(GfcExporter.CurData, element);
             if (!string.IsNullOrEmpty(str))
