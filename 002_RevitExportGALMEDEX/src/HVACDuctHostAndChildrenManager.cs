@@ -237,9 +237,11 @@ namespace RevitExport.GALMEDEX
             {
                 if (ele is MEPCurve && setMEPCurves.Contains(ele as MEPCurve))
                 {
-                    // A duct found this way is never added to dicTerminal2Duct, so the terminal is
-                    // neither written as linked nor placed in the no-host set.
+                    // A duct found this way is recorded in dicTerminal2Duct, so the terminal is
+                    // written as linked to it.
                     mep.Add(ele as MEPCurve);
+                    if (dicTerminal2Duct.ContainsKey(terminalInst)) dicTerminal2Duct[terminalInst] = ele as MEPCurve;
+                    else dicTerminal2Duct.Add(terminalInst, ele as MEPCurve);
                     find = true;
                     break;
                 }
