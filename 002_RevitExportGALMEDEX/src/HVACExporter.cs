@@ -148,7 +148,7 @@ namespace RevitExport.GALMEDEX
                 }
 
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
         /// <summary>
         /// Export Duct and children
