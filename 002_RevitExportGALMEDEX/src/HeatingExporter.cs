@@ -48,7 +48,7 @@ namespace RevitExport.GALMEDEX
                     if (!dicMEPCurves.ContainsKey(elem as MEPCurve))
                     {
                         // Assumes every Pipe has a LocationCurve; a pipe without one throws here
-                        // and the catch in Export ends the whole export silently.
+                        // and the exception passes out of Export to the caller.
                         Curve curve = (elem.Location as LocationCurve).Curve;
                         // The extend records the curve's two end points, which later connection
                         // searches use to find attached equipment.
@@ -86,7 +86,10 @@ namespace RevitExport.GALMEDEX
                     pipeExporter.Export(extend.Host);
                 }
             }
-            catch (Exception) { }
+            catch (Exception)
+            {
+                throw;
+            }
         }
         /// <summary>
         /// 供暖器具
