@@ -36,7 +36,7 @@ namespace RevitExport.GALMEDEX
                 ExportCable<GfcWeakCurrentPipeExporter,GfcWeakCurrentCablePipeExporter>();
             }
             catch (Exception)
-            { }
+            { throw; }
         }
         #region 弱电专业导出
         /// <summary>
