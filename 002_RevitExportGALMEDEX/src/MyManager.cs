@@ -559,6 +559,12 @@ namespace RevitExport.GALMEDEX
 			catch (Exception e)
 			{
 				Debug.Print("jdoe::e.Message = {0}", e.Message);
+				ModelCheck.CheckResult error = new ModelCheck.CheckResult();
+				error.Content = "Export error";
+				error.NORMERIXType = "Export error";
+				error.CanLocation = false;
+				error.Descript = "Export did not complete: " + e.Message;
+				ExportReportUtil.AddResult(error);
 			}
 			finally
 			{
@@ -573,18 +579,25 @@ namespace RevitExport.GALMEDEX
 			DateTime end = System.DateTime.Now;
 			TimeSpan span = end.Subtract(start);
 			string content = "Export takes:" + span.TotalMilliseconds.ToString() + "ms\n";
-			string path = @"D:\ExportInfo\";
-			if(!Directory.Exists(path))
+			try
 			{
-				Directory.CreateDirectory(path);
+				string path = @"D:\ExportInfo\";
+				if(!Directory.Exists(path))
+				{
+					Directory.CreateDirectory(path);
+				}
+				string fileName = NavigationPage.Utility.GetProjectName(m_doc);
+				FileStream fs = new FileStream(string.Format(@"{0}\{1}.txt", path, fileName), FileMode.Create);
+				StreamWriter sw = new StreamWriter(fs);
+				sw.Write(content);
+				sw.Flush();
+				sw.Close();
+				fs.Close();
 			}
-			string fileName = NavigationPage.Utility.GetProjectName(m_doc);
-			FileStream fs = new FileStream(string.Format(@"{0}\{1}.txt", path, fileName), FileMode.Create);
-			StreamWriter sw = new StreamWriter(fs);
-			sw.Write(content);
-			sw.Flush();
-			sw.Close();
-			fs.Close();
+			catch (Exception ex)
+			{
+				Debug.Print("jdoe::ex.Message = {0}", ex.Message);
+			}
         }
 
         /// <summary>
