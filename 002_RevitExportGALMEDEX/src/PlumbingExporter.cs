@@ -110,7 +110,7 @@ namespace RevitExport.GALMEDEX
                 }
 
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
 
         /// <summary>
