@@ -304,9 +304,9 @@ namespace RevitExport.GALMEDEX
                         ptInsert1 = RevitGeometryUtil.GeometryUtil.GetEndPoint(line, 1);
                     }
 
-                    // Atan returns a value only in (-π/2, π/2). A vertical line divides by about
-                    // zero; that case is replaced below only when it points down.
-                    double dRadius1 = Math.Atan((ptInsert1.Y - centerPt.Y) / (ptInsert1.X - centerPt.X));
+                    // Atan2 returns a value in (-π, π] by quadrant. A vertical line is replaced
+                    // below only when it points down.
+                    double dRadius1 = Math.Atan2(ptInsert1.Y - centerPt.Y, ptInsert1.X - centerPt.X);
                     if (MathUtil.IsAlmostEqual(ptInsert1.X, centerPt.X, Eps))
                     {
                         if (Math.Abs(centerPt.Y - ptInsert1.Y) > 1.0 && ptInsert1.Y < centerPt.Y)
@@ -316,9 +316,9 @@ namespace RevitExport.GALMEDEX
                     }
                     else
                     {
-                        // Points more than 1 ft below the centre have 2π added. This lifts only
-                        // fourth-quadrant angles; left-side directions keep their Atan value.
-                        if(  Math.Abs(centerPt.Y-ptInsert1.Y)>1.0 &&ptInsert1.Y < centerPt.Y)
+                        // Negative angles have 2π added when the point lies left of the centre or
+                        // more than 1 ft below it.
+                        if(  dRadius1 < 0 && (ptInsert1.X < centerPt.X || (Math.Abs(centerPt.Y-ptInsert1.Y)>1.0 &&ptInsert1.Y < centerPt.Y)))
                         {
                             dRadius1 += 2.0 * PI;
                         }
@@ -332,7 +332,7 @@ namespace RevitExport.GALMEDEX
                         ptInsert2 = RevitGeometryUtil.GeometryUtil.GetEndPoint(rightLine, 1);
                     }
 
-                    double dRadius2 = Math.Atan((ptInsert2.Y - centerPt.Y) / (ptInsert2.X - centerPt.X));
+                    double dRadius2 = Math.Atan2(ptInsert2.Y - centerPt.Y, ptInsert2.X - centerPt.X);
                     if (MathUtil.IsAlmostEqual(ptInsert2.X, centerPt.X, Eps))
                     {
                         if (Math.Abs(centerPt.Y - ptInsert2.Y) > 1.0 && ptInsert2.Y < centerPt.Y)
@@ -342,7 +342,7 @@ namespace RevitExport.GALMEDEX
                     }
                     else
                     {
-                        if (Math.Abs(centerPt.Y - ptInsert2.Y) > 1.0 && ptInsert2.Y < centerPt.Y)
+                        if (dRadius2 < 0 && (ptInsert2.X < centerPt.X || (Math.Abs(centerPt.Y - ptInsert2.Y) > 1.0 && ptInsert2.Y < centerPt.Y)))
                         {
                             dRadius2 += 2.0 * PI;
                         }
