@@ -307,10 +307,11 @@ namespace RevitExport.GALMEDEX
 
             Autodesk.Revit.DB.Document document = element.Document;
             Autodesk.Revit.DB.Parameter parameter = element.get_Parameter(BuiltInParameter.ELEM_TYPE_PARAM);
-            if (parameter.StorageType == StorageType.ElementId)
+            if (parameter != null && parameter.StorageType == StorageType.ElementId)
             {
                 ElementId typeId = parameter.AsElementId();
                 Element elemTail = document.GetElement(typeId);
+                if (elemTail == null) return str;
 
                 foreach (Parameter curPara in elemTail.Parameters)
                 {
@@ -342,10 +343,11 @@ namespace RevitExport.GALMEDEX
 
             Document document = element.Document;
             Parameter parameter = element.get_Parameter(BuiltInParameter.ELEM_TYPE_PARAM);
-            if (parameter.StorageType == StorageType.ElementId)
+            if (parameter != null && parameter.StorageType == StorageType.ElementId)
             {
                 ElementId typeId = parameter.AsElementId();
                 Element elemTail = document.GetElement(typeId);
+                if (elemTail == null) return str;
 
                 foreach (Parameter curPara in elemTail.Parameters)
                 {
