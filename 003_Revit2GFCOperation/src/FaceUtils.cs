@@ -20,17 +20,17 @@ namespace Revit2GFCOperation
             var leftMax = GetFaceMaxElev(left);
             var rightMin = GetFaceMinElev(right);
             var rightMax = GetFaceMaxElev(right);
-            // Whichever face starts lower decides the overlap, which is the lower face's top minus
-            // the higher face's bottom, clamped at 0. For faces spanning 0–3 and 2–5 the result is
+            // The overlap is the smaller of the two tops minus the bottom of the face that starts
+            // higher, clamped at 0. For faces spanning 0–3 and 2–5 the result is
             // 3 - 2 = 1; for faces spanning 0–1 and 2–3 the result is 0.
             if (leftMin <= rightMin)
             {
-                var res = leftMax - rightMin;
+                var res = Math.Min(leftMax, rightMax) - rightMin;
                 return res >= 0 ? res : 0;
             }
             else
             {
-                var res = rightMax - leftMin;
+                var res = Math.Min(rightMax, leftMax) - leftMin;
                 return res >= 0 ? res : 0;
             }
         }
@@ -996,9 +996,9 @@ namespace Revit2GFCOperation
             var boundingBoxF = element.get_BoundingBox(null);
             var wallMax = surfaceTransform.OfPoint(boundingBoxW.Max);
             var wallMin = surfaceTransform.OfPoint( boundingBoxW.Min);
-            // Both boxes are moved with surfaceTransform; elemTransform is not applied.
-            var fMax = surfaceTransform.OfPoint(boundingBoxF.Max);
-            var fMin = surfaceTransform.OfPoint(boundingBoxF.Min);
+            // The element box is moved with elemTransform.
+            var fMax = elemTransform.OfPoint(boundingBoxF.Max);
+            var fMin = elemTransform.OfPoint(boundingBoxF.Min);
 
             var pt = new XYZ((wallMin.X + wallMax.X) / 2, (wallMin.Y + wallMax.Y) / 2, (fMin.Z + fMax.Z) / 2);
             if (pt.X >= fMin.X && pt.Y >= fMin.Y && fMin.Z >= fMin.Z && pt.X <= fMax.X && pt.Y <= fMax.Y && pt.Z <= fMax.Z)
