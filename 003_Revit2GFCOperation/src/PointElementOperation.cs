@@ -47,6 +47,12 @@ namespace Revit2GFCOperation
                 }
             }
 
+            foreach (var mesh in listMesh) {
+                foreach (XYZ vertex in mesh.Vertices) {
+                    bufferZ.Add(vertex.Z);
+                }
+            }
+
             bufferZ.Sort();
             // First and last after sorting are the minimum and maximum Z.
             dBottom = bufferZ.First();
