@@ -116,18 +116,20 @@ namespace ModelCheck
             }
             // The repair delegate runs inside this transaction so that its model edits are
             // committed together.
-            var tran = new Transaction(doc, "Repair Elements");
-            tran.Start();
-            // This check comes after the transaction has started. A missing handler therefore
-            // throws while the transaction is still open and uncommitted.
-            if (ErrDic.Hander == null)
+            using (var tran = new Transaction(doc, "Repair Elements"))
             {
-                throw new InvalidOperationException("修复失败!");
-            }
-            HandleError handleError = new HandleError(ErrDic.Hander);
-            strResult=handleError(ErrDic.Elements);
+                tran.Start();
+                // This check comes after the transaction has started. A missing handler therefore
+                // throws while the transaction is open, and disposing it rolls it back.
+                if (ErrDic.Hander == null)
+                {
+                    throw new InvalidOperationException("修复失败!");
+                }
+                HandleError handleError = new HandleError(ErrDic.Hander);
+                strResult=handleError(ErrDic.Elements);
 
-            tran.Commit();
+                tran.Commit();
+            }
             return true;
 
         }
