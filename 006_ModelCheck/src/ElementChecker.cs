@@ -131,8 +131,8 @@ namespace ModelCheck
 				{
 					precison = d3 / 2.5;
 				}
-				box.Min = new XYZ(p1.X, p1.Y + precison, p1.Z + precison);
-				box.Max = new XYZ(p2.X, p2.Y - precison, p2.Z - precison);
+				box.Min = new XYZ(p1.X + precison, p1.Y, p1.Z + precison);
+				box.Max = new XYZ(p2.X - precison, p2.Y, p2.Z - precison);
 			}
 		}
 		/// <summary>
