@@ -29,18 +29,22 @@ namespace ModelCheck
         {
             m_doc = doc;
 
-            // The schema is built and finished on every construction with the same GUID and field
-            // layout.
-            SchemaBuilder sb = new SchemaBuilder(guid);
-            sb.SetVendorId("Valrito");
-            sb.SetReadAccessLevel(AccessLevel.Public);
-            sb.SetWriteAccessLevel(AccessLevel.Public);
-            sb.SetSchemaName("GFCMap");
-            sb.SetDocumentation("Braletor GFC MAP");
-            sb.AddMapField(strCategory2Family, typeof(string), typeof(string));
-            sb.AddMapField(strFamily2Symbol, typeof(string), typeof(string));
-            sb.AddMapField(strSymbol2GCL, typeof(string), typeof(string));
-            schema = sb.Finish();
+            // The schema is reused if already registered; otherwise it is built with this GUID and
+            // field layout.
+            schema = Schema.Lookup(guid);
+            if (schema == null)
+            {
+                SchemaBuilder sb = new SchemaBuilder(guid);
+                sb.SetVendorId("Valrito");
+                sb.SetReadAccessLevel(AccessLevel.Public);
+                sb.SetWriteAccessLevel(AccessLevel.Public);
+                sb.SetSchemaName("GFCMap");
+                sb.SetDocumentation("Braletor GFC MAP");
+                sb.AddMapField(strCategory2Family, typeof(string), typeof(string));
+                sb.AddMapField(strFamily2Symbol, typeof(string), typeof(string));
+                sb.AddMapField(strSymbol2GCL, typeof(string), typeof(string));
+                schema = sb.Finish();
+            }
             entity = new Entity(schema);
         }
 
@@ -62,8 +66,8 @@ namespace ModelCheck
         /// </summary>
         private char[] charListTagSplit = new char[] { '$', '@', '$' }; 
         /// <summary>
-        /// Null or empty input maps become empty fields; a null value list throws during
-        /// serialization.
+        /// Null or empty input maps become empty fields; a null value list is stored as an empty
+        /// string.
         /// </summary>
         public void Write(IDictionary<FamilyTag, IList<FamilyTag>> dicCategory2Family, IDictionary<FamilyTag, IList<FamilyTag>> dicFamily2Symbol, IDictionary<FamilyTag, string> dicSymbol2GCL)
         {
@@ -193,7 +197,7 @@ namespace ModelCheck
         private string ConvertFamilyTagList2String(IList<FamilyTag> familyTags)
         {
             string strOut = "";
-            foreach (var tag in familyTags)
+            foreach (var tag in familyTags ?? new List<FamilyTag>())
             {
                 strOut += ConvertFamilyTag2String(tag);
             }
