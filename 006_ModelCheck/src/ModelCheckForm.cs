@@ -274,6 +274,11 @@ namespace ModelCheck
         {
             // 获取楼层
             CheckModelData.g_CheckModelData.Levels.Clear();
+            if (rbCurrentLevel.Checked && curLevel != null)
+            {
+                CheckModelData.g_CheckModelData.Levels.Add(curLevel);
+                return;
+            }
             foreach (TreeNode node in treeViewLevel.Nodes)
             {
                 if (TreeViewEx.GetNodeState(node) == CheckState.Checked || TreeViewEx.GetNodeState(node) == CheckState.PartChecked)
@@ -360,6 +365,7 @@ namespace ModelCheck
                 rbSelectLevel.Checked = true;
                 return;
             }
+            curLevel = view.GenLevel;
             enableLevelSelect(false);
         }
 
