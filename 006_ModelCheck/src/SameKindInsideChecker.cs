@@ -138,7 +138,7 @@ namespace ModelCheck
 		}
        
         /// <summary>
-        /// Maps each reported element id to its partner so each pair is reported only once.
+        /// Maps each reported pair of element ids to the partner id so each pair is reported only once.
         /// </summary>
         Dictionary<string, string> re = new Dictionary<string, string>();
 
@@ -148,17 +148,13 @@ namespace ModelCheck
         /// </summary>
         public bool ExistTest(Element elem1, Element elem2)
         {
-            string istr;
-            if(re.TryGetValue(elem1.Id.IntegerValue.ToString(),out istr))
-            {
-                if (istr == elem2.Id.IntegerValue.ToString())
-                    return true;
-                else
-                    return false;
-            }
+            string id1 = elem1.Id.IntegerValue.ToString();
+            string id2 = elem2.Id.IntegerValue.ToString();
+            if (re.ContainsKey(id1 + "|" + id2))
+                return true;
             // Both directions are stored so the reversed pair found later is recognised.
-            re.Add(elem1.Id.IntegerValue.ToString(), elem2.Id.IntegerValue.ToString());
-            re.Add(elem2.Id.IntegerValue.ToString(), elem1.Id.IntegerValue.ToString());
+            re[id1 + "|" + id2] = id2;
+            re[id2 + "|" + id1] = id1;
             return false;
         }
 

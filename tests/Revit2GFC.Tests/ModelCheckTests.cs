@@ -108,6 +108,18 @@ namespace Revit2GFC.Tests
         }
 
         [Fact]
+        public void AnElementInsideTwoOthersIsReportedWithEach()
+        {
+            // 15 overlaps 10 and also holds 11
+            Document doc = Open(@"<element id='15' class='FamilyInstance' category='OST_StructuralColumns' level='1' family='矩形柱' typeName='500x500'>
+    <point at='1 0 0'/><box min='-0.6 -0.6 0' max='3 0.6 10'/></element>".Replace('\'', '"'));
+
+            RunCheck(TestModel.CommandData(doc));
+            Assert.Equal(new[] { "10,11", "15,11" },
+                CheckModelData.g_CheckModelData.DicErrs[CheckKind.SameKindInside].Select(e => string.Join(",", Ids(e))));
+        }
+
+        [Fact]
         public void ElementKindComesFromTheStoredMappingThenTypeAndFamilyKeywordsThenTheCategory()
         {
             Document doc = TestModel.Open(@"<model>
