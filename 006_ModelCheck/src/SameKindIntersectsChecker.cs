@@ -17,13 +17,13 @@ namespace ModelCheck
         static double toleranceBase = 3.2425421530479898e-15;
         static XYZ VectorBase = new XYZ(toleranceBase, toleranceBase, toleranceBase);
         /// <summary>
-        /// Holds exactly one partner per element id, recorded in both directions; a second pair
-        /// that involves the same element is not stored.
+        /// Holds each checked pair of element ids, keyed in both directions, so an element may
+        /// appear in several pairs.
         /// </summary>
         Dictionary<string, string> re = new Dictionary<string, string>();
         /// <summary>
-        /// Grows across every call and every type group and is never cleared, so elements excluded
-        /// once stay excluded in later Normal checks.
+        /// Holds the ids excluded for the element currently checked in IntersectsCheckNormal; it is
+        /// cleared for each element.
         /// </summary>
         List<ElementId> excludList = new List<ElementId>();
         //构造函数
@@ -192,7 +192,9 @@ namespace ModelCheck
         private bool ExistTest(Element elem1,Element elem2)
         {
             string value;
-            if (re.TryGetValue(elem1.Id.IntegerValue.ToString(), out value))
+            string key1 = elem1.Id.IntegerValue.ToString() + "," + elem2.Id.IntegerValue.ToString();
+            string key2 = elem2.Id.IntegerValue.ToString() + "," + elem1.Id.IntegerValue.ToString();
+            if (re.TryGetValue(key1, out value))
             {
                 if (value == elem2.Id.IntegerValue.ToString())
                 {
@@ -205,8 +207,8 @@ namespace ModelCheck
             }
             else
             {
-                re.Add(elem1.Id.IntegerValue.ToString(), elem2.Id.IntegerValue.ToString());
-                re.Add(elem2.Id.IntegerValue.ToString(), elem1.Id.IntegerValue.ToString());
+                re.Add(key1, elem2.Id.IntegerValue.ToString());
+                re.Add(key2, elem1.Id.IntegerValue.ToString());
                 return false;
             }
         }
@@ -238,6 +240,7 @@ namespace ModelCheck
                     FilteredElementCollector result = colIntersection;
                     if (colIncludeMe.Count() > 0)
                     {
+                        excludList.Clear();
                         excludList.AddRange(colIncludeMe.ToElementIds());
                         result = colIntersection.Excluding(excludList);
                     }
@@ -245,6 +248,12 @@ namespace ModelCheck
                     {
                         if (restItem.Id.IntegerValue != item.Id.IntegerValue)
                         {
+                            // An element whose box holds this one's is the containment case seen
+                            // from the other side, so it is left out too.
+                            BoundingBoxXYZ boxRest = restItem.get_BoundingBox(null);
+                            Outline outRest = new Outline(boxRest.Min, boxRest.Max);
+                            if (outRest.Contains(boxMine.Min, 0) && outRest.Contains(boxMine.Max, 0))
+                                continue;
                             // Rectangle solids are tested only when onlyRect is set; by default
                             // every intersecting pair goes on.
                             if (!onlyRect || (GeometryUtil.IsRectSolid(item, new Options()) && GeometryUtil.IsRectSolid(restItem, new Options()))) //onlyRect是另外一个选项，用来控制只检查矩形相交
