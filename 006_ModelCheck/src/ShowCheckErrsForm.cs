@@ -338,7 +338,7 @@ namespace ModelCheck
 				// The active view changes only when a usable view was found. Otherwise the current
 				// view stays and the method returns null.
 				if (om3d != null)
-					uidoc.ActiveView = om3d;
+					uidoc.RequestViewChange(om3d);
 			}
 			else
 			{
@@ -356,7 +356,7 @@ namespace ModelCheck
 				}
 				
 				if(om3d != null)
-					uidoc.ActiveView = om3d;
+					uidoc.RequestViewChange(om3d);
 				
 			}
 			return om3d;

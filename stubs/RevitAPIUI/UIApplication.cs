@@ -36,6 +36,12 @@ namespace Autodesk.Revit.UI
             set { Document.activeView = value; }
         }
 
+        /// <summary>Revit switches the view once the add-in's call has returned; the stand-in switches it at once.</summary>
+        public void RequestViewChange(View view)
+        {
+            Document.activeView = view;
+        }
+
         /// <summary>Revit zooms the view to the elements; the stand-in has no view to move.</summary>
         public void ShowElements(ICollection<ElementId> elementIds)
         {
