@@ -43,7 +43,7 @@ namespace ModelCheck
             // This has to run inside the transaction group. HandleWallSweep deletes elements, so
             // it must run before the other checks read the model.
             HandleWallSweep();
-            // Rolling the group back undoes the deletions made while measuring wall sweeps, so the
+            // Rolling the group back undoes anything left from measuring wall sweeps, so the
             // model ends up as it was before the check. Only the errors collected meanwhile
             // remain.
             tg1.RollBack();
@@ -341,9 +341,10 @@ namespace ModelCheck
             t.Start();
             // The sweep is deleted so that each host's volume can be measured again without it. If
             // a host's volume changes, the sweep was cutting into or joining with that host. The
-            // enclosing transaction group is rolled back afterwards by Check.
-            mDoc.Delete(wallSweep.Id);
-            t.Commit();
+            // deletion is rolled back once the hosts have been measured.
+            ElementId sweepId = wallSweep.Id;
+            mDoc.Delete(sweepId);
+            mDoc.Regenerate();
             foreach (ElementId eId in lhost)
             {
                 double dVolume = GetElementVolume(mDoc.GetElement(eId), option);
@@ -356,9 +357,10 @@ namespace ModelCheck
                     errDictionary.AddElement(mDoc.GetElement(eId));
                 }
             }
+            t.RollBack();
             if (bOverLap)
             {
-                errDictionary.AddElement(wallSweep);
+                errDictionary.AddElement(mDoc.GetElement(sweepId));
                 ErrDictionaryList.Add(errDictionary);
             }
             return true;
@@ -375,6 +377,8 @@ namespace ModelCheck
             if(element == null || option == null)
                 return dVolume;
             GeometryElement geomElement = element.get_Geometry(option);
+            if (geomElement == null)
+                return dVolume;
             foreach (GeometryObject geomObj in geomElement)
             {
                 if (geomObj is Solid)
@@ -447,6 +451,7 @@ namespace ModelCheck
             // compared in plan.
             line1 = GetXYPlaneLine(line1);
             line2 = GetXYPlaneLine(line2);
+            line1.MakeUnbound();
             // This uses the smaller of the two endpoint distances to line1 after projecting both
             // lines to the XY plane. For parallel lines the two distances agree, so either
             // endpoint works.
@@ -559,13 +564,13 @@ namespace ModelCheck
                     IntersectionResult inR = surLine.Project(inFace);
                     if (outR.Distance < inR.Distance)
                     {
-                        aPro = (outFace - outR.XYZPoint).Normalize();
-                        aPro = aPro * (outR.Distance + surW.Width / 2);
+                        aPro = (outFace - wallLine.Project(outFace).XYZPoint).Normalize();
+                        aPro = outFace + aPro * (surW.Width / 2) - outR.XYZPoint;
                     }
                     else
                     {
-                        aPro = (inFace - inR.XYZPoint).Normalize();
-                        aPro = aPro * (inR.Distance + surW.Width / 2);
+                        aPro = (inFace - wallLine.Project(inFace).XYZPoint).Normalize();
+                        aPro = inFace + aPro * (surW.Width / 2) - inR.XYZPoint;
                     }
                     surface.Location.Move(aPro);
                 }

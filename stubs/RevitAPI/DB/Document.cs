@@ -48,6 +48,13 @@ namespace Autodesk.Revit.DB
             return id != null && elements.TryGetValue(id.IntegerValue, out e) ? e : null;
         }
 
+        /// <summary>Revit brings geometry up to date with the open transaction's changes; the stand-in computes
+        /// geometry when it is read, so there is nothing left to do.</summary>
+        public void Regenerate()
+        {
+            RequireTransaction();
+        }
+
         // deletes the element and what it hosts (doors, windows, openings), as Revit does
         public ICollection<ElementId> Delete(ElementId elementId)
         {
