@@ -630,8 +630,7 @@ namespace Revit2GFCCore.ExportGFC
                 familyTypeIDNode.ID = sID;
                 familyTypeIDNode.text1 = familyTypeName;
                 familyTypeIDNode.text2 = exportType;
-                // Overwrites the category node's tag with the last added type's tag.
-                categoryNode.singleTag = familyTypeName + "_&" + sID;
+                familyTypeIDNode.singleTag = familyTypeName + "_&" + sID;
             }
             else
             {

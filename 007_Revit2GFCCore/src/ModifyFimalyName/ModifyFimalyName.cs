@@ -222,7 +222,7 @@ namespace Revit2GFCCore.ModifyFimalyName
                 fimalyTypeNode.ID = sID;
                 fimalyTypeNode.text1 = familyTypeName;
                 fimalyTypeNode.text2 = familyTypeName;
-                categoryNode.singleTag = familyTypeName + "_&" + sID;
+                fimalyTypeNode.singleTag = familyTypeName + "_&" + sID;
             }
             else
             {
