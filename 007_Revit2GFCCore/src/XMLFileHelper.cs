@@ -185,7 +185,7 @@ namespace Revit2GFCCore
             }
             foreach (var tempStr in belongTobieleiList1)
             {
-                var belongTobieleiListMap = ProjectOption.Instance().SystemKeyContrast;
+                var belongTobieleiListMap = m_systemKeyContrast;
                 foreach (var key in belongTobieleiListMap.Keys)
                 {
                     if (!string.IsNullOrEmpty(strSystemType) && key.CompareTo(strSystemType) == 0)
