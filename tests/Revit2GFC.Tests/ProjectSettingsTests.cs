@@ -56,6 +56,26 @@ namespace Revit2GFC.Tests
         }
 
         [Fact]
+        public void AStoreyKeepsItsExportChoiceWhenAnotherLevelIsDropped()
+        {
+            Host host = TestModel.StartHost(Model);
+            string[] rows = null;
+            try
+            {
+                Press(host, form =>
+                {
+                    DataGridView grid = (DataGridView)TestModel.Find(form, "floorGridView");
+                    grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["floorName"].Value == "L1").Cells["isExport"].Value = false;
+                    Click(LevelBoxes(form).First(b => (int)b.Tag == 14));
+                    rows = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["floorName"].Value + " " + r.Cells["isExport"].Value).ToArray();
+                    form.Close();
+                });
+            }
+            finally { host.Shutdown(); }
+            Assert.Equal(new[] { "L3 True", "L1 False", "基础层 True" }, rows);
+        }
+
+        [Fact]
         public void ControllerStaysWithinItsSteps()
         {
             Controller controller = new Controller(null, new List<StepBase> { new Page("A"), new Page("B") });

@@ -157,7 +157,7 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
                         sCurValue = sCurValue.Replace("C", "");
                     }
                     object oProValue = node.GetProperty(sColumnName);
-                    if (!oProValue.Equals(sCurValue))
+                    if (!(oProValue ?? "").Equals(sCurValue))
                     {
                         isUpdate = true;
                         node.UpdateProperty(sColumnName, sCurValue);
@@ -494,9 +494,9 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
             {
                 bool isSelect = cb.CheckState == CheckState.Checked ? true : false;
                 int nListIndex = 0;
-                // The position in the full level list is where this level's export flag goes in
-                // listBools.
-                nListIndex = m_controller.exportGFCControl.getAllRFloor().IndexOf(floor);
+                // listBools follows the storey grid from the top down, so this level's export flag
+                // goes after those of the checked levels above it in the full level list.
+                nListIndex = m_controller.exportGFCControl.getAllRFloor().SkipWhile(x => x != floor).Skip(1).Count(x => x.exportflag == 1);
 
                 // Flags are read from the grid before the storeys are rebuilt, so the existing
                 // export choices carry over.
@@ -749,6 +749,9 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
                 }
             }
             this.levelContentPanel.Refresh();
+            listBools.Clear();
+            m_controller.exportGFCControl.BuildGFloor(m_controller.exportGFCControl.getAllRFloor(), listBools);
+            refreshText();
             reLoadFloorData();
         }
 
@@ -774,6 +777,9 @@ namespace Revit2GFCUI.ExportGFC.WizardUI
                 }
             }
             this.levelContentPanel.Refresh();
+            listBools.Clear();
+            m_controller.exportGFCControl.BuildGFloor(m_controller.exportGFCControl.getAllRFloor(), listBools);
+            refreshText();
             reLoadFloorData();
         }
 
