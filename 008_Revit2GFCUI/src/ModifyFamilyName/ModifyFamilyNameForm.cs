@@ -260,6 +260,7 @@ namespace Revit2GFCUI.ModifyFamilyName
                 System.Drawing.GraphicsUnit.Pixel, attr);
             g.DrawImage(img2, rtg2, 0, -yy, 16, 16,
                 System.Drawing.GraphicsUnit.Pixel, attr);
+            img2.Dispose();
             attr.Dispose();
        }
         private void drawPlusLine(MyListItem item, Graphics g)
