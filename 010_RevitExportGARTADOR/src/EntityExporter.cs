@@ -146,12 +146,21 @@ namespace RevitExport.GARTADOR
                         m_ModelExporter.ElementCountMap.Add(elem.FloorID, new Dictionary<string, int>());
                     }
 
+                    // A different element with a description already used on this floor gets a
+                    // numbered name, as in the branch above.
+                    string baseName = elem.Description;
+                    if (m_ModelExporter.ElementCountMap[elem.FloorID].ContainsKey(baseName))
+                    {
+                        elem.Description = baseName + "_" + m_ModelExporter.ElementCountMap[elem.FloorID][baseName].ToString();
+                        m_ModelExporter.ElementCountMap[elem.FloorID][baseName]++;
+                    }
+                    else
+                    {
+                        m_ModelExporter.ElementCountMap[elem.FloorID].Add(baseName, 1);
+                    }
                     elem.ElementID = ExportElement(elem);
                     nElemID = elem.ElementID;
                     m_ModelExporter.FloorElementMap[elem.FloorID].Add(elem);
-                    // Add throws on a duplicate description on the same floor; the catch then
-                    // drops the draw objects of that element.
-                    m_ModelExporter.ElementCountMap[elem.FloorID].Add(elem.Description, 1);
                 }
                 //步骤三：导出绘图数据
                 foreach (GLDModel.GModel.GElementDrawObject edo in edos)

@@ -84,6 +84,24 @@ namespace Revit2GFC.Tests
             Assert.Equal(new[] { "L1", "120", "3.048" }, new[] { gfc.FloorOf(slab), slab.Fields["Thickness"], gfc.Str(slab, "TopElev") });
         }
 
+        [Fact]
+        public void TwoElementsOfOneNameOnAFloorAreBothDrawn()
+        {
+            // the slab's type is named like the wall's
+            string file = Path.Combine(Path.GetTempPath(), "struct-" + Guid.NewGuid().ToString("N") + ".gfc");
+            string model = Model.Replace("name='现浇板120' family='楼板' typeName='现浇板120'", "name='剪力墙200' family='楼板' typeName='剪力墙200'");
+            RunCommand(TestModel.CommandData(TestModel.Open(model)), form =>
+            {
+                ((Button)TestModel.Find(form, "nextStepBtn")).PerformClick();
+                using (Timer closer = TestModel.CloseMessageBoxes())
+                    All<Step2>(form).Single().export(file);
+            });
+
+            GfcFile gfc = new GfcFile(file);
+            Assert.Equal("L1", gfc.FloorOf(gfc.OfType("NGfc2ForceNormalWall").Single(gfc.HasShape)));
+            Assert.Equal("L1", gfc.FloorOf(gfc.OfType("NGfc2FaceSlab").Single(gfc.HasShape)));
+        }
+
         /// <summary>
         /// Spans run between supports: a column at each end of a span supports it, a middle column splits the
         /// unit, and a span past the last column has no right support. Entry 0 is the start support.
