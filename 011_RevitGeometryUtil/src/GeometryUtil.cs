@@ -69,9 +69,8 @@ namespace RevitGeometryUtil
             List<KeyValuePair<Solid, Transform>> triangles = new List<KeyValuePair<Solid, Transform>>();
             List<KeyValuePair<Mesh, Transform>> polygons = new List<KeyValuePair<Mesh, Transform>>();
             GetSolidsAndMeshs(element, ref triangles, ref polygons);
-            // TakeWhile stops at the first solid with no volume or no faces, so later valid solids
-            // are ignored. Exactly one leading usable solid is required.
-            List<KeyValuePair<Solid, Transform>> PlySolids = triangles.TakeWhile(s => s.Key.Volume > 0 && s.Key.Faces.Size > 0).ToList();
+            // Solids with no volume or no faces are skipped. Exactly one usable solid is required.
+            List<KeyValuePair<Solid, Transform>> PlySolids = triangles.Where(s => s.Key.Volume > 0 && s.Key.Faces.Size > 0).ToList();
             if (PlySolids.Count != 1)
             {
                 return false;
@@ -247,6 +246,7 @@ namespace RevitGeometryUtil
                     }
 
                     MeshTriangle triangle = mesh.get_Triangle(triangleIndex);
+                    HashSet<int> visitedBefore = new HashSet<int>(visitedTriangles);
 
                     // 开始traversal 从一个未访问的三角开始
                     HashSet<int> vertexList = new HashSet<int>();
@@ -337,7 +337,7 @@ namespace RevitGeometryUtil
                     }
 
                     //如果形成的新面失败,则添加三角形为另一个多边形
-                    foreach (int triangleIndex2 in visitedTriangles)
+                    foreach (int triangleIndex2 in visitedTriangles.Except(visitedBefore))
                     {
                         MeshTriangle triangle2 = mesh.get_Triangle(triangleIndex2);
                         LinkedList<int> triangleArea = new LinkedList<int>();
@@ -539,13 +539,13 @@ namespace RevitGeometryUtil
                         oEnd = oCurveNextStart;
                     }
 
-                    // When the previous curve is not a line and the next is not an arc, the
+                    // When the previous curve is neither a line nor an arc, the
                     // previous curve is kept unchanged.
                     if (oCurvePre is Line)
                     {
                         oCurvePre = Line.CreateBound(oStart, oEnd);
                     }
-                    else if (oCurveNext is Arc)
+                    else if (oCurvePre is Arc)
                     {
                         IList<XYZ> resultNext = oCurvePre.Tessellate();
                         XYZ Mid = resultNext[resultNext.Count / 2];
