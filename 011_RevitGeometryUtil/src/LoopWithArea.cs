@@ -51,9 +51,9 @@ namespace RevitGeometryUtil
         public int Compare(LoopWithArea x, LoopWithArea y)
         {
             int result = 0;
-            // Orders loops by absolute area, smallest first. It never returns 0, even when a loop
-            // is compared with itself, which sorting code may not expect.
-            result = Math.Abs(x.GetArea()) < Math.Abs(y.GetArea()) ? -1 : 1;
+            // Orders loops by absolute area, smallest first. Loops with equal absolute area
+            // compare as equal.
+            result = Math.Abs(x.GetArea()).CompareTo(Math.Abs(y.GetArea()));
 
             return result;
         }
