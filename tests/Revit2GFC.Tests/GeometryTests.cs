@@ -1,4 +1,4 @@
-// Rules of 011_RevitGeometryUtil and 003_Revit2GFCOperation that the export and check jobs rest on,
+// Rules of RevitGeometryUtil and Revit2GFCOperation that the export and check jobs rest on,
 // on stand-in geometry (curves built directly, elements from model XML).
 using System.Collections.Generic;
 using System.Linq;
