@@ -44,7 +44,7 @@ namespace RevitExport.GALMEDEX
             ptr.setLayType(RevitWriter.WriteString(GfcEntityExporter.FindString(element.Name, 3)));
             ptr.setMetalRacewayMaterial(RevitWriter.WriteString(GfcEntityExporter.FindString(element.Name, 1)));
             ptr.setPipeMaterial(RevitWriter.WriteString(GfcEntityExporter.FindString(element.Name, 1)));
-            double nTempualq = 0;
+            double radius = 0;
             //设置DIAMETER值
             //以直径存储，若为空，则取另一直径参数。
             String diameter = RevitPublicFun.OutputPara(element, BuiltInParameter.RBS_CONDUIT_DIAMETER_PARAM);
@@ -55,55 +55,55 @@ namespace RevitExport.GALMEDEX
             else
             {
                 // Millimetre diameter to metre radius: 32 mm gives 0.016 m.
-                nTempualq = Convert.ToDouble(diameter) / 2000;
+                radius = Convert.ToDouble(diameter) / 2000;
             }
             // Throws if neither the diameter nor the inner diameter parameter has a value.
             ptr.setDiameter(Convert.ToDouble(diameter));
 
-            string strTempulyg = RevitPublicFun.OutputPara(element,
+            string height = RevitPublicFun.OutputPara(element,
                 BuiltInParameter.RBS_CONDUIT_OUTER_DIAM_PARAM);
             // An empty outer diameter becomes 0, so height is 0 and the radius fallback is 0 too.
-            if (strTempulyg.Equals("")) strTempulyg = "0.0";
-            ptr.setEntHeight(Convert.ToDouble(strTempulyg));
+            if (height.Equals("")) height = "0.0";
+            ptr.setEntHeight(Convert.ToDouble(height));
 
-            if (RevitPublicFun.IsAlmostEqual(nTempualq, 0))
+            if (RevitPublicFun.IsAlmostEqual(radius, 0))
             {
-                nTempualq = Convert.ToDouble(strTempulyg) / 2000;
+                radius = Convert.ToDouble(height) / 2000;
             }
             double dStart = RevitPublicFun.InchConvert2Meter(start.Z);
             double dEnd = RevitPublicFun.InchConvert2Meter(end.Z);
-            double dsMinZIndex = Math.Min(dStart, dEnd);
+            double dMinZ = Math.Min(dStart, dEnd);
             // The floor comes from the lower end; the start and end elevations still follow the
             // curve direction.
-            double dsMaxZIndex = Math.Max(dStart, dEnd);
+            double dMaxZ = Math.Max(dStart, dEnd);
             //根据线与水平面的夹角，判断最小Z坐标
-            double nTempucos = RevitPublicFun.GetLineAngleCos(start, end);
-            double nLowerZPoint = dsMinZIndex;
+            double cosangle = RevitPublicFun.GetLineAngleCos(start, end);
+            double nLowerZPoint = dMinZ;
             // The floor comes from the unshifted lower Z, before any radius offset.
-            NGfc2Floor zLayer1 = NGFCFloorManager.FindFloorObject(nLowerZPoint,
+            NGfc2Floor floor = NGFCFloorManager.FindFloorObject(nLowerZPoint,
                 false);
 
-            int merge2 = GetLevelType(element);
+            int levelType = GetLevelType(element);
             // Level type 2 lowers both ends by radius times cosine, 0 raises them, and other
             // values leave the centreline unchanged.
-            switch (merge2)
+            switch (levelType)
             {
                 case 2:
-                    nLowerZPoint -= nTempualq * nTempucos;
-                    dsMaxZIndex -= nTempualq * nTempucos;
+                    nLowerZPoint -= radius * cosangle;
+                    dMaxZ -= radius * cosangle;
                     break;
 
                 case 0:
-                    nLowerZPoint += nTempualq * nTempucos;
-                    dsMaxZIndex += nTempualq * nTempucos;
+                    nLowerZPoint += radius * cosangle;
+                    dMaxZ += radius * cosangle;
                     break;
             }
             // Both end elevations are measured against the floor found for the lower end.
-            double nTempz2 = (dStart <= dEnd ? nLowerZPoint : dsMaxZIndex) - zLayer1.getStructuralElevation();
-            ptr.setStartPtTopElev(RevitWriter.WriteElev(nTempz2));
-            nTempz2 = (dStart <= dEnd ? dsMaxZIndex : nLowerZPoint) - zLayer1.getStructuralElevation();
-            ptr.setEndPtTopElev(RevitWriter.WriteElev(nTempz2));
-            ptr.setLevelType(merge2);
+            double elev = (dStart <= dEnd ? nLowerZPoint : dMaxZ) - floor.getStructuralElevation();
+            ptr.setStartPtTopElev(RevitWriter.WriteElev(elev));
+            elev = (dStart <= dEnd ? dMaxZ : nLowerZPoint) - floor.getStructuralElevation();
+            ptr.setEndPtTopElev(RevitWriter.WriteElev(elev));
+            ptr.setLevelType(levelType);
             ptr.setType(RevitWriter.WriteString(((int)architecture).ToString()));
             return ptr;
         }

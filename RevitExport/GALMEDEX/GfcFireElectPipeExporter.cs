@@ -41,7 +41,7 @@ namespace RevitExport.GALMEDEX
             ptr.setDescription(RevitWriter.WriteString(""));
             // Half the diameter in metres; stays 0 when only the inner diameter is present, so the
             // outer diameter is used below instead.
-            double nTempualq = 0;
+            double radius = 0;
             //设置DIAMETER值
             //以直径存储，若为空，则取另一直径参数。
             String diameter = RevitPublicFun.OutputPara(element, BuiltInParameter.RBS_CONDUIT_DIAMETER_PARAM);
@@ -53,58 +53,58 @@ namespace RevitExport.GALMEDEX
             {
                 // Divides by 2000 to turn a millimetre diameter into a metre radius: 50 mm gives
                 // 0.025 m.
-                nTempualq = Convert.ToDouble(diameter) / 2000;
+                radius = Convert.ToDouble(diameter) / 2000;
             }
             ptr.setDiameter(Convert.ToDouble(diameter));
             ptr.setElectricalWireStander(RevitWriter.WriteString(GfcEntityExporter.FindStringLast(element.Name, 4)));
-            string strTempulyg = RevitPublicFun.OutputPara(element,
+            string height = RevitPublicFun.OutputPara(element,
                 BuiltInParameter.RBS_CONDUIT_OUTER_DIAM_PARAM);
             // A missing outer diameter is written as height 0 and then gives a zero radius offset.
-            if (strTempulyg.Equals("")) strTempulyg = "0.0";
-            ptr.setEntHeight(Convert.ToDouble(strTempulyg));
+            if (height.Equals("")) height = "0.0";
+            ptr.setEntHeight(Convert.ToDouble(height));
 
-            if (RevitPublicFun.IsAlmostEqual(nTempualq, 0))
+            if (RevitPublicFun.IsAlmostEqual(radius, 0))
             {
-                nTempualq = Convert.ToDouble(strTempulyg) / 2000;
+                radius = Convert.ToDouble(height) / 2000;
             }
             double dStart = RevitPublicFun.InchConvert2Meter(start.Z);
             double dEnd = RevitPublicFun.InchConvert2Meter(end.Z);
             // Min and max are taken so the floor comes from the lower end; the start and end
             // elevations still follow the drawing direction.
-            double dsMinZIndex = Math.Min(dStart, dEnd);
-            double dsMaxZIndex = Math.Max(dStart, dEnd);
+            double dMinZ = Math.Min(dStart, dEnd);
+            double dMaxZ = Math.Max(dStart, dEnd);
             //根据线与水平面的夹角，判断最小Z坐标
-            double nTempucos = RevitPublicFun.GetLineAngleCos(start, end);
-            double nLowerZPoint = dsMinZIndex;
+            double cosangle = RevitPublicFun.GetLineAngleCos(start, end);
+            double nLowerZPoint = dMinZ;
             // The floor is looked up from the raw lower Z before the radius offset, so a conduit
             // lying just on a floor line stays on that floor.
-            NGfc2Floor zLayer1 = NGFCFloorManager.FindFloorObject(nLowerZPoint,
+            NGfc2Floor floor = NGFCFloorManager.FindFloorObject(nLowerZPoint,
                 false);
 
-            int merge2 = GetLevelType(element);
+            int levelType = GetLevelType(element);
             // Level type 2 moves both ends down by radius times the slope cosine and 0 moves them
             // up; any other value keeps the centreline. Example: radius 0.025 m on a flat run (cos
             // 1) shifts by 0.025 m.
-            switch (merge2)
+            switch (levelType)
             {
                 case 2:
-                    nLowerZPoint -= nTempualq * nTempucos;
-                    dsMaxZIndex -= nTempualq * nTempucos;
+                    nLowerZPoint -= radius * cosangle;
+                    dMaxZ -= radius * cosangle;
                     break;
 
                 case 0:
-                    nLowerZPoint += nTempualq * nTempucos;
-                    dsMaxZIndex += nTempualq * nTempucos;
+                    nLowerZPoint += radius * cosangle;
+                    dMaxZ += radius * cosangle;
                     break;
             }
             // Both elevations are relative to the same floor's structural elevation, so a sloped
             // run crossing a floor still reads against the lower floor.
-            double nTempz2 = (dStart <= dEnd ? nLowerZPoint : dsMaxZIndex) - zLayer1.getStructuralElevation();
-            ptr.setStartPtTopElev(RevitWriter.WriteElev(nTempz2));
-            nTempz2 = (dStart <= dEnd ? dsMaxZIndex : nLowerZPoint) - zLayer1.getStructuralElevation();
-            ptr.setEndPtTopElev(RevitWriter.WriteElev(nTempz2));
+            double elev = (dStart <= dEnd ? nLowerZPoint : dMaxZ) - floor.getStructuralElevation();
+            ptr.setStartPtTopElev(RevitWriter.WriteElev(elev));
+            elev = (dStart <= dEnd ? dMaxZ : nLowerZPoint) - floor.getStructuralElevation();
+            ptr.setEndPtTopElev(RevitWriter.WriteElev(elev));
             ptr.setLayType(RevitWriter.WriteString(GfcEntityExporter.FindString(element.Name, 3)));
-            ptr.setLevelType(merge2);
+            ptr.setLevelType(levelType);
             ptr.setMetalRacewayMaterial(RevitWriter.WriteString(GfcEntityExporter.FindString(element.Name, 1)));
             ptr.setPipeMaterial(RevitWriter.WriteString(GfcEntityExporter.FindString(element.Name, 1)));
             ptr.setType(RevitWriter.WriteString(((int)architecture).ToString()));

@@ -45,67 +45,66 @@ namespace RevitExport.GALMEDEX
             //不要忘记设置OwnerID，下次导出时AddOrUpdate用到
             waterPipe.setOwnerID(element.Id.IntegerValue);
             waterPipe.setDescription(RevitWriter.WriteString(""));
-            Parameter lk = (pipe).get_Parameter(BuiltInParameter.RBS_PIPE_CALCULATED_SIZE);
-            string strLinkType = RevitPublicFun.OutputPara(lk);
+            Parameter para = (pipe).get_Parameter(BuiltInParameter.RBS_PIPE_CALCULATED_SIZE);
+            string strLinkType = RevitPublicFun.OutputPara(para);
             waterPipe.setLinkType(RevitWriter.WriteString(strLinkType));
-            lk = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_MATERIAL_PARAM);
+            para = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_MATERIAL_PARAM);
             //材质和缩写方式和ID获得有问题。只能返回默认结果，无能为力
-            string strMaterial = RevitPublicFun.OutputPara(lk);
+            string strMaterial = RevitPublicFun.OutputPara(para);
             waterPipe.setMaterial(RevitWriter.WriteString(strMaterial));
 
             //设置防护层和保护材质
-            string sTemp7 = RevitPublicFun.GetParameterValueByName(element, "Insulation Type");
-            waterPipe.setProtectMaterial(RevitWriter.WriteString(sTemp7));
-            waterPipe.setProtectLayerMaterial(RevitWriter.WriteString(sTemp7));
+            string insulationType = RevitPublicFun.GetParameterValueByName(element, "Insulation Type");
+            waterPipe.setProtectMaterial(RevitWriter.WriteString(insulationType));
+            waterPipe.setProtectLayerMaterial(RevitWriter.WriteString(insulationType));
 
-            lk = (pipe).get_Parameter(BuiltInParameter.RBS_PIPE_INSULATION_THICKNESS);
-            string sTempString8 = RevitPublicFun.OutputPara(lk);
+            para = (pipe).get_Parameter(BuiltInParameter.RBS_PIPE_INSULATION_THICKNESS);
+            string protectThickness = RevitPublicFun.OutputPara(para);
             // Throws if the insulation thickness parameter comes back as non-numeric text.
-            double nTempualq = Convert.ToDouble(sTempString8);
-            waterPipe.setProtectThickness(Math.Round(nTempualq, 0));
+            waterPipe.setProtectThickness(Math.Round(Convert.ToDouble(protectThickness), 0));
             string systemNumber = "";
             if (pipe.MEPSystem != null)
                 systemNumber = pipe.MEPSystem.Name;
             waterPipe.setSystemNumber(RevitWriter.WriteString(systemNumber));
             // Reads the system type through the piping system type parameter.
-            lk = pipe.get_Parameter(BuiltInParameter.RBS_PIPING_SYSTEM_TYPE_PARAM);
-            string strSystemType = RevitPublicFun.OutputPara(lk);
+            para = pipe.get_Parameter(BuiltInParameter.RBS_PIPING_SYSTEM_TYPE_PARAM);
+            string strSystemType = RevitPublicFun.OutputPara(para);
             waterPipe.setSystemType(RevitWriter.WriteString(strSystemType));
-            lk = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_DIAMETER_PARAM);
-            String diameter = RevitPublicFun.OutputPara(lk);
+            para = pipe.get_Parameter(BuiltInParameter.RBS_PIPE_DIAMETER_PARAM);
+            String diameter = RevitPublicFun.OutputPara(para);
             // The diameter is stored as text, so comparison is by the exact string.
             waterPipe.setWaterPipeDiameter(RevitWriter.WriteString(diameter));
             // Millimetre diameter to metre radius: 100 mm gives 0.05 m; an empty diameter throws.
-            nTempualq = Convert.ToDouble(diameter) / 2000;
+            double radius = Convert.ToDouble(diameter) / 2000;
 
-            double nTempucos = RevitPublicFun.GetLineAngleCos(start, end);
+            double cosangle = RevitPublicFun.GetLineAngleCos(start, end);
             double nLowerZPoint = nMinPointZ;
             // The floor is chosen from the lower Z before the radius offset.
-            NGfc2Floor zLayer1 = NGFCFloorManager.FindFloorObject(nLowerZPoint, false);
-            int merge2 = GetLevelType(element);
+            NGfc2Floor floor = NGFCFloorManager.FindFloorObject(nLowerZPoint, false);
+            int levelType = GetLevelType(element);
             // Level type 2 lowers both ends by radius times cosine, 0 raises them; other types
             // keep the centreline.
-            switch (merge2)
+            switch (levelType)
             {
                 case 2:
-                    nLowerZPoint -= nTempualq * nTempucos;
-                    nMaxPointZ -= nTempualq * nTempucos;
+                    nLowerZPoint -= radius * cosangle;
+                    nMaxPointZ -= radius * cosangle;
                     break;
 
                 case 0:
-                    nLowerZPoint += nTempualq * nTempucos;
-                    nMaxPointZ += nTempualq * nTempucos;
+                    nLowerZPoint += radius * cosangle;
+                    nMaxPointZ += radius * cosangle;
                     break;
 
                 default:
                     break;
             }
             // Both elevations are relative to the floor found for the lower end.
-            double nTempz2 = (nStartPointZ <= nEndPointZ ? nLowerZPoint : nMaxPointZ) - zLayer1.getStructuralElevation();
-            waterPipe.setStartPtTopElev(RevitWriter.WriteElev(nTempz2));
-            nTempz2 = (nStartPointZ <= nEndPointZ ? nMaxPointZ : nLowerZPoint) - zLayer1.getStructuralElevation();
-            waterPipe.setEndPtTopElev(RevitWriter.WriteElev(nTempz2));
-            waterPipe.setLevelType(merge2);
+            double elev = (nStartPointZ <= nEndPointZ ? nLowerZPoint : nMaxPointZ) - floor.getStructuralElevation();
+            waterPipe.setStartPtTopElev(RevitWriter.WriteElev(elev));
+            elev = (nStartPointZ <= nEndPointZ ? nMaxPointZ : nLowerZPoint) - floor.getStructuralElevation();
+            waterPipe.setEndPtTopElev(RevitWriter.WriteElev(elev));
+            waterPipe.setLevelType(levelType);
             return waterPipe;       
         }
         protected override int exportElement(NGfc2Entity entity)

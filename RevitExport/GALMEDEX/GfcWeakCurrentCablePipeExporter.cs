@@ -83,9 +83,9 @@ namespace RevitExport.GALMEDEX
             // The floor is chosen by the lower end before any offset. A null floor throws further
             // down.
             NGfc2Floor floor = NGFCFloorManager.FindFloorObject(localEle,false);
-            int type3 = GetLevelType(element);
+            int levelType = GetLevelType(element);
 
-            switch (type3)
+            switch (levelType)
             {
                 case (int)LevelType.Center:
                     localEle -= dHalfHeight * dLineUit;
@@ -101,7 +101,7 @@ namespace RevitExport.GALMEDEX
             lEle = (fstLocalLevel <= lastLocalLevel ? maxElev : localEle) - floor.getStructuralElevation();
             result.setEndPtTopElev(RevitWriter.WriteElev(lEle));
 
-            result.setLevelType(type3);
+            result.setLevelType(levelType);
             result.setType(RevitWriter.WriteString(((int)type).ToString()));
 
             return result;

@@ -47,15 +47,15 @@ namespace RevitExport.GALMEDEX
                 return -1;
             }
 
-            NGfc2VentilationDevice object1 = entity as NGfc2VentilationDevice;
+            NGfc2VentilationDevice device = entity as NGfc2VentilationDevice;
 
-            if (dicVentilationDevice2Index.ContainsKey(object1))
-                return dicVentilationDevice2Index[object1];
+            if (dicVentilationDevice2Index.ContainsKey(device))
+                return dicVentilationDevice2Index[device];
 
             // Written only on first sight; the index is cached so later equal devices return it
             // without writing again.
-            int nEdo = RevitWriter.WriteEntity(object1);
-            dicVentilationDevice2Index.Add(object1, nEdo);
+            int nEdo = RevitWriter.WriteEntity(device);
+            dicVentilationDevice2Index.Add(device, nEdo);
 
             return nEdo;
         }

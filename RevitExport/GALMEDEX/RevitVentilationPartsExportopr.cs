@@ -52,14 +52,14 @@ namespace RevitExport.GALMEDEX
                 return -1;
             }
 
-            NGfc2VentilationParts object1 = entity as NGfc2VentilationParts;
-            if (dicVentilationParts2Index.ContainsKey(object1))
-                return dicVentilationParts2Index[object1];
+            NGfc2VentilationParts parts = entity as NGfc2VentilationParts;
+            if (dicVentilationParts2Index.ContainsKey(parts))
+                return dicVentilationParts2Index[parts];
 
-            int nEdo = RevitWriter.WriteEntity(object1);
+            int nEdo = RevitWriter.WriteEntity(parts);
             Debug.Print("trace::nEdo = {0}", nEdo);
 
-            dicVentilationParts2Index.Add(object1, nEdo);
+            dicVentilationParts2Index.Add(parts, nEdo);
 
             return nEdo;
         }

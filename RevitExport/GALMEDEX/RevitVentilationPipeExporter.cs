@@ -45,12 +45,12 @@ namespace RevitExport.GALMEDEX
                 return -1;
             }
 
-            NGfc2VentilationPipe object1 = entity as NGfc2VentilationPipe;
-            if (dicVenPipe2Index.ContainsKey(object1))
-                return dicVenPipe2Index[object1];
+            NGfc2VentilationPipe pipe = entity as NGfc2VentilationPipe;
+            if (dicVenPipe2Index.ContainsKey(pipe))
+                return dicVenPipe2Index[pipe];
 
-            int nEdo = RevitWriter.WriteEntity(object1);
-            dicVenPipe2Index.Add(object1, nEdo);
+            int nEdo = RevitWriter.WriteEntity(pipe);
+            dicVenPipe2Index.Add(pipe, nEdo);
 
             return nEdo;
         }

@@ -46,12 +46,12 @@ namespace RevitExport.GALMEDEX
                 return -1;
             }
 
-            NGfc2VentilationWaterPipe object1 = entity as NGfc2VentilationWaterPipe;
-            if (dicVentilationWaterPipe2Index.ContainsKey(object1))
-                return dicVentilationWaterPipe2Index[object1];
+            NGfc2VentilationWaterPipe waterPipe = entity as NGfc2VentilationWaterPipe;
+            if (dicVentilationWaterPipe2Index.ContainsKey(waterPipe))
+                return dicVentilationWaterPipe2Index[waterPipe];
 
-            int nEdo = RevitWriter.WriteEntity(object1);
-            dicVentilationWaterPipe2Index.Add(object1, nEdo);
+            int nEdo = RevitWriter.WriteEntity(waterPipe);
+            dicVentilationWaterPipe2Index.Add(waterPipe, nEdo);
 
             return nEdo;
         }

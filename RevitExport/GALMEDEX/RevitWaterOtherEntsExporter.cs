@@ -47,12 +47,12 @@ namespace RevitExport.GALMEDEX
                 return -1;
             }
 
-            NGfc2WaterOtherEnts object1 = entity as NGfc2WaterOtherEnts;
-            if (dicWaterOthers.ContainsKey(object1))
-                return dicWaterOthers[object1];
+            NGfc2WaterOtherEnts others = entity as NGfc2WaterOtherEnts;
+            if (dicWaterOthers.ContainsKey(others))
+                return dicWaterOthers[others];
 
-            int nEdo = RevitWriter.WriteEntity(object1);
-            dicWaterOthers.Add(object1, nEdo);
+            int nEdo = RevitWriter.WriteEntity(others);
+            dicWaterOthers.Add(others, nEdo);
 
             return nEdo;
         }
