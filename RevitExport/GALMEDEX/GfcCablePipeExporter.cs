@@ -104,11 +104,11 @@ namespace RevitExport.GALMEDEX
             }
             // Written relative to the structural elevation of the floor found from the unshifted
             // lower end.
-            double downelev = (startPtTopElevation <= endPtTopElevation ? Elevation : upElevation) - floor.getStructuralElevation();
-            NewV.setStartPtTopElev(RevitWriter.WriteElev(downelev));//起点电缆顶高程
-            downelev = (startPtTopElevation <= endPtTopElevation ? upElevation : Elevation) - floor.getStructuralElevation();
+            double elev = (startPtTopElevation <= endPtTopElevation ? Elevation : upElevation) - floor.getStructuralElevation();
+            NewV.setStartPtTopElev(RevitWriter.WriteElev(elev));//起点电缆顶高程
+            elev = (startPtTopElevation <= endPtTopElevation ? upElevation : Elevation) - floor.getStructuralElevation();
             
-            NewV.setEndPtTopElev(RevitWriter.WriteElev(downelev));  //终点电缆顶高程
+            NewV.setEndPtTopElev(RevitWriter.WriteElev(elev));  //终点电缆顶高程
             NewV.setLevelType(levelType);
             NewV.setType(RevitWriter.WriteString(((int)type).ToString()));
             return NewV;

@@ -85,9 +85,8 @@ namespace RevitExport.GALMEDEX
             // share.
             double cosangle = RevitPublicFun.GetLineAngleCos(start, end);
 
-            NGfc2Floor floor = NGFCFloorManager.FindFloorObject(downElevation, false);
-            double Elevation = startPtTopElevation;
-            upElevation = endPtTopElevation;
+            double Elevation = downElevation;
+            NGfc2Floor floor = NGFCFloorManager.FindFloorObject(Elevation, false);
 
             int levelType = GetLevelType(element);
             // Level type 2 lowers both ends, and 0 raises them. Any other value leaves them
@@ -106,11 +105,11 @@ namespace RevitExport.GALMEDEX
                     break;
             }
             // Relative to the floor found before the offset was applied.
-            double downelev = Elevation - floor.getStructuralElevation();
-            NewV.setStartPtTopElev(RevitWriter.WriteElev(downelev));//起点电缆顶高程
+            double elev = (startPtTopElevation <= endPtTopElevation ? Elevation : upElevation) - floor.getStructuralElevation();
+            NewV.setStartPtTopElev(RevitWriter.WriteElev(elev));//起点电缆顶高程
 
-            downelev = upElevation - floor.getStructuralElevation();
-            NewV.setEndPtTopElev(RevitWriter.WriteElev(downelev));  //终点电缆顶高程
+            elev = (startPtTopElevation <= endPtTopElevation ? upElevation : Elevation) - floor.getStructuralElevation();
+            NewV.setEndPtTopElev(RevitWriter.WriteElev(elev));  //终点电缆顶高程
 
             NewV.setLevelType(levelType);
 

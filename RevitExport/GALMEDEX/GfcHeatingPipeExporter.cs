@@ -34,12 +34,12 @@ namespace RevitExport.GALMEDEX
 
             Autodesk.Revit.DB.Plumbing.Pipe pipe = element as Autodesk.Revit.DB.Plumbing.Pipe;
 
-            // start and end come from Attach; both ends are converted to meters, baseElev
-            // following the start point and topElev the end point.
+            // start and end come from Attach; both ends are converted to meters and ordered so
+            // baseElev is the lower end whatever the drawing direction.
             double zStart = RevitPublicFun.InchConvert2Meter(start.Z);
             double zEnd = RevitPublicFun.InchConvert2Meter(end.Z);
-            double baseElev = zStart;
-            double topElev = zEnd;
+            double baseElev = Math.Min(zStart, zEnd);
+            double topElev = Math.Max(zStart, zEnd);
 
             NGfc2HeatingPipe entity = new NGfc2HeatingPipe();
 
@@ -108,7 +108,7 @@ namespace RevitExport.GALMEDEX
 
             // The floor is looked up from the lower end before the level offset, so the offset
             // never moves the pipe to another floor.
-            NGfc2Floor floor = NGFCFloorManager.FindFloorObject(Math.Min(zStart, zEnd), false);
+            NGfc2Floor floor = NGFCFloorManager.FindFloorObject(StartElev, false);
 
             int LevelType = GetLevelType(element);
             // Level type 2 lowers both ends and 0 raises them by r times the slope cosine, moving
@@ -129,11 +129,11 @@ namespace RevitExport.GALMEDEX
             }
 
             // Heights are written relative to the floor's structural elevation, not as absolute
-            // elevations.
-            double newHeight = StartElev - floor.getStructuralElevation();
+            // elevations, each at the end of the line it belongs to.
+            double newHeight = (zStart <= zEnd ? StartElev : topElev) - floor.getStructuralElevation();
             entity.setStartPtTopElev(RevitWriter.WriteElev(newHeight));
 
-            newHeight = topElev - floor.getStructuralElevation();
+            newHeight = (zStart <= zEnd ? topElev : StartElev) - floor.getStructuralElevation();
 
             entity.setEndPtTopElev(RevitWriter.WriteElev(newHeight));
 
