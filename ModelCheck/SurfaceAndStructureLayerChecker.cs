@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Autodesk.Revit.DB;
+using RevitGeometryUtil;
 
 namespace ModelCheck
 {
@@ -279,7 +280,7 @@ namespace ModelCheck
                             // Gaps beyond 500 mm, about 1.64 ft, are reported as having no host
                             // and must be fixed by hand. Smaller gaps are offered for automatic
                             // repair.
-                            if (mindis - (slabThickness + surThickness) / 2 > 500.0 / 304.8)
+                            if (mindis - (slabThickness + surThickness) / 2 > 500.0 / GeometryUtil.RATIO)
                             {
                                 ErrDictionary errDictionary = new ErrDictionary();
                                 errDictionary.Title = FamilyInfoManager.GetGCLRule(element) + "无主体，或者算量模型匹配错误";
@@ -417,7 +418,7 @@ namespace ModelCheck
                     errDictionary.Repair = Repair.Can;
                     errDictionary.Hander = new HandleError(RepairSurfaceAndWallRelation);
                 }
-                else if (dis - surCenter > 500.0 / 304.8)
+                else if (dis - surCenter > 500.0 / GeometryUtil.RATIO)
                 {
                     errDictionary.Title = FamilyInfoManager.GetGCLRule(surface) + "无主体，或者算量模型关键字匹配错误";
                     errDictionary.Descript = OutputElementInfo(surface) + "无主体,或者算量模型关键字匹配错误";

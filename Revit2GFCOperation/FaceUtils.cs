@@ -198,7 +198,7 @@ namespace Revit2GFCOperation
                 // Revit stores lengths in decimal feet; 304.8 converts to millimetres, and
                 // Convert.ToInt32 rounds to the nearest whole millimetre, so 0.65617 ft gives 200
                 // mm. The catch path returns the value in feet, not millimetres.
-                return Convert.ToInt32(thickness* 304.8);
+                return Convert.ToInt32(thickness* RevitGeometryUtil.GeometryUtil.RATIO);
             }
             catch (Exception)
             {
@@ -571,7 +571,7 @@ namespace Revit2GFCOperation
             {
                 elev = topFace.Triangulate().Vertices.Min(xyz => xyz.Z);
             }
-            return (elev * 304.8 / 1000).GetLessPrecisionValue();
+            return (elev * RevitGeometryUtil.GeometryUtil.RATIO / 1000).GetLessPrecisionValue();
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace RevitGeometryUtil
         {
             if (unit == "Millimeters")
             {
-                return value * 304.8;
+                return value * GeometryUtil.RATIO;
             }
             return value;
         }

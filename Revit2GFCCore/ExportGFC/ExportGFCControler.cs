@@ -13,6 +13,7 @@ using R2GCommon;
 using System.Drawing;
 using RevitExport;
 using RevitExport.GARTADOR;
+using RevitGeometryUtil;
 
 
 namespace Revit2GFCCore.ExportGFC
@@ -1000,7 +1001,7 @@ namespace Revit2GFCCore.ExportGFC
                     {
                         // Height is the gap to the next level in metres, for example a 10 ft gap
                         // gives 3.048 m.
-                        GFloor floor = new GFloor(listAllLv[i].Name, -lowterOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * 304.8 / 1000, 1);
+                        GFloor floor = new GFloor(listAllLv[i].Name, -lowterOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * GeometryUtil.RATIO / 1000, 1);
                         floor.Elevation = listAllLv[i].Elevation * 0.3048;
                         floor.RevitId = listAllLv[i].Id.IntegerValue;
                         m_Model.GFloorManager.AddGFloor(floor);
@@ -1008,7 +1009,7 @@ namespace Revit2GFCCore.ExportGFC
                     }
                     else if (i == oneScoreLevleIndex && (i + 1) <= (listAllLv.Count - 1))
                     {
-                        GFloor floor = new GFloor(listAllLv[i].Name, higherOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * 304.8 / 1000, 1);
+                        GFloor floor = new GFloor(listAllLv[i].Name, higherOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * GeometryUtil.RATIO / 1000, 1);
                         floor.Elevation = listAllLv[i].Elevation * 0.3048;
                         floor.RevitId = listAllLv[i].Id.IntegerValue;
                         m_Model.GFloorManager.AddGFloor(floor);
@@ -1016,7 +1017,7 @@ namespace Revit2GFCCore.ExportGFC
                     }
                     else if (i > oneScoreLevleIndex && i < (listAllLv.Count - 1) && (i + 1) <= (listAllLv.Count - 1))
                     {
-                        GFloor floor = new GFloor(listAllLv[i].Name, higherOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * 304.8 / 1000, 1);
+                        GFloor floor = new GFloor(listAllLv[i].Name, higherOrder, (listAllLv[i + 1].Elevation - listAllLv[i].Elevation) * GeometryUtil.RATIO / 1000, 1);
                         floor.Elevation = listAllLv[i].Elevation * 0.3048;
                         floor.RevitId = listAllLv[i].Id.IntegerValue;
                         m_Model.GFloorManager.AddGFloor(floor);

@@ -9,6 +9,7 @@ using Autodesk.Revit.DB;
 using System.Web.Script.Serialization;
 using RevitExport.GMP;
 using Revit2GFCCore;
+using RevitGeometryUtil;
 
 namespace Revit2GFCModel.Floor
 {
@@ -643,7 +644,7 @@ namespace Revit2GFCModel.Floor
             {
 
                 // Elevation is in feet; *304.8/1000 gives metres.
-                if (((current.Elevation - dPriorSel) * 304.8 / 1000) > 0.5)
+                if (((current.Elevation - dPriorSel) * GeometryUtil.RATIO / 1000) > 0.5)
                 {
                     current.Selected = true;
 
@@ -676,7 +677,7 @@ namespace Revit2GFCModel.Floor
                     }
                 }
 
-                if (bestFloor != null && ((bestFloor.Elevation * 304.8 / 1000f) > -0.5f))
+                if (bestFloor != null && ((bestFloor.Elevation * GeometryUtil.RATIO / 1000f) > -0.5f))
                 {
                     bestFloor.Selected = false;
                 }

@@ -204,8 +204,8 @@ namespace RevitExport.GALMEDEX
             {
                 IntersectionResult interResult = results[0];
                 // Feet to millimetres: 1 ft = 304.8 mm.
-                m_InsertPt2D.X = interResult.XYZPoint.X * 304.8;
-                m_InsertPt2D.Y = interResult.XYZPoint.Y * 304.8;
+                m_InsertPt2D.X = interResult.XYZPoint.X * GeometryUtil.RATIO;
+                m_InsertPt2D.Y = interResult.XYZPoint.Y * GeometryUtil.RATIO;
             }
 
             for (int i = 0; i < jsAxis.Count; i++)
@@ -232,7 +232,7 @@ namespace RevitExport.GALMEDEX
                     XYZ pt1 = intersectResult[0].XYZPoint;
                     double xDistance = pt1.DistanceTo(pt2);
                     // Rounded to whole millimetres, e.g. 9.84252 ft × 304.8 = 3000.0 → 3000.
-                    axisItem.nDistance = (int)(xDistance * 304.8 + 0.5);
+                    axisItem.nDistance = (int)(xDistance * GeometryUtil.RATIO + 0.5);
                 }
 
                 GridType gridType = grid.GetGridType();
@@ -241,7 +241,7 @@ namespace RevitExport.GALMEDEX
                 bool b2 = gridType.get_Parameter(BuiltInParameter.GRID_BUBBLE_END_2).AsInteger() == 1;
                 // If the insert point lies at or beyond the curve's end point in X, the curve runs
                 // toward the origin, so the bubble end is swapped.
-                bool b3 = m_InsertPt2D.X >= EndPointRevit.X * 304.8;
+                bool b3 = m_InsertPt2D.X >= EndPointRevit.X * GeometryUtil.RATIO;
                 if (b1 && b2) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.BOTH_POS;
                 else if (b1)
                 {
@@ -278,7 +278,7 @@ namespace RevitExport.GALMEDEX
                     line1.Intersect(line_next, out intersectResult);
                     XYZ pt1 = intersectResult[0].XYZPoint;
                     double xDistance = pt1.DistanceTo(pt2);
-                    axisItem.nDistance = (int)(xDistance * 304.8 + 0.5);
+                    axisItem.nDistance = (int)(xDistance * GeometryUtil.RATIO + 0.5);
                 }
                 axisItem.strAxisNo = grid.Name;
                 GridType gridType = grid.GetGridType();
@@ -286,7 +286,7 @@ namespace RevitExport.GALMEDEX
                 XYZ EndPointRevit = currentLine.GetEndPoint(1);
                 bool b1 = gridType.get_Parameter(BuiltInParameter.GRID_BUBBLE_END_1).AsInteger() == 1;
                 bool b2 = gridType.get_Parameter(BuiltInParameter.GRID_BUBBLE_END_2).AsInteger() == 1;
-                bool b3 = m_InsertPt2D.Y >= EndPointRevit.Y * 304.8;
+                bool b3 = m_InsertPt2D.Y >= EndPointRevit.Y * GeometryUtil.RATIO;
                 if (b1 && b2) axisItem.eAxisNoPos = NGfc2AxisNoPosEnum.BOTH_POS;
                 else if (b1)
                 {

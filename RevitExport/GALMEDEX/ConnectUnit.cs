@@ -97,14 +97,14 @@ namespace RevitExport.GALMEDEX
             {
                 // The radius is in feet and 304.8 converts it to millimetres. For example, a
                 // radius of 0.05 gives a diameter of 30 mm.
-                pipe.DN = System.Convert.ToInt32(Node.Radius * 304.8 * 2);
+                pipe.DN = System.Convert.ToInt32(Node.Radius * RevitGeometryUtil.GeometryUtil.RATIO * 2);
             }
             else if (Node.Shape == ConnectorProfileType.Rectangular)
             {
                 // Height and width are in feet and are converted to millimetres, as for round
                 // connectors.
-                pipe.Height = System.Convert.ToInt32(Node.Height * 304.8);
-                pipe.Width = System.Convert.ToInt32(Node.Width * 304.8);
+                pipe.Height = System.Convert.ToInt32(Node.Height * RevitGeometryUtil.GeometryUtil.RATIO);
+                pipe.Width = System.Convert.ToInt32(Node.Width * RevitGeometryUtil.GeometryUtil.RATIO);
             }
 
             return pipe;

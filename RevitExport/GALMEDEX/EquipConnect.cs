@@ -235,14 +235,14 @@ namespace RevitExport.GALMEDEX
                                                     {
                                                         // Radius is in feet; feet times 304.8 times 2 gives
                                                         // the diameter in mm, e.g. 0.082 ft gives 50.
-                                                        tempC.DN =Convert.ToInt32(iter.Node.Radius * 304.8 * 2);
+                                                        tempC.DN =Convert.ToInt32(iter.Node.Radius * GeometryUtil.RATIO * 2);
                                                     }
                                                     else if (iter.Node.Shape == ConnectorProfileType.Rectangular)
                                                     {
                                                         // As in the round case, these values are converted
                                                         // from feet to mm before rounding.
-                                                        tempC.Height = Convert.ToInt32(iter.Node.Height * 304.8);
-                                                        tempC.Width = Convert.ToInt32(iter.Node.Width * 304.8);
+                                                        tempC.Height = Convert.ToInt32(iter.Node.Height * GeometryUtil.RATIO);
+                                                        tempC.Width = Convert.ToInt32(iter.Node.Width * GeometryUtil.RATIO);
 
                                                     }
                                                     setExtend.Add(tempC);
@@ -319,12 +319,12 @@ namespace RevitExport.GALMEDEX
                                                 var tempC = MEPCurveExtend.CreateByOthers(newPoint, iter.ConnectCurve, extendLine, iter.GetLength(), ref newPoint1);
                                                 if (iter.Node.Shape == ConnectorProfileType.Round)
                                                 {
-                                                    tempC.DN = Convert.ToInt32(iter.Node.Radius * 304.8 * 2);
+                                                    tempC.DN = Convert.ToInt32(iter.Node.Radius * GeometryUtil.RATIO * 2);
                                                 }
                                                 else if (iter.Node.Shape == ConnectorProfileType.Rectangular)
                                                 {
-                                                    tempC.Height = Convert.ToInt32(iter.Node.Height * 304.8);
-                                                    tempC.Width = Convert.ToInt32(iter.Node.Width * 304.8);
+                                                    tempC.Height = Convert.ToInt32(iter.Node.Height * GeometryUtil.RATIO);
+                                                    tempC.Width = Convert.ToInt32(iter.Node.Width * GeometryUtil.RATIO);
 
                                                 }
                                                 setExtend.Add(tempC);

@@ -1,6 +1,7 @@
 using System;
 using Autodesk.Revit.DB;
 using GSYSClasses;
+using RevitGeometryUtil;
 
 namespace RevitExport.GALMEDEX
 {
@@ -121,7 +122,7 @@ namespace RevitExport.GALMEDEX
                 double z = pPoint.Z;
                 // Feet to metres: 10 ft gives 10 * 304.8 / 1000 = 3.048 m before the floor
                 // elevation is subtracted.
-                hDeviceZ = z * 304.8 / 1000 - pFoor.getStructuralElevation();
+                hDeviceZ = z * GeometryUtil.RATIO / 1000 - pFoor.getStructuralElevation();
             }
             else
             {
@@ -129,7 +130,7 @@ namespace RevitExport.GALMEDEX
                     * 0.3048, true);
                 XYZ pPoint = GetInsetPt(element);
                 double z = pPoint.Z;
-                hDeviceZ = z * 304.8 / 1000 - pFoor.getStructuralElevation();
+                hDeviceZ = z * GeometryUtil.RATIO / 1000 - pFoor.getStructuralElevation();
 
             }
             pFireObj.setDevElev(RevitWriter.WriteElev(hDeviceZ));

@@ -2,6 +2,7 @@ using System;
 using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB;
 using braletor.objectbufnet;
+using RevitGeometryUtil;
 
 namespace RevitExport.GALMEDEX
 {
@@ -73,7 +74,7 @@ namespace RevitExport.GALMEDEX
             XYZ insetPt = GetInsetPt(element);
             double center_z = insetPt.Z;
             //计算标高 --此位置与楼层的高度计算方式一致
-            double dElev = center_z * 304.8 / 1000.0 - pFloor.getStructuralElevation();
+            double dElev = center_z * GeometryUtil.RATIO / 1000.0 - pFloor.getStructuralElevation();
             pEntity.setPipeDevElev(RevitWriter.WriteElev(dElev));
 
             return pEntity;

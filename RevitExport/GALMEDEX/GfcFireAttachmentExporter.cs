@@ -1,4 +1,5 @@
 using Autodesk.Revit.DB;
+using RevitGeometryUtil;
 using System.Collections.Generic;
 
 namespace RevitExport.GALMEDEX
@@ -109,7 +110,7 @@ namespace RevitExport.GALMEDEX
             double h = pt.Z;
             // Feet times 304.8 / 1000 gives metres, e.g. 10 ft gives 3.048 m, minus the floor's
             // structural elevation.
-            double dh = h * 304.8 / 1000 - floor.getStructuralElevation();
+            double dh = h * GeometryUtil.RATIO / 1000 - floor.getStructuralElevation();
             attach.setPipeDevElev(RevitWriter.WriteElev(dh));
             return attach;
         }

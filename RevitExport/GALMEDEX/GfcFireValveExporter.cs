@@ -5,6 +5,7 @@ namespace RevitExport.GALMEDEX
 	using Autodesk.Revit.DB.Plumbing;
 	using Autodesk.Revit.DB.Mechanical;
 	using Revit2GFCModel;
+	using RevitGeometryUtil;
 
 	/// <summary>
 	/// Exports valves and flanges that sit on a host pipe. Connection type and insulation are read
@@ -74,7 +75,7 @@ namespace RevitExport.GALMEDEX
 			double z = ptInsetLoc.Z;
 			// Feet to meters: 304.8 mm per foot divided by 1000, e.g. 10 ft -> 3.048 m, minus the
 			// floor's structural elevation.
-			double ElvsurArePipe = z * 304.8 / 1000d - currentBannel.getStructuralElevation();
+			double ElvsurArePipe = z * GeometryUtil.RATIO / 1000d - currentBannel.getStructuralElevation();
 			valve.setPipeDevElev(RevitWriter.WriteElev(ElvsurArePipe));
 
 			return valve;

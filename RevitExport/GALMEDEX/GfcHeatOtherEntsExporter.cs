@@ -70,7 +70,7 @@ namespace RevitExport.GALMEDEX
 
             double z = pt.Z;
 
-            double newHeight = z * 304.8 / 1000 - floor.getStructuralElevation();
+            double newHeight = z * GeometryUtil.RATIO / 1000 - floor.getStructuralElevation();
 
             other.setDevElev(RevitWriter.WriteElev(newHeight));
 

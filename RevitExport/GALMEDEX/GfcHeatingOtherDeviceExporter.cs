@@ -3,6 +3,7 @@ namespace RevitExport.GALMEDEX
 	using System;
 	using Autodesk.Revit.DB;
 	using Gssc2;
+	using RevitGeometryUtil;
 
 	/// <summary>
 	/// Exports other heating equipment as point entities. Elements of any class are accepted as
@@ -42,7 +43,7 @@ namespace RevitExport.GALMEDEX
 			if (outline != null)
 			{
 				//计算点生成的高度
-				i = Convert.ToInt32(Math.Abs(outline.Max.Z - outline.Min.Z) * 304.8);
+				i = Convert.ToInt32(Math.Abs(outline.Max.Z - outline.Min.Z) * GeometryUtil.RATIO);
 			}
 
 			point.setSelfHeight(0);//暖通设备没有定义为soild系统族，没有自主参数，都是0

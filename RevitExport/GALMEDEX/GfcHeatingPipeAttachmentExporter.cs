@@ -4,6 +4,7 @@ namespace RevitExport.GALMEDEX
 	using Autodesk.Revit.DB.Plumbing;
 	using Autodesk.Revit.DB.Mechanical;
 	using Revit2GFCModel;
+	using RevitGeometryUtil;
 	using Gssc2;
 
 	/// <summary>
@@ -50,7 +51,7 @@ namespace RevitExport.GALMEDEX
 			XYZ ptInsetLoc = GetInsetPt(element);
 			double z = ptInsetLoc.Z;
 			// Feet to meters, e.g. 10 ft -> 3.048 m, minus the floor's structural elevation.
-			double ElvsurArePipe = z * 304.8 / 1000d - currentBannel.getStructuralElevation();
+			double ElvsurArePipe = z * GeometryUtil.RATIO / 1000d - currentBannel.getStructuralElevation();
 			attach.setPipeDevElev(RevitWriter.WriteElev(ElvsurArePipe));
 		
 			return attach;

@@ -101,7 +101,7 @@ namespace RevitExport.GALMEDEX
 
             // Feet to meters through millimeters: 10 ft becomes 3.048 m before the floor elevation
             // is taken off.
-            double newHeight = z * 304.8 / 1000 - floor.getStructuralElevation();
+            double newHeight = z * GeometryUtil.RATIO / 1000 - floor.getStructuralElevation();
 
             valve.setPipeDevElev(RevitWriter.WriteElev(newHeight));
 

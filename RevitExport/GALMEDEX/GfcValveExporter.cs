@@ -5,6 +5,7 @@ using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Mechanical;
 using Autodesk.Revit.DB.Plumbing;
+using RevitGeometryUtil;
 
 namespace RevitExport.GALMEDEX
 {
@@ -105,7 +106,7 @@ namespace RevitExport.GALMEDEX
             double dZ = p0.Z;
             // Feet to metres is 304.8 / 1000, for example 10 ft gives 3.048 m; subtracting the
             // floor's structural elevation makes the elevation relative to that floor.
-            double dDevElev = dZ * 304.8 / 1000 - floor.getStructuralElevation();
+            double dDevElev = dZ * GeometryUtil.RATIO / 1000 - floor.getStructuralElevation();
             gfcValve.setPipeDevElev(RevitWriter.WriteElev(dDevElev));
 
             return gfcValve;

@@ -4,6 +4,7 @@ using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB.Mechanical;
 using Autodesk.Revit.DB.ExtensibleStorage;
 using GSYSClasses;
+using RevitGeometryUtil;
 
 namespace RevitExport.GALMEDEX
 {
@@ -165,7 +166,7 @@ namespace RevitExport.GALMEDEX
 
             // Feet to metres via 304.8 / 1000, then relative to the floor's structural elevation:
             // a point at 13.12 ft (about 4.0 m) on a floor at 3.0 m gives 1.0.
-            double deltaE = relativeElevation * 304.8 / 1000 - floor.getStructuralElevation();
+            double deltaE = relativeElevation * GeometryUtil.RATIO / 1000 - floor.getStructuralElevation();
 
             waterOthers.setDevElev(RevitWriter.WriteElev(deltaE));
             

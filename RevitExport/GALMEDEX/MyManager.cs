@@ -12,6 +12,7 @@ using System.Data;
 using System.Linq;
 using System.Diagnostics;
 using GfcClasses;
+using RevitGeometryUtil;
 namespace RevitExport.GALMEDEX
 {
     /// <summary>
@@ -153,7 +154,7 @@ namespace RevitExport.GALMEDEX
                     LocationCurve curve = element.Location as LocationCurve;
                     XYZ xyz1 = curve.Curve.GetEndPoint(0);
                     XYZ xyz2 = curve.Curve.GetEndPoint(1);
-                    column_height = Math.Min(xyz1.Z, xyz2.Z) * 304.8 / 1000.0;
+                    column_height = Math.Min(xyz1.Z, xyz2.Z) * GeometryUtil.RATIO / 1000.0;
                 }
             }
             // Location types other than point or curve leave the height at double.MinValue, which
@@ -259,7 +260,7 @@ namespace RevitExport.GALMEDEX
                     LocationCurve curve = element.Location as LocationCurve;
                     XYZ xyz1 = curve.Curve.GetEndPoint(0);
                     XYZ xyz2 = curve.Curve.GetEndPoint(1);
-					column_height = Math.Min(xyz1.Z, xyz2.Z) * 304.8 / 1000.0;
+					column_height = Math.Min(xyz1.Z, xyz2.Z) * GeometryUtil.RATIO / 1000.0;
 				}
             }
             return FindFloorObject(column_height, bGreater);
@@ -270,7 +271,7 @@ namespace RevitExport.GALMEDEX
         /// </summary>
         public static NGfc2Floor FindFloorObject(double elevation, bool bGreater = false)
         {
-            elevation += RevitWriter.xyz.Z * 304.8 / 1000.0;
+            elevation += RevitWriter.xyz.Z * GeometryUtil.RATIO / 1000.0;
             if (gfcFloors.Count < 1)
                 return null;
             else

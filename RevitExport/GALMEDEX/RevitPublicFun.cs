@@ -22,7 +22,7 @@ namespace RevitExport.GALMEDEX
         /// </summary>
         public static double InchConvert2Meter(double argu)
         {
-            return (argu * 304.8 / 1000);
+            return (argu * GeometryUtil.RATIO / 1000);
         }
 
 		/// <summary>
@@ -55,7 +55,7 @@ namespace RevitExport.GALMEDEX
                 case Autodesk.Revit.DB.StorageType.Integer:
                     // Integers are multiplied by 304.8 as if they were feet, so an integer
                     // parameter of 2 gives "609.6".
-                    str = (para.AsInteger() * 304.8).ToString();
+                    str = (para.AsInteger() * GeometryUtil.RATIO).ToString();
                     break;
                 case StorageType.String:
                     str = para.AsString();

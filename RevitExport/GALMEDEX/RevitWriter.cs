@@ -73,7 +73,7 @@ namespace RevitExport.GALMEDEX
         {
 			NGfc2Arc2d nfc2Arc = new NGfc2Arc2d();
 			nfc2Arc.setCenterPt(WritePoint2d(arc.Center));
-			nfc2Arc.setRadius(arc.Radius * 304.8);
+			nfc2Arc.setRadius(arc.Radius * GeometryUtil.RATIO);
 
 			NGfc2Intervald nfc2Range = new NGfc2Intervald();
 			XYZ PtOrg = arc.Center + xyz;
@@ -104,8 +104,8 @@ namespace RevitExport.GALMEDEX
 					dEnAngle += 2 * Math.PI;
 				}
 			}
-			nfc2Range.setMin(dStAngle* arc.Radius*304.8 * ClockSign);
-			nfc2Range.setMax(dEnAngle* arc.Radius * 304.8 * ClockSign);
+			nfc2Range.setMin(dStAngle* arc.Radius*GeometryUtil.RATIO * ClockSign);
+			nfc2Range.setMax(dEnAngle* arc.Radius * GeometryUtil.RATIO * ClockSign);
 			nfc2Arc.setRange(WriteEntity(nfc2Range));
 			return g_Writer.writeEntity(nfc2Arc);
 		}
@@ -122,12 +122,12 @@ namespace RevitExport.GALMEDEX
 
 			
 			NGfc2Vector2d valStart = new NGfc2Vector2d();
-			valStart.setX(ptStart.X * 304.8);
-			valStart.setY(ptStart.Y * 304.8);
+			valStart.setX(ptStart.X * GeometryUtil.RATIO);
+			valStart.setY(ptStart.Y * GeometryUtil.RATIO);
 
 			NGfc2Vector2d valEnd = new NGfc2Vector2d();
-			valEnd.setX(ptEnd.X * 304.8);
-			valEnd.setY(ptEnd.Y * 304.8);
+			valEnd.setX(ptEnd.X * GeometryUtil.RATIO);
+			valEnd.setY(ptEnd.Y * GeometryUtil.RATIO);
 
 			if (ptStart.Z < ptEnd.Z)
 			{
@@ -147,8 +147,8 @@ namespace RevitExport.GALMEDEX
         {
 			pt += xyz;
 			NGfc2Vector2d val = new NGfc2Vector2d();
-			val.setX(pt.X*304.8);
-			val.setY(pt.Y*304.8);
+			val.setX(pt.X*GeometryUtil.RATIO);
+			val.setY(pt.Y*GeometryUtil.RATIO);
 			return g_Writer.writeEntity(val);
 		}
 

@@ -4,6 +4,7 @@ using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.DB.Mechanical;
 using GSYSClasses;
+using RevitGeometryUtil;
 
 namespace RevitExport.GALMEDEX
 {
@@ -191,7 +192,7 @@ namespace RevitExport.GALMEDEX
             var pt = GetInsetPt(element);
             double z = pt.Z;
             // z * 304.8 / 1000 converts feet to metres, the same as z * 0.3048.
-            double zValue = z * 304.8 / 1000 - floor.getStructuralElevation();
+            double zValue = z * GeometryUtil.RATIO / 1000 - floor.getStructuralElevation();
             entity.setDevElev(RevitWriter.WriteElev(zValue));
             return entity;
         }

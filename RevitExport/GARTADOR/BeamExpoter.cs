@@ -89,7 +89,7 @@ namespace RevitExport.GARTADOR
                         //Parameter set value is in Feet
                         double.TryParse(strWidth, out sectionwidth);
                         // Feet to millimetres; example 0.984 ft gives about 300 mm.
-                        sectionwidth *= 304.8;
+                        sectionwidth *= GeometryUtil.RATIO;
                     }
                     // Half the width, integer division: a 301 mm beam gives 150.
                     beam.AxisOffset_JZBZ = Convert.ToInt32(sectionwidth)/2;
@@ -104,9 +104,9 @@ namespace RevitExport.GARTADOR
                         XYZ endPt = tmp.GetEndPoint(1);
                         GArcShape arcShape = new GArcShape();
                         GArc2D arc = new GArc2D();
-                        arc.StarPoint = new Point2D(beginPt.X * 304.8, beginPt.Y * 304.8);
-                        arc.EndPoint = new Point2D(endPt.X * 304.8, endPt.Y * 304.8);
-                        arc.Radius=tmp.Radius*304.8;
+                        arc.StarPoint = new Point2D(beginPt.X * GeometryUtil.RATIO, beginPt.Y * GeometryUtil.RATIO);
+                        arc.EndPoint = new Point2D(endPt.X * GeometryUtil.RATIO, endPt.Y * GeometryUtil.RATIO);
+                        arc.Radius=tmp.Radius*GeometryUtil.RATIO;
                         arc.ArcType = GeometryUtil.GetArcType(tmp);
                         arcShape.Location = arc;
                         beam.Line = arcShape;
@@ -116,8 +116,8 @@ namespace RevitExport.GARTADOR
                         // A straight beam is drawn from the unit's left to right end, so one line
                         // covers all spans of the unit, not just this element.
                         GLine2D line2d = new GLine2D(
-                                    new Point2D(beamUnit.Left.X * 304.8, beamUnit.Left.Y * 304.8),
-                                    new Point2D(beamUnit.Right.X * 304.8, beamUnit.Right.Y * 304.8));
+                                    new Point2D(beamUnit.Left.X * GeometryUtil.RATIO, beamUnit.Left.Y * GeometryUtil.RATIO),
+                                    new Point2D(beamUnit.Right.X * GeometryUtil.RATIO, beamUnit.Right.Y * GeometryUtil.RATIO));
                         GLineShape lineShap = new GLineShape();
                         lineShap.Location = line2d;
 
@@ -195,7 +195,7 @@ namespace RevitExport.GARTADOR
                 {
                     //Parameter set value is in Feet
                     double.TryParse(strWidth, out sectionwidth);
-                    sectionwidth *= 304.8;
+                    sectionwidth *= GeometryUtil.RATIO;
                 }
                 // Without a "b" parameter the width stays 100 mm.
                 beam.SectionWidth_JZBZ = Convert.ToInt32(sectionwidth);
@@ -206,7 +206,7 @@ namespace RevitExport.GARTADOR
                 {
                     //Parameter set value is in Feet
                     double.TryParse(strHeight2, out sectionheight);
-                    sectionheight *= 304.8;
+                    sectionheight *= GeometryUtil.RATIO;
                 }
                 beam.SectionHeight_JZBZ = Convert.ToInt32(sectionheight);
 
@@ -255,11 +255,11 @@ namespace RevitExport.GARTADOR
            
             if (info.Left != null)
             {
-                span.SptLeft = Math.Round(info.Left.Width*304.8,2);
+                span.SptLeft = Math.Round(info.Left.Width*GeometryUtil.RATIO,2);
             }
             if (info.Right != null)
             {
-                span.SptRight = Math.Round(info.Right.Width*304.8,2);
+                span.SptRight = Math.Round(info.Right.Width*GeometryUtil.RATIO,2);
             }
             codes.Add(info.Code);
             span.ID = info.Code;
@@ -276,7 +276,7 @@ namespace RevitExport.GARTADOR
             Curve c  = (ele.Location as LocationCurve).Curve;
             // Running length in millimetres along the unit; spans of 6 m and 4 m give 6000 then
             // 10000.
-            spanPara += Math.Round(c.Length * 304.8, 2);
+            spanPara += Math.Round(c.Length * GeometryUtil.RATIO, 2);
             span.SptParam = spanPara;
 
             double height = 100;
@@ -285,7 +285,7 @@ namespace RevitExport.GARTADOR
             {
                 //Parameter set value is in Feet
                 double.TryParse(strHeight, out height);
-                height *= 304.8;
+                height *= GeometryUtil.RATIO;
             }
             span.SectionHeight = Convert.ToInt32(height);
 
@@ -296,7 +296,7 @@ namespace RevitExport.GARTADOR
             {
                 //Parameter set value is in Feet
                 double.TryParse(strWidth, out width);
-                width *= 304.8;
+                width *= GeometryUtil.RATIO;
             }
 
             span.SectionWidth = Convert.ToInt32(width);
@@ -352,11 +352,11 @@ namespace RevitExport.GARTADOR
                 result = dWidth / 2 + dOffsetZ;
             }
 
-            result= Math.Round(result*304.8,2);
+            result= Math.Round(result*GeometryUtil.RATIO,2);
             if (result < 0.0)
                 result = 0.0;
-            if (result > Math.Round(dWidth * 304.8, 2))
-                result = Math.Round(dWidth * 304.8, 2);
+            if (result > Math.Round(dWidth * GeometryUtil.RATIO, 2))
+                result = Math.Round(dWidth * GeometryUtil.RATIO, 2);
             
 
             return result;

@@ -5,6 +5,7 @@ using GLDModel.GModel;
 using GLDModel.GModel.Structure;
 using R2GCommon;
 using Revit2GFCModel.Floor;
+using RevitGeometryUtil;
 
 namespace RevitExport.GARTADOR
 {
@@ -53,8 +54,8 @@ namespace RevitExport.GARTADOR
             {
                 beam.GARTADORConcGradeID = Global.ConcGradeDict[node.GetProperty("Sfrc").ToString()].ToString();
             }
-            beam.SectionWidth = Convert.ToInt32(ReadLength(element, "b", 100 / 304.8) * 304.8);
-            beam.SectionHeight = Convert.ToInt32(ReadLength(element, "h", 100 / 304.8) * 304.8);
+            beam.SectionWidth = Convert.ToInt32(ReadLength(element, "b", 100 / GeometryUtil.RATIO) * GeometryUtil.RATIO);
+            beam.SectionHeight = Convert.ToInt32(ReadLength(element, "h", 100 / GeometryUtil.RATIO) * GeometryUtil.RATIO);
             beam.StartPtTopElev = Math.Round(location.Curve.GetEndPoint(0).Z * 0.3048, 2);
             beam.EndPtTopElev = Math.Round(location.Curve.GetEndPoint(1).Z * 0.3048, 2);
             beam.FloorID = floor.Id;
@@ -68,7 +69,7 @@ namespace RevitExport.GARTADOR
             if (floor == null || location == null)
                 return null;
             GBeamEdo edo = new GBeamEdo(element.Id.IntegerValue);
-            edo.AxisOffset_JZBZ = Convert.ToInt32(ReadLength(element, "b", 100 / 304.8) * 304.8) / 2;
+            edo.AxisOffset_JZBZ = Convert.ToInt32(ReadLength(element, "b", 100 / GeometryUtil.RATIO) * GeometryUtil.RATIO) / 2;
             edo.Line = WallExporter.CreateShape(location.Curve);
             edo.FloorID = floor.Id;
             return new List<GElementDrawObject> { edo };
