@@ -180,6 +180,27 @@ namespace ModelCheck
 		{
 			return CheckerManager.g_CheckCancel;
 		}
+
+		/// <summary>
+		/// Each reported pair of element ids, keyed in both directions, so a pair is reported only
+		/// once while an element may appear in several pairs.
+		/// </summary>
+		HashSet<string> reportedPairs = new HashSet<string>();
+
+		//判断是否已检查所需数据是否存在
+		/// <summary>
+		/// Returns true when this pair was recorded before; otherwise records it both ways and
+		/// returns false.
+		/// </summary>
+		protected bool ExistTest(Element elem1, Element elem2)
+		{
+			string id1 = elem1.Id.IntegerValue.ToString();
+			string id2 = elem2.Id.IntegerValue.ToString();
+			if (!reportedPairs.Add(id1 + "|" + id2))
+				return true;
+			reportedPairs.Add(id2 + "|" + id1);
+			return false;
+		}
        
 
     }

@@ -138,27 +138,6 @@ namespace ModelCheck
 		}
        
         /// <summary>
-        /// Maps each reported pair of element ids to the partner id so each pair is reported only once.
-        /// </summary>
-        Dictionary<string, string> re = new Dictionary<string, string>();
-
-        /// <summary>
-        /// Returns true when this exact pair was recorded; otherwise records it both ways and
-        /// returns false.
-        /// </summary>
-        public bool ExistTest(Element elem1, Element elem2)
-        {
-            string id1 = elem1.Id.IntegerValue.ToString();
-            string id2 = elem2.Id.IntegerValue.ToString();
-            if (re.ContainsKey(id1 + "|" + id2))
-                return true;
-            // Both directions are stored so the reversed pair found later is recognised.
-            re[id1 + "|" + id2] = id2;
-            re[id2 + "|" + id1] = id1;
-            return false;
-        }
-
-        /// <summary>
         /// 完全包含
         /// </summary>
         /// <param name="doc">项目</param>

@@ -17,11 +17,6 @@ namespace ModelCheck
         static double toleranceBase = 3.2425421530479898e-15;
         static XYZ VectorBase = new XYZ(toleranceBase, toleranceBase, toleranceBase);
         /// <summary>
-        /// Holds each checked pair of element ids, keyed in both directions, so an element may
-        /// appear in several pairs.
-        /// </summary>
-        Dictionary<string, string> re = new Dictionary<string, string>();
-        /// <summary>
         /// Holds the ids excluded for the element currently checked in IntersectsCheckNormal; it is
         /// cleared for each element.
         /// </summary>
@@ -186,31 +181,6 @@ namespace ModelCheck
                 return true;
             }
             return false;
-        }
-
-        //判断是否已检查所需数据是否存在
-        private bool ExistTest(Element elem1,Element elem2)
-        {
-            string value;
-            string key1 = elem1.Id.IntegerValue.ToString() + "," + elem2.Id.IntegerValue.ToString();
-            string key2 = elem2.Id.IntegerValue.ToString() + "," + elem1.Id.IntegerValue.ToString();
-            if (re.TryGetValue(key1, out value))
-            {
-                if (value == elem2.Id.IntegerValue.ToString())
-                {
-                    return true;
-                }
-                else
-                {
-                    return false;
-                }
-            }
-            else
-            {
-                re.Add(key1, elem2.Id.IntegerValue.ToString());
-                re.Add(key2, elem1.Id.IntegerValue.ToString());
-                return false;
-            }
         }
 
 
@@ -423,7 +393,7 @@ namespace ModelCheck
                         {
                             if (!isRect || (GeometryUtil.IsRectSolid(item, new Options()) && GeometryUtil.IsRectSolid(restItem, new Options()))) //isRect是另外一个选项，用来控制只检查矩形相交
                             {
-                                // The pair is recorded in re before the parallel test below, so a
+                                // The pair is recorded by ExistTest before the parallel test below, so a
                                 // non-parallel ByLine pair still blocks later reports for these
                                 // elements.
                                 if (!ExistTest(item, restItem)) //此步骤目的是为了排除已经存在的错误，确保报出的错误是第一次存在或者错误种类并联的情况
