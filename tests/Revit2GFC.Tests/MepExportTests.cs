@@ -75,12 +75,7 @@ namespace Revit2GFC.Tests
         public void ExportCommandWritesFloorsAxesAndEachElementAsItsKind()
         {
             Document doc = Prepare(TestModel.Open(Model + PipeRun + Others), data => { });
-            string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
-            TestModel.AnswerFileDialog(file);
-            string message = "";
-            Assert.Equal(Result.Succeeded, new ExportTest().Execute(TestModel.CommandData(doc), ref message, new ElementSet()));
-
-            GfcFile gfc = new GfcFile(file);
+            GfcFile gfc = Export(doc);
             Assert.Equal("机电样例", gfc.Str(gfc.OfType("NGfc2Project").Single(), "Name"));
             // The stored storey numbered 1 is the first floor, and the grids are filed under it.
             Assert.Equal(new[] { "L1 .T.", "L2 .F." }, gfc.OfType("NGfc2Floor").Select(f => gfc.Str(f, "Name") + " " + f.Fields["FirstFloorFlag"]).OrderBy(n => n));
@@ -111,12 +106,7 @@ namespace Revit2GFC.Tests
         {
             Document doc = Prepare(TestModel.Open("<model>" + Levels + "<element id='105' class='MEPSystem' name='给水系统 1'/>" +
                 Pipe(200, "0 5 9", "10 5 8", "") + "</model>"), data => { });
-            string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
-            TestModel.AnswerFileDialog(file);
-            string message = "";
-            Assert.Equal(Result.Succeeded, new ExportTest().Execute(TestModel.CommandData(doc), ref message, new ElementSet()));
-
-            GfcFile gfc = new GfcFile(file);
+            GfcFile gfc = Export(doc);
             var pipe = gfc.Placed("NGfc2WaterPipe").Single();
             Assert.Equal(new[] { "Floor_Bottom_Elevation+2.743", "Floor_Bottom_Elevation+2.438" },
                 new[] { gfc.Str(pipe, "StartPtTopElev"), gfc.Str(pipe, "EndPtTopElev") });
@@ -202,6 +192,16 @@ namespace Revit2GFC.Tests
         /// What the add-in has done before 导出 is pressed: the configuration read, the model built from the
         /// document (as on opening it) and the project settings, storeys and type table stored in it.
         /// </summary>
+        /// <summary>Runs the export command on the document, answering its save dialog; the file it wrote.</summary>
+        static GfcFile Export(Document doc)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "mep-" + Guid.NewGuid().ToString("N") + ".gfc");
+            TestModel.AnswerFileDialog(file);
+            string message = "";
+            Assert.Equal(Result.Succeeded, new ExportTest().Execute(TestModel.CommandData(doc), ref message, new ElementSet()));
+            return new GfcFile(file);
+        }
+
         static Document Prepare(Document doc, Action<RevitData> mapping)
         {
             Global.Current().Init(TestModel.RepoRoot);

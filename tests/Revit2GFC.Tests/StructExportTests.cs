@@ -54,15 +54,7 @@ namespace Revit2GFC.Tests
         [Fact]
         public void CommandWritesProjectFloorsAndEachElementOnItsFloor()
         {
-            string file = Path.Combine(Path.GetTempPath(), "struct-" + Guid.NewGuid().ToString("N") + ".gfc");
-            RunCommand(TestModel.CommandData(TestModel.Open(Model)), form =>
-            {
-                ((Button)TestModel.Find(form, "nextStepBtn")).PerformClick();
-                using (Timer closer = TestModel.CloseMessageBoxes())
-                    All<Step2>(form).Single().export(file);
-            });
-
-            GfcFile gfc = new GfcFile(file);
+            GfcFile gfc = Export(Model);
             Assert.Equal("结构样例", gfc.Str(gfc.OfType("NGfc2Project").Single(), "Name"));
             Assert.Equal(new[] { "L2", "L1", "基础层" }, gfc.OfType("NGfc2Floor").Select(f => gfc.Str(f, "Name")));
             Assert.Equal(new[] { "L1", "L1", "L2" }, gfc.OfType("NGfc2PointColumn").Where(gfc.HasShape).Select(gfc.FloorOf));
@@ -88,16 +80,7 @@ namespace Revit2GFC.Tests
         public void TwoElementsOfOneNameOnAFloorAreBothDrawn()
         {
             // the slab's type is named like the wall's
-            string file = Path.Combine(Path.GetTempPath(), "struct-" + Guid.NewGuid().ToString("N") + ".gfc");
-            string model = Model.Replace("name='现浇板120' family='楼板' typeName='现浇板120'", "name='剪力墙200' family='楼板' typeName='剪力墙200'");
-            RunCommand(TestModel.CommandData(TestModel.Open(model)), form =>
-            {
-                ((Button)TestModel.Find(form, "nextStepBtn")).PerformClick();
-                using (Timer closer = TestModel.CloseMessageBoxes())
-                    All<Step2>(form).Single().export(file);
-            });
-
-            GfcFile gfc = new GfcFile(file);
+            GfcFile gfc = Export(Model.Replace("name='现浇板120' family='楼板' typeName='现浇板120'", "name='剪力墙200' family='楼板' typeName='剪力墙200'"));
             Assert.Equal("L1", gfc.FloorOf(gfc.OfType("NGfc2ForceNormalWall").Single(gfc.HasShape)));
             Assert.Equal("L1", gfc.FloorOf(gfc.OfType("NGfc2FaceSlab").Single(gfc.HasShape)));
         }
@@ -153,6 +136,19 @@ namespace Revit2GFC.Tests
             return "<element id='" + id + "' class='FamilyInstance' category='OST_StructuralFraming' level='11' family='混凝土梁' typeName='KL2'>" +
                 "<line from='" + from + " 0 10' to='" + to + " 0 10'/><box min='" + from + " -0.49 8.03' max='" + to + " 0.49 10'/>" +
                 "<param name='SpanNO' storage='Integer' value='" + spanNo + "'/></element>";
+        }
+
+        /// <summary>Runs the command on the model and exports from the wizard's last page; the file it wrote.</summary>
+        static GfcFile Export(string model)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "struct-" + Guid.NewGuid().ToString("N") + ".gfc");
+            RunCommand(TestModel.CommandData(TestModel.Open(model)), form =>
+            {
+                ((Button)TestModel.Find(form, "nextStepBtn")).PerformClick();
+                using (Timer closer = TestModel.CloseMessageBoxes())
+                    All<Step2>(form).Single().export(file);
+            });
+            return new GfcFile(file);
         }
 
         static void RunCommand(ExternalCommandData data, Action<NavigationPage.WizardFrom> act)
