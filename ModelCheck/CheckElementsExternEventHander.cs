@@ -24,7 +24,11 @@ namespace ModelCheck
         public View View { get; set; }
 
         public Request Request { get; set; }
-        public ErrDictionary ErrDic { get; set; }
+        /// <summary>
+        /// Errors waiting for repair. Several may be added before Revit runs the raised event
+        /// once, so the handler repairs them all.
+        /// </summary>
+        public List<ErrDictionary> ErrDics { get; } = new List<ErrDictionary>();
         /// <summary>
         /// Holds the text returned by the last repair. It stays empty until a repair has run.
         /// </summary>
@@ -110,10 +114,12 @@ namespace ModelCheck
         /// <returns></returns>
         private bool RepairElements( Document doc)
         {
-            if (ErrDic == null)
+            if (ErrDics.Count == 0)
             {
                 return false;
             }
+            List<ErrDictionary> errDics = new List<ErrDictionary>(ErrDics);
+            ErrDics.Clear();
             // The repair delegate runs inside this transaction so that its model edits are
             // committed together.
             using (var tran = new Transaction(doc, "Repair Elements"))
@@ -121,12 +127,15 @@ namespace ModelCheck
                 tran.Start();
                 // This check comes after the transaction has started. A missing handler therefore
                 // throws while the transaction is open, and disposing it rolls it back.
-                if (ErrDic.Hander == null)
+                foreach (ErrDictionary errDic in errDics)
                 {
-                    throw new InvalidOperationException("修复失败!");
+                    if (errDic.Hander == null)
+                    {
+                        throw new InvalidOperationException("修复失败!");
+                    }
+                    HandleError handleError = new HandleError(errDic.Hander);
+                    strResult=handleError(errDic.Elements);
                 }
-                HandleError handleError = new HandleError(ErrDic.Hander);
-                strResult=handleError(ErrDic.Elements);
 
                 tran.Commit();
             }

@@ -210,7 +210,7 @@ namespace ModelCheck
 					if (errDic.Repair != Repair.Manual && errDic.Repair != Repair.Already)
 					{
 						m_Hander.Request = Request.RepairElement;
-						m_Hander.ErrDic = errDic;
+						m_Hander.ErrDics.Add(errDic);
 						m_ExtrenEvent.Raise();
 
 						// Raise() only queues the handler for Revit to run later, so the text read

@@ -468,9 +468,9 @@ namespace Revit2GFCCore.ExportGFC
                 lastFloorElevation = lastFloor.elevation;
             }
 
-            // Point-placed elements belong to the first level in list order whose elevation is at
-            // or below the insertion point, within 0.01 ft. The result depends on that level
-            // alone.
+            // Point-placed elements belong to the highest level whose elevation is at or below the
+            // insertion point, within 0.01 ft; RFloors is sorted ascending, so it is scanned from
+            // the end. The result depends on that level alone.
             if (point != null && !listBICs.Exists(x => x == elementCategory))
             {
                 //特殊构件，基于元素插入点高度与标高的值判断元素是否归属当前楼层
@@ -479,7 +479,7 @@ namespace Revit2GFCCore.ExportGFC
                     return true;
                 }
 
-                foreach (RFloor rFloor in m_Model.GFloorManager.RFloors)
+                foreach (RFloor rFloor in Enumerable.Reverse(m_Model.GFloorManager.RFloors))
                 {
                     if (Math.Abs(rFloor.elevation - point.Point.Z) < 0.01 || rFloor.elevation < point.Point.Z)
                     {
@@ -507,10 +507,10 @@ namespace Revit2GFCCore.ExportGFC
                     return true;
                 }
 
-                foreach (RFloor rFloor in m_Model.GFloorManager.RFloors)
+                foreach (RFloor rFloor in Enumerable.Reverse(m_Model.GFloorManager.RFloors))
                 {
-                    // The element belongs to the first level in list order at or below its bottom,
-                    // within 0.01 ft. If that level is not exported, the scan falls through to the
+                    // The element belongs to the highest level at or below its bottom, within
+                    // 0.01 ft. If that level is not exported, the scan falls through to the
                     // span test below.
                     if (Math.Abs(rFloor.elevation - box.Min.Z) < 0.01 || rFloor.elevation < box.Min.Z)
                     {
@@ -697,7 +697,7 @@ namespace Revit2GFCCore.ExportGFC
 
             ModelExporter modelExporter = new ModelExporter(m_RvtDoc, m_Model, writer, strFilePath, productName, false);
 
-            modelExporter.Export();
+            result.bResult = modelExporter.Export();
 
             DateTime end = DateTime.Now;
 
@@ -884,7 +884,7 @@ namespace Revit2GFCCore.ExportGFC
                 if (famData.SymbolName.CompareTo(familyTypeName) == 0)
                 {
                     var para = element.get_Parameter(BuiltInParameter.ELEM_TYPE_PARAM);
-                    if (element != null)
+                    if (para != null)
                     {
                         if (para.StorageType == StorageType.ElementId)
                         {

@@ -63,7 +63,7 @@ namespace RevitExport.GALMEDEX
             waterPipeEntity.setProtectMaterial(RevitWriter.WriteString(strInsulationType));
             //绝热层类型，用隔热衬垫的族名称 赋值给 绝热层类型
             waterPipeEntity.setProtectLayerMaterial(RevitWriter.WriteString(strInsulationType));
-            para = pipe.get_Parameter(BuiltInParameter.RBS_SEGMENT_ROUGHNESS);
+            para = pipe.get_Parameter(BuiltInParameter.RBS_REFERENCE_INSULATION_THICKNESS);
             string strInsulationThickness = RevitPublicFun.OutputPara(para);
             double dInsulationThickness = Convert.ToDouble(strInsulationThickness);
             waterPipeEntity.setProtectThickness(Math.Round(dInsulationThickness, 0));

@@ -453,6 +453,11 @@ namespace RevitExport.GALMEDEX
                             }
                         }
                     }
+                    // An arc joins one axis only, the first that takes it.
+                    if (isExist)
+                    {
+                        break;
+                    }
                 }
 
                 if (!isExist)

@@ -35,8 +35,7 @@ namespace RevitExport.GALMEDEX
 
 
         /// <summary>
-        /// Pipes merge only with equal type id, diameter text and length text; comparing length
-        /// means two segments of different length never merge.
+        /// Pipes merge only with equal type id and diameter text; their lengths may differ.
         /// </summary>
         protected override bool CanCombaine(Element left, Element right)
         {
@@ -48,13 +47,8 @@ namespace RevitExport.GALMEDEX
                 string diameterLeft = RevitPublicFun.OutputPara(para);
                 Parameter paraDiameterRight = pipeRight.get_Parameter(BuiltInParameter.RBS_PIPE_DIAMETER_PARAM);
                 string diameterRight = RevitPublicFun.OutputPara(paraDiameterRight);
-                Parameter parallength = pipeLeft.get_Parameter(BuiltInParameter.CURVE_ELEM_LENGTH);
-                string lengthLeft = RevitPublicFun.OutputPara(parallength);
-                Parameter paralengthRight = pipeRight.get_Parameter(BuiltInParameter.CURVE_ELEM_LENGTH);
-                string lengthRight = RevitPublicFun.OutputPara(paralengthRight);
                 if (pipeLeft.PipeType.Id.IntegerValue == pipeRight.PipeType.Id.IntegerValue &&
-                    diameterLeft.Equals(diameterRight) &&
-                    lengthLeft.Equals(lengthRight))
+                    diameterLeft.Equals(diameterRight))
                     return true;
             }
             return false;

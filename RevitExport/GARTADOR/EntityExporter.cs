@@ -104,8 +104,10 @@ namespace RevitExport.GARTADOR
             {
                 //步骤一：创建构件数据
                 GLDModel.GModel.GElement elem = CreateElement(element);
-                // Runs before the null check below, so a null element throws here and is absorbed
-                // by the catch, skipping this element.
+                // An element the exporter leaves out, e.g. one on no exported floor, gives null and
+                // is skipped.
+                if (elem == null)
+                    return;
                 elem.OriginName = elem.Description;
                 //步骤二：创建绘图数据
                 List<GLDModel.GModel.GElementDrawObject> edos = CreateEdo(element);
@@ -173,9 +175,10 @@ namespace RevitExport.GARTADOR
             }
             catch (Exception ex)
             {
+                // A failed step leaves this element out, so the export reports failure.
+                m_ModelExporter.HasError = true;
             }
-            // Finalize runs even after a swallowed exception, but not after the early return
-            // above.
+            // Finalize runs even after a failed step, but not after the early returns above.
             Finalize();
         }
         /// <summary>

@@ -44,6 +44,15 @@ namespace RevitExport.GARTADOR
 			set;
 		}
 
+		/// <summary>
+		/// Set when an element or a category pass failed to export, so Export reports failure.
+		/// </summary>
+		public bool HasError
+		{
+			get;
+			set;
+		}
+
 		public ModelExporter(Document rDoc, Revit2GFCModel.RevitGFCModel options, IModelWriter writer, string fileName, string strPuductName, bool isBinary = false)
 		{
 			this.m_FileName = fileName;
@@ -134,23 +143,23 @@ namespace RevitExport.GARTADOR
 				string jlqDiseconPro = jlqbl.GetProperty("ProLayerThickne").ToString();
 				sfrc = jlqbl.GetProperty("Sfrc").ToString();
 				string jlqConcGrade = Global.ConcGradeDict[sfrc].ToString();
-				// The arguments here go in a different order from the project string above, so
-				// code 0 takes the shear-wall value and code 25 the column value.
+				// The codes take their values in the order of the project string above: code 0 the
+				// column, code 25 the shear wall.
 				gfloor.ProtectiveThickness = string.Format("0,{0}|15,{1}|17,{2}|19,{3}|25,{4}", new object[]
 				{
-					jlqDiseconPro,
+					zDiseconPro,
 					liangDiseconPro,
 					qlDiseconPro,
 					xjbDiseconPro,
-					zDiseconPro
+					jlqDiseconPro
 				});
 				gfloor.ConcreteGrade = string.Format("0,{0}|15,{1}|17,{2}|19,{3}|25,{4}", new object[]
 				{
-					jlqConcGrade,
+					zConcGrade,
 					liangConcGrade,
 					qlConcGrade,
 					xbjConcGrade,
-					zConcGrade
+					jlqConcGrade
 				});
 				// Id assigned by the writer replaces the storey's Id and is what later elements
 				// use as FloorID.
@@ -283,7 +292,7 @@ namespace RevitExport.GARTADOR
 
 		/// <summary>
 		/// Each column export type is mapped to its own column kind; an exception stops the
-		/// remaining column types without being reported.
+		/// remaining column types and marks the export as failed.
 		/// </summary>
 		private void ExportColumn()
 		{
@@ -334,6 +343,7 @@ namespace RevitExport.GARTADOR
 			catch (System.Exception e)
 			{
 				var message = e.Message;
+				this.HasError = true;
 			}
 		}
 
@@ -378,6 +388,7 @@ namespace RevitExport.GARTADOR
 			catch (System.Exception e)
 			{
 				var message = e.Message;
+				this.HasError = true;
 			}
 		}
 
@@ -400,6 +411,7 @@ namespace RevitExport.GARTADOR
 			catch (System.Exception e)
 			{
 				var message = e.Message;
+				this.HasError = true;
 			}
 		}
 
@@ -452,7 +464,7 @@ namespace RevitExport.GARTADOR
 			this.ExportSlab();
 			this.Writer.Close();
 			ExportProgressBar.releaseSingle();
-			return true;
+			return !this.HasError;
 		}
 	}
 }

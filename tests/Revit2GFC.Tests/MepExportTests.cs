@@ -31,7 +31,7 @@ namespace Revit2GFC.Tests
                 "<param bip='RBS_PIPE_DIAMETER_PARAM' storage='Double' value='0.328084'/>" +
                 "<param bip='RBS_PIPING_SYSTEM_TYPE_PARAM' name='System Type' value='家用冷水'/>" +
                 "<param bip='RBS_SEGMENT_ROUGHNESS' storage='Double' value='0'/>" +
-                "<param bip='RBS_REFERENCE_INSULATION_THICKNESS' name='Insulation Thickness' storage='Double' value='0'/>" +
+                "<param bip='RBS_REFERENCE_INSULATION_THICKNESS' name='Insulation Thickness' storage='Double' value='0.164042'/>" +
                 "<param bip='RBS_OFFSET_REFERENCE_TYPE' value='Middle'/></element>";
         }
 
@@ -43,7 +43,7 @@ namespace Revit2GFC.Tests
         }
 
         // A pipe run (pipe 200, valve 300, pipe 201, elbow 310, pipe 202) at 8 ft on L1, a duct, a cable tray
-        // and a light on L2 at 19 ft, two grids.
+        // and a light on L2 at 19 ft, two grids. Pipes 200 and 201 (10 and 9 ft) are written as one through the valve.
         const string Model = "<model title='机电样例'>" + Levels + @"
   <element id='30' class='GridType' name='轴网'><param bip='GRID_BUBBLE_END_1' storage='Integer' value='1'/><param bip='GRID_BUBBLE_END_2' storage='Integer' value='1'/></element>
   <grid id='20' name='1' type='30'><line from='0 -5 0' to='0 30 0'/></grid>
@@ -82,9 +82,9 @@ namespace Revit2GFC.Tests
             Assert.Equal(new[] { "1 L1", "A L1" }, gfc.Placed("NGfc2TwoPointAssitAxis").Select(a => gfc.Str(a, "AxisNo") + " " + gfc.FloorOf(a)).OrderBy(n => n));
 
             var pipes = gfc.Placed("NGfc2WaterPipe").ToList();
-            Assert.Equal(3, pipes.Count);
-            Assert.All(pipes, p => Assert.Equal(new[] { "L1", "PVC", "家用冷水", "100", "Floor_Bottom_Elevation+2.438" },
-                new[] { gfc.FloorOf(p), gfc.Str(p, "Name"), gfc.Str(p, "SystemType"), gfc.Str(p, "WaterPipeDiameter"), gfc.Str(p, "StartPtTopElev") }));
+            Assert.Equal(2, pipes.Count);
+            Assert.All(pipes, p => Assert.Equal(new[] { "L1", "PVC", "家用冷水", "100", "Floor_Bottom_Elevation+2.438", "50" },
+                new[] { gfc.FloorOf(p), gfc.Str(p, "Name"), gfc.Str(p, "SystemType"), gfc.Str(p, "WaterPipeDiameter"), gfc.Str(p, "StartPtTopElev"), p.Fields["ProtectThickness"] }));
             var valve = gfc.Placed("NGfc2Valve").Single();
             Assert.Equal(new[] { "L1", "闸阀", "家用冷水", "Floor_Bottom_Elevation+2.438" },
                 new[] { gfc.FloorOf(valve), gfc.Str(valve, "Name"), gfc.Str(valve, "SystemType"), gfc.Str(valve, "PipeDevElev") });

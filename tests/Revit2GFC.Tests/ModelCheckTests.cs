@@ -53,12 +53,16 @@ namespace Revit2GFC.Tests
             return err.Elements.Select(e => e.Id.IntegerValue).ToArray();
         }
 
-        /// <summary>Selects the error's row alone and right-clicks it; the items of the menu it opens.</summary>
-        static ToolStripItem[] RightClick(TreeListView tree, ErrDictionary err)
+        /// <summary>Selects the errors' rows alone and right-clicks the last; the items of the menu it opens.</summary>
+        static ToolStripItem[] RightClick(TreeListView tree, params ErrDictionary[] errs)
         {
             tree.SelectedItems.Clear();
-            TreeListViewItem row = tree.Items.ToArray().SelectMany(k => k.Items).Single(r => r.Tag == err);
-            row.Selected = true;
+            TreeListViewItem row = null;
+            foreach (ErrDictionary err in errs)
+            {
+                row = tree.Items.ToArray().SelectMany(k => k.Items).Single(r => r.Tag == err);
+                row.Selected = true;
+            }
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(tree, new object[] { new MouseEventArgs(MouseButtons.Right, 1, row.Bounds.X + 5, row.Bounds.Y + 5, 0) });
             return tree.ContextMenuStrip.Items.Cast<ToolStripItem>().ToArray();
@@ -92,6 +96,24 @@ namespace Revit2GFC.Tests
             RunCheck(data);
             Assert.False(errs.ContainsKey(CheckKind.SameKindInside));
             Assert.Single(errs[CheckKind.SameKindIntersects]);
+        }
+
+        [Fact]
+        public void RepairOfSeveralSelectedErrorsRepairsEach()
+        {
+            // 31 lies inside 30 as 11 inside 10
+            Document doc = Open(@"<element id='30' class='FamilyInstance' category='OST_StructuralColumns' level='1' family='矩形柱' typeName='600x600'>
+    <point at='20 20 0'/><box min='19 19 0' max='21 21 10'/></element>
+  <element id='31' class='FamilyInstance' category='OST_StructuralColumns' level='1' family='矩形柱' typeName='300x300'>
+    <point at='20 20 0'/><box min='19.5 19.5 1' max='20.5 20.5 9'/></element>".Replace('\'', '"'));
+            ExternalCommandData data = TestModel.CommandData(doc);
+
+            RunCheck(data);
+            TreeListView tree = Application.OpenForms.OfType<ShowCheckErrsForm>().Single().Controls.OfType<TreeListView>().Single();
+            RightClick(tree, CheckModelData.g_CheckModelData.DicErrs[CheckKind.SameKindInside].ToArray()).Single(i => i.Text == "修复").PerformClick();
+            ExternalEvent.ExecutePending(data.Application);
+            Assert.Null(doc.GetElement(new ElementId(11)));
+            Assert.Null(doc.GetElement(new ElementId(31)));
         }
 
         [Fact]

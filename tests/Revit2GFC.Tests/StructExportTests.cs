@@ -125,6 +125,23 @@ namespace Revit2GFC.Tests
             Assert.Equal("现浇板", controller.getElementInfoTreeData().findInChildren("Floors").childern[0].childern[0].text2);
         }
 
+        /// <summary>
+        /// An element belongs to the highest level at or below its insertion point or bottom: with L1 alone
+        /// exported, the types of a column and a wall standing on L2 are not listed.
+        /// </summary>
+        [Fact]
+        public void OnlyElementsOfTheExportedLevelsAreListed()
+        {
+            Document doc = TestModel.Open(Model.Replace("</model>", @"<element id='103' class='FamilyInstance' category='OST_StructuralColumns' level='11' family='混凝土柱' typeName='KZ2'><point at='20 0 10'/></element>
+  <element id='122' class='Wall' category='OST_Walls' level='11' family='基本墙' typeName='剪力墙300' width='0.98'><line from='0 20 10' to='20 20 10'/><box min='0 19.5 10' max='20 20.5 20'/></element></model>"));
+            ExportGFCControler controller = new ExportGFCControler(doc);
+            controller.readfloor(true);
+            controller.fixLevelAsFloor();
+            controller.filterExportElementBySelectFloor(controller.getAllRFloor().Where(f => f.highName == "L1").ToList());
+            GridTreeNode tree = controller.getElementInfoTreeData();
+            Assert.Equal(new[] { "KZ1", "剪力墙200" }, new[] { "StructuralColumns", "Walls" }.SelectMany(c => tree.findInChildren(c).childern[0].childern.Select(t => t.text1)));
+        }
+
         static string Column(int id, double x)
         {
             return "<element id='" + id + "' class='FamilyInstance' category='OST_StructuralColumns' level='10' family='混凝土柱' typeName='KZ1'>" +
