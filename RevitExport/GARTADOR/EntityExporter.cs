@@ -111,7 +111,7 @@ namespace RevitExport.GARTADOR
                 elem.OriginName = elem.Description;
                 //步骤二：创建绘图数据
                 List<GLDModel.GModel.GElementDrawObject> edos = CreateEdo(element);
-                if (edos == null || elem == null)
+                if (edos == null)
                     return;
                 int nElemID = -1;
 
